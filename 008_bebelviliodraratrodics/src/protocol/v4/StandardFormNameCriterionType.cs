@@ -1,0 +1,79 @@
+using System;
+using System.Runtime.Serialization;
+using System.Security;
+using com.sun.xml.bind;
+using IKVM.Attributes;
+using javax.xml.bind.annotation;
+namespace be.belvilio.draratro.dics.protocol.v4
+{
+	/// <summary>
+	/// Maps to an element whose text is the name, with an optional Standard attribute. PropOrder
+	/// lists only value because attributes take no order.
+	/// </summary>
+	[Implements(new string[] { "java.io.Serializable" })]
+	[Serializable]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+	[XmlType(Name = "StandardFormNameCriterionType", PropOrder = new string[] { "value" })]
+	public class StandardFormNameCriterionType : java.lang.Object, java.io.Serializable.__Interface, ISerializable
+	{
+		private const long serialVersionUID = 1L;
+
+		// XmlValue makes this string the element's text, so no child elements can be added to this
+		// type.
+		[XmlValue]
+		protected internal string value;
+
+		// Optional in the schema; when null, no Standard attribute is written.
+		[XmlAttribute(Name = "Standard")]
+		protected internal string standard;
+
+		[LineNumberTable(42)]
+		public StandardFormNameCriterionType()
+		{
+
+		}
+
+		[LineNumberTable(61)]
+		public virtual string getValue()
+		{
+			return value;
+		}
+
+		[LineNumberTable(new byte[] { 159, 124, 98, 104 })]
+		public virtual void setValue(string value)
+		{
+			// this. is needed because the parameter hides the field.
+			this.value = value;
+		}
+
+		[LineNumberTable(85)]
+		public virtual string getStandard()
+		{
+			return standard;
+		}
+
+		[LineNumberTable(new byte[] { 159, 118, 98, 104 })]
+		public virtual void setStandard(string value)
+		{
+			standard = value;
+		}
+
+		[SecurityCritical]
+		[HideFromJava]
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			ikvm.@internal.Serialization.writeObject(this, info);
+		}
+
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			GetObjectData(info, context);
+		}
+
+		[HideFromJava]
+		protected StandardFormNameCriterionType(SerializationInfo info, StreamingContext context)
+		{
+			ikvm.@internal.Serialization.readObject(this, info);
+		}
+	}
+}

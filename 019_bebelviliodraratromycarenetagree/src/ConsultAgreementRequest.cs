@@ -1,0 +1,20 @@
+namespace be.belvilio.draratro.mycarenet.agreement.protocol.v2;
+
+/// <summary>
+/// Adds no fields; the body is the shared send-request envelope, marshalled under this root element
+/// name and namespace.
+/// </summary>
+[System.Serializable]
+[javax.xml.bind.annotation.XmlRootElement(name = "ConsultAgreementRequest", @namespace = "urn:be:belvilio:draratro:mycarenet:agreement:protocol:v2")]
+public class ConsultAgreementRequest : be.belvilio.draratro.mycarenet.commons.protocol.v4.SendRequestType
+{
+    private const long serialVersionUID = 1L;
+   
+    public ConsultAgreementRequest() : base() { }
+   
+    /// <summary>
+    /// Hands .NET deserialization to the envelope base constructor, so this type can be rebuilt
+    /// from serialized data.
+    /// </summary>
+    protected ConsultAgreementRequest(System.Runtime.Serialization.SerializationInfo b, System.Runtime.Serialization.StreamingContext c) : base(b, c) { }
+}

@@ -1,0 +1,54 @@
+namespace javax.xml.ws
+{
+	/// <summary>
+	/// Applies to methods only, and every element is optional.
+	/// </summary>
+	[global::System.AttributeUsageAttribute(global::System.AttributeTargets.Method)]
+	[global::IKVM.Attributes.ImplementsAttribute(new System.String[] { "javax.xml.ws.RequestWrapper" })]
+	public sealed class RequestWrapperAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::javax.xml.ws.RequestWrapper
+	{
+		
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public RequestWrapperAttribute(global::System.Object[] a)
+			: this()
+		{
+			// Loads the element values from the annotation definition array.
+			setDefinition(a);
+		}
+	    
+		public RequestWrapperAttribute()
+			: base(global::IKVM.Runtime.ByteCodeHelper.GetClassFromTypeHandle(typeof(global::javax.xml.ws.RequestWrapper).TypeHandle))
+		{
+		}
+
+	    //IMPLEMENT INTERFACE
+	    global::System.String RequestWrapper.localName()
+	    {
+			// The stored value for "localName" is cast to a string.
+			return (global::System.String)getValue("localName");
+	    }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public global::System.String localName { [global::IKVM.Attributes.HideFromJava] set { setValue("localName", value); } }
+	    
+	    //IMPLEMENT INTERFACE
+	    global::System.String RequestWrapper.targetNamespace()
+	    {
+			// The stored value for "targetNamespace" is cast to a string.
+			return (global::System.String)getValue("targetNamespace");
+	    }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public global::System.String targetNamespace { [global::IKVM.Attributes.HideFromJava] set { setValue("targetNamespace", value); } }
+	    
+	    //IMPLEMENT INTERFACE
+	    global::System.String RequestWrapper.className()
+	    {
+			// Holds the class name as a string, not as a Class.
+			return (global::System.String)getValue("className");
+	    }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public global::System.String className { [global::IKVM.Attributes.HideFromJava] set { setValue("className", value); } }
+	}
+}

@@ -1,0 +1,107 @@
+using System;
+using Serializable = System.SerializableAttribute;
+using IKVM.Attributes;
+using javax.xml.bind.annotation;
+using ikvm.@internal;
+
+namespace be.belvilio.draratro.dics.core.v4.compounding.common
+{
+    /// <summary>
+    /// <p>Java class for CompoundingIngredientKeyType complex type.
+    /// 
+    /// <p>The following schema fragment specifies the expected content contained within this class.
+    /// 
+    /// <pre>
+    /// &lt;complexType name="CompoundingIngredientKeyType">
+    ///   &lt;simpleContent>
+    ///     &lt;extension base="&lt;http://www.w3.org/2001/XMLSchema>string">
+    ///       &lt;attribute name="Code" use="required" type="{http://www.w3.org/2001/XMLSchema}string" />
+    ///       &lt;attribute name="CodeType" type="{http://www.w3.org/2001/XMLSchema}string" default="CNK" />
+    ///     &lt;/extension>
+    ///   &lt;/simpleContent>
+    /// &lt;/complexType>
+    /// </pre>
+    /// 
+    /// </summary>
+    [@Serializable]
+    [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+    [XmlType(name = "CompoundingIngredientKeyType")]
+    [XmlSeeAlso(new System.Type[] { typeof(be.belvilio.draratro.dics.protocol.v4.ConsultCompoundingIngredientType) })]
+    public class CompoundingIngredientKeyType : java.lang.Object, java.io.Serializable.__Interface
+    {
+        // Fixed version number for Java serialization; keep it unchanged while the field layout
+        // stays compatible.
+        private const long serialVersionUID = 1L;
+        [XmlAttribute(name = "Code", required = true)]
+        protected internal string code;
+        // Left null when the attribute is absent, so the getter can tell "not given" from an
+        // explicit value.
+        [XmlAttribute(name = "CodeType")]
+        protected internal string codeType;
+
+        public CompoundingIngredientKeyType()
+        {
+        }
+
+        /// <summary>
+        /// Gets the value of the code property.
+        /// 
+        /// </summary>
+        /// <returns> 
+        ///     possible object is
+        ///     <see cref="java.lang.String"/>
+        /// </returns>
+        public virtual string getCode()
+        {
+            return code;
+        }
+
+        /// <summary>
+        /// Sets the value of the code property.
+        /// 
+        /// </summary>
+        /// <param name="value">
+        ///     allowed object is
+        ///     <see cref="java.lang.String"/>
+        /// </param>
+        public virtual void setCode(string value)
+        {
+            code = value;
+        }
+
+        /// <summary>
+        /// Gets the value of the codeType property.
+        /// 
+        /// </summary>
+        /// <returns> 
+        ///     possible object is
+        ///     <see cref="java.lang.String"/>
+        /// </returns>
+        public virtual string getCodeType()
+        {
+            // Falls back to the schema default "CNK" when the attribute was absent or reset to
+            // null; the stored field stays null.
+            if (codeType == null) {
+                return "CNK";
+            } else {
+                // An explicit value, even an empty string, is returned as is and not replaced by
+                // the default.
+                return codeType;
+            }
+        }
+
+        /// <summary>
+        /// Sets the value of the codeType property.
+        /// 
+        /// </summary>
+        /// <param name="value">
+        ///     allowed object is
+        ///     <see cref="java.lang.String"/>
+        /// </param>
+        public virtual void setCodeType(string value)
+        {
+            // Passing null restores the "CNK" default on read and omits the attribute on marshal.
+            codeType = value;
+        }
+    }
+}

@@ -1,0 +1,175 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using be.draratro.technicalconnector.adapter;
+using be.belvilio.draratro.dics.core.v4.@virtual.common;
+using IKVM.Attributes;
+using java.io;
+using javax.xml.bind.annotation;
+using javax.xml.bind.annotation.adapters;
+using org.joda.time;
+
+namespace be.belvilio.draratro.dics.protocol.v4
+{
+	/// <summary>
+	/// Class mapped to the XML type ConsultVtmType. Its only child element is Name, and the dates
+	/// are attributes.
+	/// </summary>
+	[System.Serializable]
+	[XmlAccessorType(new object[]
+	{
+		(byte)64,
+		"Ljavax/xml/bind/annotation/XmlAccessorType;",
+		"value",
+		new object[]
+		{
+			(byte)101,
+			"Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;",
+			"FIELD"
+		}
+	})]
+	[XmlType(new object[]
+	{
+		(byte)64,
+		"Ljavax/xml/bind/annotation/XmlType;",
+		"name",
+		"ConsultVtmType",
+		"propOrder",
+		new object[]
+		{
+			(byte)91,
+			"name"
+		}
+	})]
+	[global::IKVM.Attributes.Implements(new string[]
+	{
+		"java.io.Serializable"
+	})]
+	public class ConsultVtmType : VtmKeyType, Serializable.__Interface
+	{
+		// Used only by .NET serialization. The base class restores the state.
+		[global::IKVM.Attributes.HideFromJava]
+		protected ConsultVtmType(SerializationInfo l, StreamingContext m)
+			: base(l, m)
+		{
+		}
+
+		public virtual ConsultTextType getName()
+		{
+			return name;
+		}
+
+		public virtual void setName(ConsultTextType value)
+		{
+			name = value;
+		}
+
+		public virtual DateTime getStartDate()
+		{
+			return startDate;
+		}
+
+		public virtual void setStartDate(DateTime value)
+		{
+			startDate = value;
+		}
+
+		public virtual DateTime getEndDate()
+		{
+			return endDate;
+		}
+
+		public virtual void setEndDate(DateTime value)
+		{
+			endDate = value;
+		}
+
+		// Wraps this instance, without copying it, so it can be used as java.io.Serializable.
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator Serializable(ConsultVtmType l)
+		{
+			Serializable m;
+			m.__n419d09ce27d40ccf8a2fb2a7 = l;
+			return m;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(50)]
+		public ConsultVtmType()
+		{
+		}
+
+		// Keep this stable so that Java-serialized forms stay compatible.
+		private const long serialVersionUID = 1L;
+
+		// Required by the schema. A null value is not checked here.
+		[XmlElement(new object[]
+		{
+			(byte)64,
+			"Ljavax/xml/bind/annotation/XmlElement;",
+			"name",
+			"Name",
+			"required",
+			true
+		})]
+		protected internal ConsultTextType name;
+
+		// Required. It is written as xs:date through XmlDateAdapter, so any time of day is not
+		// carried.
+		[XmlAttribute(new object[]
+		{
+			(byte)64,
+			"Ljavax/xml/bind/annotation/XmlAttribute;",
+			"name",
+			"StartDate",
+			"required",
+			true
+		})]
+		[XmlJavaTypeAdapter(new object[]
+		{
+			(byte)64,
+			"Ljavax/xml/bind/annotation/adapters/XmlJavaTypeAdapter;",
+			"value",
+			new object[]
+			{
+				(byte)99,
+				"Lbe/draratro/technicalconnector/adapter/XmlDateAdapter, connector-utilities-core, Version=3/0/0/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;"
+			}
+		})]
+		[XmlSchemaType(new object[]
+		{
+			(byte)64,
+			"Ljavax/xml/bind/annotation/XmlSchemaType;",
+			"name",
+			"date"
+		})]
+		protected internal DateTime startDate;
+
+		// Optional. A null value leaves the EndDate attribute out.
+		[XmlAttribute(new object[]
+		{
+			(byte)64,
+			"Ljavax/xml/bind/annotation/XmlAttribute;",
+			"name",
+			"EndDate"
+		})]
+		[XmlJavaTypeAdapter(new object[]
+		{
+			(byte)64,
+			"Ljavax/xml/bind/annotation/adapters/XmlJavaTypeAdapter;",
+			"value",
+			new object[]
+			{
+				(byte)99,
+				"Lbe/draratro/technicalconnector/adapter/XmlDateAdapter, connector-utilities-core, Version=3/0/0/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;"
+			}
+		})]
+		[XmlSchemaType(new object[]
+		{
+			(byte)64,
+			"Ljavax/xml/bind/annotation/XmlSchemaType;",
+			"name",
+			"date"
+		})]
+		protected internal DateTime endDate;
+	}
+}

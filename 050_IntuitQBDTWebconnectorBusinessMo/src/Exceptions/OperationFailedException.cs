@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Intuit.QBDT.Webconnector.BusinessModel.Core.Exceptions
+{
+    public class OperationFailedException : Exception
+    {
+        public OperationFailedException(string message) : base(message)
+        {
+        }
+
+        public OperationFailedException(string message, Exception e) : base(message, e)
+        {
+        }
+
+        public OperationFailedException(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+}

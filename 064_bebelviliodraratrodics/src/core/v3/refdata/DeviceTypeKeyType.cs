@@ -1,0 +1,30 @@
+using System;
+
+namespace be.belvilio.draratro.dics.core.v3.refdata
+{
+	/// <summary>
+	/// Device type key, one required Code attribute; XmlSeeAlso registers DeviceTypeType, which
+	/// extends it, with JAXB.
+	/// </summary>
+	[Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(Name = "DeviceTypeKeyType")]
+	[global::javax.xml.bind.annotation.XmlSeeAlso(new Type[] { typeof(global::be.belvilio.draratro.dics.protocol.v3.DeviceTypeType) })]
+	public class DeviceTypeKeyType : global::java.lang.Object, global::java.io.Serializable.__Interface
+	{
+		private const long serialVersionUID = 1L;
+
+		// Code is a string with no validation in the setter; null is stored as given.
+		[global::javax.xml.bind.annotation.XmlAttribute(Name = "Code", Required = true)]
+		protected internal string code;
+
+		public virtual string getCode()
+		{
+			return code;
+		}
+		public virtual void setCode(string value)
+		{
+			code = value;
+		}
+	}
+}

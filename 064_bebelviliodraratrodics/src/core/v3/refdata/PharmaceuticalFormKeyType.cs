@@ -1,0 +1,78 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Security;
+using ikvm.@internal;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using java = global::java;
+using javax = global::javax;
+
+#pragma warning disable 1591
+
+namespace be.belvilio.draratro.dics.core.v3.refdata
+{
+    /// <summary>
+    /// <para>Java class be.belvilio.draratro.dics.core.v3.refdata.PharmaceuticalFormKeyType</para>
+    /// </summary>
+    [global::System.Serializable]
+    [global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+    [global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+    [global::javax.xml.bind.annotation.XmlType(name = "PharmaceuticalFormKeyType")]
+    [global::javax.xml.bind.annotation.XmlSeeAlso(new global::System.Type[] {typeof(global::be.belvilio.draratro.dics.protocol.v3.PharmaceuticalFormWithStandardsType)})]
+    public class PharmaceuticalFormKeyType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+    {
+        
+        // Bound to the required XML attribute "Code". It is not validated on assignment, so it
+        // stays null until it is set.
+        [global::javax.xml.bind.annotation.XmlAttribute(name = "Code", required = true)]
+        protected internal string code;
+        
+        // Fixed serialization version. Changing it breaks deserialization of stored or transmitted
+        // instances.
+        private const long serialVersionUID = 1L;
+        
+        [LineNumberTable(44)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
+        public PharmaceuticalFormKeyType() : base()
+        {
+        }
+        
+        // Returns the stored code, which may be null.
+        public virtual string getCode()
+        {
+            return this.code;
+        }
+        
+        // Stores the value as given. Null and empty strings pass through unchecked.
+        public virtual void setCode(string value)
+        {
+            this.code = value;
+        }
+        
+        [HideFromJava]
+        public static implicit operator global::java.io.Serializable(PharmaceuticalFormKeyType value)
+        {
+            return global::java.io.Serializable.Cast(value);
+        }
+
+        [SecurityCritical]
+        [HideFromJava]
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            // Bridges .NET serialization to Java serialization by writing the Java field state
+            // into SerializationInfo.
+            Serialization.writeObject(this, info);
+        }
+
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) => GetObjectData(info, context);
+
+        // Deserialization constructor matching GetObjectData. Keep both sides consistent when
+        // fields change.
+        [HideFromJava]
+        protected PharmaceuticalFormKeyType(SerializationInfo info, StreamingContext context) : base()
+        {
+            Serialization.readObject(this, info);
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+using java.io;
+using java.lang;
+using java.util;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Security;
+using ikvm.@internal;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using javax.xml.bind.annotation;
+
+namespace org.etsi.uri._01903.v1_3;
+
+/// <summary>
+/// A list of OtherRef elements for certificate-status references that are not OCSP or CRL.
+/// </summary>
+[Implements(new string[] { "java.io.Serializable" })]
+[XmlAccessorType(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/Java, Version=8/11/2/0, Culture=neutral, PublicKeyToken=13235d27fcbfff58;", "FIELD" } })]
+[XmlType(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "OtherCertStatusRefsType", "propOrder", new object[] { (byte)91, "otherReves" } })]
+[Serializable]
+public class OtherCertStatusRefsType : java.lang.Object, Serializable.__Interface, ISerializable
+{
+	[Signature("Ljava/util/List<Lorg/etsi/uri/_01903/v1_3/Any;>;")]
+	[XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "OtherRef", "required", true })]
+	protected internal List otherReves;
+
+	private const long serialVersionUID = 1L;
+
+	[LineNumberTable(45)]
+	public OtherCertStatusRefsType()
+	{
+	}
+
+	// Returns the live list, never null, and creates it on first call; the only way to add entries
+	// is through it.
+	[LineNumberTable(new byte[] { 159, 123, 66, 108, 140 })]
+	[Signature("()Ljava/util/List<Lorg/etsi/uri/_01903/v1_3/Any;>;")]
+	public virtual List getOtherReves()
+	{
+		if (otherReves == null)
+		{
+			otherReves = new ArrayList();
+		}
+		return otherReves;
+	}
+
+	[HideFromJava]
+	public static implicit operator Serializable(OtherCertStatusRefsType g)
+	{
+		Serializable result = default(Serializable);
+		result.__n419d09ce27d40ccf8a2fb2a7 = g;
+		return result;
+	}
+
+	// Serializes the whole list, entries included, through Java serialization.
+	[HideFromJava]
+	[SecurityCritical]
+	protected virtual void GetObjectData(SerializationInfo g, StreamingContext i)
+	{
+		Serialization.writeObject(this, g);
+	}
+
+	void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+	{
+		GetObjectData(p0, p1);
+	}
+
+	[HideFromJava]
+	protected OtherCertStatusRefsType(SerializationInfo g, StreamingContext i)
+	{
+		Serialization.readObject(this, g);
+	}
+}

@@ -1,0 +1,143 @@
+namespace be.belvilio.draratro.consultrn.commons.core.v3
+{
+	// Type be.belvilio.draratro.consultrn.commons.core.v3.ResidentialAddressResponseType from assembly connector-utilities-consultrn-3.0.0.0.jar
+	[global::System.Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;", "FIELD" } })]
+	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "ResidentialAddressResponseType", "propOrder", new object[] { (byte)91, "postalCode", "streetCode", "streetNames", "houseNumber", "boxNumber", "startDate" } })]
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "java.io.Serializable" })]
+	public class ResidentialAddressResponseType : global::be.belvilio.draratro.consultrn.commons.core.v3.WhereResponseType, global::java.io.Serializable.__Interface
+	{
+		// Stays 1 for compatibility with stored serialized data; serialization support comes from
+		// WhereResponseType.
+		private const long serialVersionUID = 1L;
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "PostalCode" })]
+		protected internal string postalCode;
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "StreetCode" })]
+		protected internal string streetCode;
+		// Holds NameType entries per the generic signature; the raw List accepts anything, and a
+		// wrong type fails only at marshalling.
+		[global::IKVM.Attributes.SignatureAttribute("Ljava/util/List<Lbe/belvilio/draratro/consultrn/commons/core/v3/NameType;>;")]
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "StreetName" })]
+		protected internal global::java.util.List streetNames;
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "HouseNumber" })]
+		protected internal string houseNumber;
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "BoxNumber" })]
+		protected internal string boxNumber;
+		// The adapter turns the DateTime into an xsd:date string, so a time-of-day component is
+		// not kept on output.
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "StartDate", "type", new object[] { (byte)99, "Ljava/lang/String, IKVM/OpenJDK/Core, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;" } })]
+		[global::javax.xml.bind.annotation.adapters.XmlJavaTypeAdapterAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/adapters/XmlJavaTypeAdapter;", "value", new object[] { (byte)99, "Lbe/draratro/technicalconnector/adapter/XmlDateAdapter, connector-utilities-core, Version=3/0/0/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;" } })]
+		[global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "date" })]
+		protected internal global::org.joda.time.DateTime startDate;
+
+
+		// Default constructor
+		public ResidentialAddressResponseType()
+		{
+		}
+
+
+
+
+		// Method getPostalCode
+
+		public virtual string getPostalCode()
+		{
+			return postalCode;
+		}
+
+		// Method setPostalCode
+
+
+
+		public virtual void setPostalCode(string value)
+		{
+			postalCode = value;
+		}
+
+		// Method getStreetCode
+
+		public virtual string getStreetCode()
+		{
+			return streetCode;
+		}
+
+		// Method setStreetCode
+
+
+
+		public virtual void setStreetCode(string value)
+		{
+			streetCode = value;
+		}
+
+		// Method getStreetNames
+
+		[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/List<Lbe/belvilio/draratro/consultrn/commons/core/v3/NameType;>;")]
+		public virtual global::java.util.List getStreetNames()
+		{
+			// Lazy creation means callers never see null and modify the list in place; this is the
+			// only way to fill it.
+			if (streetNames == null)
+			{
+				streetNames = new global::java.util.ArrayList();
+			}
+			return streetNames;
+		}
+
+		// Method getHouseNumber
+
+		public virtual string getHouseNumber()
+		{
+			return houseNumber;
+		}
+
+		// Method setHouseNumber
+
+
+
+		public virtual void setHouseNumber(string value)
+		{
+			houseNumber = value;
+		}
+
+		// Method getBoxNumber
+
+		public virtual string getBoxNumber()
+		{
+			return boxNumber;
+		}
+
+		// Method setBoxNumber
+
+
+
+		public virtual void setBoxNumber(string value)
+		{
+			boxNumber = value;
+		}
+
+		// Method getStartDate
+
+		public virtual global::org.joda.time.DateTime getStartDate()
+		{
+			return startDate;
+		}
+
+		// Method setStartDate
+
+
+
+		public virtual void setStartDate(global::org.joda.time.DateTime value)
+		{
+			startDate = value;
+		}
+
+
+		// Required by .NET deserialization; the base constructor restores every field, including
+		// the ones declared here.
+		[global::IKVM.Attributes.HideFromJava]
+		protected ResidentialAddressResponseType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+	}
+
+}

@@ -1,0 +1,18 @@
+namespace javax.xml.bind.annotation
+{
+
+    [global::IKVM.Attributes.ImplementsAttribute(new string[] { "javax.xml.bind.annotation.XmlValue" })]
+    [global::System.AttributeUsage(global::System.AttributeTargets.Method | global::System.AttributeTargets.Field)]
+    public sealed partial class XmlValueAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::javax.xml.bind.annotation.XmlValue
+    {
+        // With no elements declared, this array constructor is the only constructor shown.
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public XmlValueAttribute(object[] a)
+            : this()
+        {
+            setDefinition(a);
+        }
+
+    }
+
+}

@@ -1,0 +1,29 @@
+using System;
+namespace jdk.jfr
+{
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Enum |
+           AttributeTargets.Interface | AttributeTargets.Delegate)]
+    [global::IKVM.Attributes.ImplementsAttribute(new string[] { "jdk.jfr.StackTrace" })]
+    public sealed partial class StackTraceAttribute : ikvm.@internal.AnnotationAttributeBase, jdk.jfr.StackTrace
+    {
+        // Raw-definition constructor; hidden from editors.
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public StackTraceAttribute(object[] __args)
+            : this()
+        {
+            setDefinition(__args);
+        }
+        [global::IKVM.Attributes.HideFromJavaAttribute]
+        public StackTraceAttribute(System.Boolean value)
+            : this()
+        {
+            // The bool is boxed when stored; getBooleanValue reads it back as a primitive.
+            setValue("value", value);
+        }
+        bool jdk.jfr.StackTrace.value()
+        {
+            // Returns a primitive bool, never null.
+            return getBooleanValue("value");
+        }
+    }
+}

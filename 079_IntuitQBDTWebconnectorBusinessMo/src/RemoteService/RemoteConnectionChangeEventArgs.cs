@@ -1,0 +1,21 @@
+using System;
+
+namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
+{
+    /// <summary>
+    /// Carries the connection whose state changed to connection change listeners.
+    /// </summary>
+    public class RemoteConnectionChangeEventArgs : EventArgs
+    {
+        public IRemoteConnection Connection
+        {
+            get;
+            private set;
+        }
+
+        public RemoteConnectionChangeEventArgs(IRemoteConnection connection)
+        {
+            Connection = connection;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace OnlineBackup
+{
+    internal class AlphaAlvovioAuthenticationManager : BaseAlvovioAuthenticationManagerImpl
+    {
+        public AlphaAlvovioAuthenticationManager() : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace OnlineBackup
+{
+    public delegate void sendprogress();
+}

@@ -1,0 +1,4 @@
+namespace OnlineBackup
+{
+    public delegate void updateserverrefreshprogress(string msg, double progress);
+}

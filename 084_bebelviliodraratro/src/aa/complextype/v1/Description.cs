@@ -1,0 +1,39 @@
+using System;
+
+namespace be.belvilio.draratro.aa.complextype.v1
+{
+	/// <summary>
+	/// Adds no fields of its own; it exists so BaseNameType can be bound under the Description root
+	/// element and the DescriptionType name.
+	/// </summary>
+	[global::javax.xml.bind.annotation.XmlRootElement(Name = "Description")]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.\u0046\u0049\u0045\u004C\u0044)]
+	[global::javax.xml.bind.annotation.XmlType(Name = "DescriptionType")]
+	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+	[global::System.Serializable]
+	public class Description : global::be.belvilio.draratro.aa.complextype.v1.BaseNameType, global::java.io.Serializable.__Interface
+	{
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTable(41)]
+		public Description()
+		{
+		}
+
+		// Wraps the object in the java.io.Serializable interface struct.
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.aa.complextype.v1.Description val)
+		{
+			global::java.io.Serializable result;
+			result.__n419d09ce27d40ccf8a2fb2a7 = val;
+			return result;
+		}
+
+		// Passes deserialization to BaseNameType, which restores value and lang.
+		[global::IKVM.Attributes.HideFromJava]
+		protected Description(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
+
+		private const long serialVersionUID = 1L;
+	}
+}

@@ -1,3 +1,4 @@
+using MM = QBWebConnector.MsgManager;
 using System;
 using System.Text.RegularExpressions;
 using System.Xml.XPath;
@@ -260,12 +261,12 @@ namespace QBWebConnector
 
             if (mAppName == null)
             {
-                Logger.QBWCLogger.Instance.LogError(0,"Appname is null");
+                global::Logger.QBWCLogger.Instance.LogError(0,"Appname is null");
                 throw new Exception("Web Service Description is missing AppName field");
             }
             //This is done to pass the appname in logger file to log different message
             //for logging different applications file.
-            Logger.QBWCLogger.Instance.setAppName(mAppName);
+            global::Logger.QBWCLogger.Instance.setAppName(mAppName);
             
             if (mAppDisplayName == null) mAppDisplayName = "";
             if (mAppUniqueName  == null) mAppUniqueName = "";
@@ -483,7 +484,7 @@ namespace QBWebConnector
                 else
                 {
                     validateMsg = MM.GetMessage(MM.ErrorCodes.QBWC1068_APP_SERVICE_URL_INVALID_FORMAT, AppName);
-                    Logger.QBWCLogger.Instance.LogError(1068, validateMsg);
+                    global::Logger.QBWCLogger.Instance.LogError(1068, validateMsg);
                     return false;
                 }
 
@@ -496,7 +497,7 @@ namespace QBWebConnector
                 else
                 {
                     validateMsg = MM.GetMessage(MM.ErrorCodes.QBWC1068_SUPPORT_SITE_URL_INVALID_FORMAT, AppName);
-                    Logger.QBWCLogger.Instance.LogError(1069, validateMsg);
+                    global::Logger.QBWCLogger.Instance.LogError(1069, validateMsg);
                     return false;
                 }
             }
@@ -616,13 +617,13 @@ namespace QBWebConnector
 					else
 					{
 						validateMsg = MM.GetMessage(MM.ErrorCodes.QBWC1000_APP_SERVICE_HOST_DOMAIN_DO_NOT_MATCH_SUPPORT_HOST_DOMAIN, AppName);
-						Logger.QBWCLogger.Instance.LogError(1000, validateMsg);
+						global::Logger.QBWCLogger.Instance.LogError(1000, validateMsg);
 					}
 				}
 				else
 				{ 
 					validateMsg = MM.GetMessage(MM.ErrorCodes.QBWC1073_APP_SERVICE_URL_CANNOT_BE_PARSED, AppName);
-					Logger.QBWCLogger.Instance.LogError(1073, validateMsg);
+					global::Logger.QBWCLogger.Instance.LogError(1073, validateMsg);
 				}
 			}
 			else
@@ -642,13 +643,13 @@ namespace QBWebConnector
 					else
 					{
 						validateMsg = MM.GetMessage(MM.ErrorCodes.QBWC1000_APP_SERVICE_HOST_DOMAIN_DO_NOT_MATCH_SUPPORT_HOST_DOMAIN, AppName);
-						Logger.QBWCLogger.Instance.LogError(1000, validateMsg);
+						global::Logger.QBWCLogger.Instance.LogError(1000, validateMsg);
 					}        
 				}
 				else
 				{
 					validateMsg = MM.GetMessage(MM.ErrorCodes.QBWC1073_APP_SERVICE_URL_CANNOT_BE_PARSED, AppName);
-					Logger.QBWCLogger.Instance.LogError(1073, validateMsg);
+					global::Logger.QBWCLogger.Instance.LogError(1073, validateMsg);
 				}      
 			}			
             return Ret;
@@ -670,7 +671,7 @@ namespace QBWebConnector
 		        case HttpStatusCode.Accepted:showOk = true;break;
 		        default:
 			        validateMsg = MM.GetMessage(MM.ErrorCodes.QBWC1003_SUPPORT_SITE_NOT_ACCESSIBLE, AppName, AppSupport);
-			        Logger.QBWCLogger.Instance.LogError(1003, validateMsg);
+			        global::Logger.QBWCLogger.Instance.LogError(1003, validateMsg);
 			        showOk = ShowSuppURLWarning(validateMsg);
 			        break;
 		        }
@@ -694,7 +695,7 @@ namespace QBWebConnector
 			        validateMsg = MM.GetMessage(MM.ErrorCodes.QBWC1003_SUPPORT_SITE_NOT_ACCESSIBLE, AppName,AppSupport);	
 			        showOk = ShowSuppURLWarning(validateMsg);
 		        }
-		        Logger.QBWCLogger.Instance.LogError(1003, validateMsg + ex);
+		        global::Logger.QBWCLogger.Instance.LogError(1003, validateMsg + ex);
 		        return showOk;
 	        }
 
@@ -702,7 +703,7 @@ namespace QBWebConnector
 	        catch
 	        {
 		        validateMsg = MM.GetMessage(MM.ErrorCodes.QBWC1003_SUPPORT_SITE_NOT_ACCESSIBLE, AppName,AppSupport);
-		        Logger.QBWCLogger.Instance.LogError(1003, validateMsg);
+		        global::Logger.QBWCLogger.Instance.LogError(1003, validateMsg);
 		        showOk = ShowSuppURLWarning(validateMsg);
 		        return showOk;
 	        }
@@ -735,7 +736,7 @@ namespace QBWebConnector
 				validateMsg = "The application " + AppName + "'s Service URL contains localhost. However, Dns.Resolve() failed due to SocketException --\n"
 					+  "Source : " + se.Source + "\n"
 					+  "Message : " + se.Message; 
-				Logger.QBWCLogger.Instance.LogError(0, validateMsg);
+				global::Logger.QBWCLogger.Instance.LogError(0, validateMsg);
 				return false;
 			}
 
@@ -744,7 +745,7 @@ namespace QBWebConnector
 				validateMsg = "The application " + AppName + "'s Service URL contains localhost. However, Dns.Resolve() failed due to ArgumentNullException\n"
 					+  "Source : " + ane.Source + "\n"
 					+  "Message : " + ane.Message; 
-				Logger.QBWCLogger.Instance.LogError(0, validateMsg);
+				global::Logger.QBWCLogger.Instance.LogError(0, validateMsg);
 				return false;
 			}
 
@@ -754,7 +755,7 @@ namespace QBWebConnector
 				validateMsg = "The application " + AppName + "'s Service URL contains localhost. However, Dns.Resolve() failed due to NullReferenceException\n"
 					+  "Source : " + nre.Source + "\n" 
 					+  "Message : " + nre.Message; 
-				Logger.QBWCLogger.Instance.LogError(0, validateMsg);
+				global::Logger.QBWCLogger.Instance.LogError(0, validateMsg);
 				return false;
 			}
 
@@ -765,7 +766,7 @@ namespace QBWebConnector
 					+  "Message : " + e.Message + "\n"
 					+  "Source : " + e.Source + "\n" 
 					+  "Message : " + e.Message; 
-				Logger.QBWCLogger.Instance.LogError(0, validateMsg);
+				global::Logger.QBWCLogger.Instance.LogError(0, validateMsg);
 				return false;
 			}
         }
@@ -825,13 +826,13 @@ namespace QBWebConnector
                     else
                     {
 						validateMsg = MM.GetMessage(MM.ErrorCodes.QBWC1070_EXCEPTION_WHILE_TRYING_RETRIEVE_CERT_ERROR_POSSIBLE_SITE_CERT_MP, AppName);
-						Logger.QBWCLogger.Instance.LogError(1070, validateMsg);
+						global::Logger.QBWCLogger.Instance.LogError(1070, validateMsg);
                     }
                 }
                 else
                 {
 					validateMsg = MM.GetMessage(MM.ErrorCodes.QBWC1072_SITE_CERT_CANNOT_BE_PARSED, AppName);
-					Logger.QBWCLogger.Instance.LogError(1072, validateMsg);
+					global::Logger.QBWCLogger.Instance.LogError(1072, validateMsg);
                 }	
 			}
 			else
@@ -851,13 +852,13 @@ namespace QBWebConnector
 					else
 					{
 						validateMsg = MM.GetMessage(MM.ErrorCodes.QBWC1070_EXCEPTION_WHILE_TRYING_RETRIEVE_CERT_ERROR_POSSIBLE_SITE_CERT_MP, AppName);
-						Logger.QBWCLogger.Instance.LogError(1070, validateMsg);
+						global::Logger.QBWCLogger.Instance.LogError(1070, validateMsg);
 					}
 				}
 				else
 				{
 					validateMsg = MM.GetMessage(MM.ErrorCodes.QBWC1072_SITE_CERT_CANNOT_BE_PARSED, AppName);
-					Logger.QBWCLogger.Instance.LogError(1072, validateMsg);
+					global::Logger.QBWCLogger.Instance.LogError(1072, validateMsg);
 				}
 			}
             if (ret == true)
@@ -887,13 +888,13 @@ namespace QBWebConnector
                     if (exception.Message.Contains("The remote name could not be resolved:"))
                     {
                         validateMsg = MM.GetMessage(MM.ErrorCodes.QBWC1087_HOST_NOT_REACHABLE) + "\n Check if you are connected to internet \n";
-                        Logger.QBWCLogger.Instance.LogError(1087, validateMsg);
+                        global::Logger.QBWCLogger.Instance.LogError(1087, validateMsg);
                         txtTemp = validateMsg;
                     }
                     else
                     {
                         validateMsg = MM.GetMessage(MM.ErrorCodes.QBWC1048_COULD_NOT_VERIFY_APP_WEB_SERVER_CERTIFICATE);
-                        Logger.QBWCLogger.Instance.LogError(1048, validateMsg);
+                        global::Logger.QBWCLogger.Instance.LogError(1048, validateMsg);
                         txtTemp = validateMsg + "\n\n\n";
                     }
                     txtTemp = txtTemp + "Certificate URL: " + CertURL ;

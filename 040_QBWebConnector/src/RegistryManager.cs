@@ -1,15 +1,12 @@
+using MM = QBWebConnector.MsgManager;
 using System;
 using System.Security.Cryptography;
 using Microsoft.Win32;
 using QBWebConnector;
-using QBWebConnector.ErrorManager;
 using System.Windows.Forms;
 using System.Collections;
-using QBWebConnector.EventCore;
 using Logger;
-using Encryption;
 using System.Drawing;
-using QBWCCommon;
 
 namespace QBWebConnector
 {

@@ -62,7 +62,7 @@ namespace QBWebConnector
                 validateMsg = "The application's Service URL contains localhost. However, Dns.Resolve() failed due to SocketException --\n" +
                     "Source : " + se.Source + "\nMessage : " + se.Message;
 
-                Logger.QBWCLogger.Instance.LogError(0, validateMsg);
+                global::Logger.QBWCLogger.Instance.LogError(0, validateMsg);
                 return false;
             }
             catch (ArgumentNullException argEx)
@@ -70,7 +70,7 @@ namespace QBWebConnector
                 validateMsg = "The application's Service URL contains localhost. However, Dns.Resolve() failed due to ArgumentNullException\n" +
                     "Source : " + argEx.Source + "\nMessage : " + argEx.Message;
 
-                Logger.QBWCLogger.Instance.LogError(0, validateMsg);
+                global::Logger.QBWCLogger.Instance.LogError(0, validateMsg);
                 return false;
             }
             catch (NullReferenceException nullEx)
@@ -78,7 +78,7 @@ namespace QBWebConnector
                 validateMsg = "The application's Service URL contains localhost. However, Dns.Resolve() failed due to NullReferenceException\n" +
                     "Source : " + nullEx.Source + "\nMessage : " + nullEx.Message;
 
-                Logger.QBWCLogger.Instance.LogError(0, validateMsg);
+                global::Logger.QBWCLogger.Instance.LogError(0, validateMsg);
                 return false;
             }
             catch (Exception e)
@@ -87,7 +87,7 @@ namespace QBWebConnector
                     "Source : " + e.Source + "\nMessage : " + e.Message +
                     "\nSource : " + e.Source + "\nMessage : " + e.Message;
 
-                Logger.QBWCLogger.Instance.LogError(0, validateMsg);
+                global::Logger.QBWCLogger.Instance.LogError(0, validateMsg);
                 return false;
             }
 

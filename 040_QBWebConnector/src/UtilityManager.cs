@@ -1,3 +1,4 @@
+using MM = QBWebConnector.MsgManager;
 using System;
 using System.IO;
 using System.Collections;
@@ -139,7 +140,7 @@ namespace QBWebConnector
             {
                 int msgCode = (Int16)MM.ErrorCodes.QBWC1010_CANNOT_ADD_APP_URL_HTTP;
                 String result = MM.GetMessage((MM.ErrorCodes)msgCode, AppName);
-                Logger.QBWCLogger.Instance.LogError(MM.ErrorCodes.QBWC1010_CANNOT_ADD_APP_URL_HTTP, result);
+                global::Logger.QBWCLogger.Instance.LogError(MM.ErrorCodes.QBWC1010_CANNOT_ADD_APP_URL_HTTP, result);
                 Logger.getLogger().log("QBWebConnector(string[] args)", result);
 
                 retVal = result;
@@ -190,7 +191,7 @@ namespace QBWebConnector
                     "\r\nDue to Exception -- \nSource : " + e.Source + "\nMessage : " + e.Message +
                     "\nSource : " + e.Source + "\nMessage : " + e.Message;
 
-                Logger.QBWCLogger.Instance.LogError(MM.ErrorCodes.QBWC1035_DNS_RESOLVE_FAILED, msg);
+                global::Logger.QBWCLogger.Instance.LogError(MM.ErrorCodes.QBWC1035_DNS_RESOLVE_FAILED, msg);
                 Logger.getLogger().log("DnsResolved()", msg);
 
                 return false;

@@ -35,7 +35,8 @@ namespace javax.jws
 		// Settable from .NET only and hidden from Java, which reads the value through name()
 		// instead.
 		[global::IKVM.Attributes.HideFromJava]
-		public global::System.String name { [global::IKVM.Attributes.HideFromJava] set { setValue("name", value); } }
+		public global::System.String name { get => getValue<global::System.String>("name"); [global::IKVM.Attributes.HideFromJava] set { setValue("name", value); } }
+		public global::System.String Name { get => name; set => name = value; }
 	    
 	    //IMPLEMENT INTERFACE
 	    global::System.String WebService.targetNamespace()
@@ -44,7 +45,8 @@ namespace javax.jws
 	    }
 
 		[global::IKVM.Attributes.HideFromJava]
-		public global::System.String targetNamespace { [global::IKVM.Attributes.HideFromJava] set { setValue("targetNamespace", value); } }
+		public global::System.String targetNamespace { get => getValue<global::System.String>("targetNamespace"); [global::IKVM.Attributes.HideFromJava] set { setValue("targetNamespace", value); } }
+		public global::System.String TargetNamespace { get => targetNamespace; set => targetNamespace = value; }
 	    
 	    //IMPLEMENT INTERFACE
 	    global::System.String WebService.serviceName()
@@ -53,7 +55,8 @@ namespace javax.jws
 	    }
 
 		[global::IKVM.Attributes.HideFromJava]
-		public global::System.String serviceName { [global::IKVM.Attributes.HideFromJava] set { setValue("serviceName", value); } }
+		public global::System.String serviceName { get => getValue<global::System.String>("serviceName"); [global::IKVM.Attributes.HideFromJava] set { setValue("serviceName", value); } }
+		public global::System.String ServiceName { get => serviceName; set => serviceName = value; }
 	    
 	    //IMPLEMENT INTERFACE
 	    global::System.String WebService.portName()
@@ -62,7 +65,8 @@ namespace javax.jws
 	    }
 
 		[global::IKVM.Attributes.HideFromJava]
-		public global::System.String portName { [global::IKVM.Attributes.HideFromJava] set { setValue("portName", value); } }
+		public global::System.String portName { get => getValue<global::System.String>("portName"); [global::IKVM.Attributes.HideFromJava] set { setValue("portName", value); } }
+		public global::System.String PortName { get => portName; set => portName = value; }
 	    
 	    //IMPLEMENT INTERFACE
 	    global::System.String WebService.wsdlLocation()
@@ -71,7 +75,8 @@ namespace javax.jws
 	    }
 
 		[global::IKVM.Attributes.HideFromJava]
-		public global::System.String wsdlLocation { [global::IKVM.Attributes.HideFromJava] set { setValue("wsdlLocation", value); } }
+		public global::System.String wsdlLocation { get => getValue<global::System.String>("wsdlLocation"); [global::IKVM.Attributes.HideFromJava] set { setValue("wsdlLocation", value); } }
+		public global::System.String WsdlLocation { get => wsdlLocation; set => wsdlLocation = value; }
 	    
 	    //IMPLEMENT INTERFACE
 	    global::System.String WebService.endpointInterface()
@@ -80,6 +85,7 @@ namespace javax.jws
 	    }
 
 		[global::IKVM.Attributes.HideFromJava]
-		public global::System.String endpointInterface { [global::IKVM.Attributes.HideFromJava] set { setValue("endpointInterface", value); } }
+		public global::System.String endpointInterface { get => getValue<global::System.String>("endpointInterface"); [global::IKVM.Attributes.HideFromJava] set { setValue("endpointInterface", value); } }
+		public global::System.String EndpointInterface { get => endpointInterface; set => endpointInterface = value; }
 	}
 }

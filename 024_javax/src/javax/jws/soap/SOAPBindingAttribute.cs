@@ -32,7 +32,8 @@ namespace javax.jws.soap
 		// Java sees only style(); this setter exists so .NET attribute syntax can assign the
 		// value.
 		[global::IKVM.Attributes.HideFromJava]
-		public global::javax.jws.soap.SOAPBinding.Style.__Enum style { [global::IKVM.Attributes.HideFromJava] set { setValue("style", value); } }
+		public global::javax.jws.soap.SOAPBinding.Style.__Enum style { get => getValue<global::javax.jws.soap.SOAPBinding.Style.__Enum>("style"); [global::IKVM.Attributes.HideFromJava] set { setValue("style", value); } }
+		public global::javax.jws.soap.SOAPBinding.Style.__Enum Style { get => style; set => style = value; }
 	    
 	    //IMPLEMENT INTERFACE
 	    global::javax.jws.soap.SOAPBinding.Use SOAPBinding.use()
@@ -42,7 +43,8 @@ namespace javax.jws.soap
 	    }
 
 		[global::IKVM.Attributes.HideFromJava]
-		public global::javax.jws.soap.SOAPBinding.Use.__Enum use { [global::IKVM.Attributes.HideFromJava] set { setValue("use", value); } }
+		public global::javax.jws.soap.SOAPBinding.Use.__Enum use { get => getValue<global::javax.jws.soap.SOAPBinding.Use.__Enum>("use"); [global::IKVM.Attributes.HideFromJava] set { setValue("use", value); } }
+		public global::javax.jws.soap.SOAPBinding.Use.__Enum Use { get => use; set => use = value; }
 	    
 	    //IMPLEMENT INTERFACE
 	    global::javax.jws.soap.SOAPBinding.ParameterStyle SOAPBinding.parameterStyle()
@@ -52,6 +54,7 @@ namespace javax.jws.soap
 	    }
 
 		[global::IKVM.Attributes.HideFromJava]
-		public global::javax.jws.soap.SOAPBinding.ParameterStyle.__Enum parameterStyle { [global::IKVM.Attributes.HideFromJava] set { setValue("parameterStyle", value); } }
+		public global::javax.jws.soap.SOAPBinding.ParameterStyle.__Enum parameterStyle { get => getValue<global::javax.jws.soap.SOAPBinding.ParameterStyle.__Enum>("parameterStyle"); [global::IKVM.Attributes.HideFromJava] set { setValue("parameterStyle", value); } }
+		public global::javax.jws.soap.SOAPBinding.ParameterStyle.__Enum ParameterStyle { get => parameterStyle; set => parameterStyle = value; }
 	}
 }

@@ -29,7 +29,8 @@ namespace javax.xml.ws
 	    }
 
         [global::IKVM.Attributes.HideFromJava]
-        public global::System.String input { [global::IKVM.Attributes.HideFromJava] set { setValue("input", value); } }
+        public global::System.String input { get => getValue<global::System.String>("input"); [global::IKVM.Attributes.HideFromJava] set { setValue("input", value); } }
+        public global::System.String Input { get => input; set => input = value; }
 	    
 	    //IMPLEMENT INTERFACE
 	    global::System.String Action.output()
@@ -38,7 +39,8 @@ namespace javax.xml.ws
 	    }
 
         [global::IKVM.Attributes.HideFromJava]
-        public global::System.String output { [global::IKVM.Attributes.HideFromJava] set { setValue("output", value); } }
+        public global::System.String output { get => getValue<global::System.String>("output"); [global::IKVM.Attributes.HideFromJava] set { setValue("output", value); } }
+        public global::System.String Output { get => output; set => output = value; }
 	    
 	    //IMPLEMENT INTERFACE
 	    global::javax.xml.ws.FaultAction[] Action.fault()

@@ -45,6 +45,7 @@ namespace javax.xml.ws
         // This property's name is value, so inside the setter the keyword value is the incoming
         // argument.
         [global::IKVM.Attributes.HideFromJava]
-        public global::System.String value { [global::IKVM.Attributes.HideFromJava] set { setValue("value", value); } }
+        public global::System.String value { get => getValue<global::System.String>("value"); [global::IKVM.Attributes.HideFromJava] set { setValue("value", value); } }
+        public global::System.String Value { get => value; set => value = value; }
 	}
 }

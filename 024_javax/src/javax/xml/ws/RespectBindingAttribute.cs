@@ -30,6 +30,7 @@ namespace javax.xml.ws
 
         // The setter stores the boolean under "enabled".
         [global::IKVM.Attributes.HideFromJava]
-        public bool enabled { [global::IKVM.Attributes.HideFromJava] set { setValue("enabled", value); } }
+        public bool enabled { get => getValue<bool>("enabled"); [global::IKVM.Attributes.HideFromJava] set { setValue("enabled", value); } }
+        public bool Enabled { get => enabled; set => enabled = value; }
 	}
 }

@@ -29,7 +29,8 @@ namespace javax.xml.ws
 	    }
 
         [global::IKVM.Attributes.HideFromJava]
-        public global::System.String localName { [global::IKVM.Attributes.HideFromJava] set { setValue("localName", value); } }
+        public global::System.String localName { get => getValue<global::System.String>("localName"); [global::IKVM.Attributes.HideFromJava] set { setValue("localName", value); } }
+        public global::System.String LocalName { get => localName; set => localName = value; }
 	    
 	    //IMPLEMENT INTERFACE
 	    global::System.String ResponseWrapper.targetNamespace()
@@ -39,7 +40,8 @@ namespace javax.xml.ws
 	    }
 
         [global::IKVM.Attributes.HideFromJava]
-        public global::System.String targetNamespace { [global::IKVM.Attributes.HideFromJava] set { setValue("targetNamespace", value); } }
+        public global::System.String targetNamespace { get => getValue<global::System.String>("targetNamespace"); [global::IKVM.Attributes.HideFromJava] set { setValue("targetNamespace", value); } }
+        public global::System.String TargetNamespace { get => targetNamespace; set => targetNamespace = value; }
 	    
 	    //IMPLEMENT INTERFACE
 	    global::System.String ResponseWrapper.className()
@@ -49,6 +51,14 @@ namespace javax.xml.ws
 	    }
 
         [global::IKVM.Attributes.HideFromJava]
-        public global::System.String className { [global::IKVM.Attributes.HideFromJava] set { setValue("className", value); } }
+        public global::System.String className { get => getValue<global::System.String>("className"); [global::IKVM.Attributes.HideFromJava] set { setValue("className", value); } }
+        public global::System.String ClassName { get => className; set => className = value; }
+
+	    // partName, merged from the other copy of this class (069).
+	    global::System.String ResponseWrapper.partName() { return (global::System.String)getValue("partName"); }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public global::System.String partName { get => getValue<global::System.String>("partName"); [global::IKVM.Attributes.HideFromJava] set { setValue("partName", value); } }
+        public global::System.String PartName { get => partName; set => partName = value; }
 	}
 }

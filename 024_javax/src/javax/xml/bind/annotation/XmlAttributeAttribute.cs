@@ -38,12 +38,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string name
 		{
+			get => getValue<string>("name");
 			[HideFromJava]
 			set
 			{
 				this.setValue("name", value);
 			}
 		}
+		public string Name { get => name; set => name = value; }
 
 		// Boolean elements are read with getBooleanValue rather than a cast.
 		bool XmlAttribute.required()
@@ -54,12 +56,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public bool required
 		{
+			get => getValue<bool>("required");
 			[HideFromJava]
 			set
 			{
 				this.setValue("required", value);
 			}
 		}
+		public bool Required { get => required; set => required = value; }
 
 		string XmlAttribute.@namespace()
 		{
@@ -69,11 +73,13 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string @namespace
 		{
+			get => getValue<string>("namespace");
 			[HideFromJava]
 			set
 			{
 				this.setValue("namespace", value);
 			}
 		}
+		public string Namespace { get => @namespace; set => @namespace = value; }
 	}
 }

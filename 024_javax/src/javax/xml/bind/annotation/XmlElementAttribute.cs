@@ -11,7 +11,7 @@ namespace javax.xml.bind.annotation
 	{
 		"javax.xml.bind.annotation.XmlElement"
 	})]
-	[AttributeUsage(AttributeTargets.Field | AttributeTargets.Method)]
+	[AttributeUsage(AttributeTargets.Field | AttributeTargets.Method | AttributeTargets.Parameter)]
 	public sealed class XmlElementAttribute : AnnotationAttributeBase, XmlElement
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -34,12 +34,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string name
 		{
+			get => getValue<string>("name");
 			[HideFromJava]
 			set
 			{
 				this.setValue("name", value);
 			}
 		}
+		public string Name { get => name; set => name = value; }
 
 		// nillable and required are read with getBooleanValue. Their setters store plain bools
 		// under the same keys.
@@ -51,12 +53,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public bool nillable
 		{
+			get => getValue<bool>("nillable");
 			[HideFromJava]
 			set
 			{
 				this.setValue("nillable", value);
 			}
 		}
+		public bool Nillable { get => nillable; set => nillable = value; }
 
 		bool XmlElement.required()
 		{
@@ -66,12 +70,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public bool required
 		{
+			get => getValue<bool>("required");
 			[HideFromJava]
 			set
 			{
 				this.setValue("required", value);
 			}
 		}
+		public bool Required { get => required; set => required = value; }
 
 		string XmlElement.@namespace()
 		{
@@ -81,12 +87,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string @namespace
 		{
+			get => getValue<string>("namespace");
 			[HideFromJava]
 			set
 			{
 				this.setValue("namespace", value);
 			}
 		}
+		public string Namespace { get => @namespace; set => @namespace = value; }
 
 		string XmlElement.defaultValue()
 		{
@@ -96,12 +104,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string defaultValue
 		{
+			get => getValue<string>("defaultValue");
 			[HideFromJava]
 			set
 			{
 				this.setValue("defaultValue", value);
 			}
 		}
+		public string DefaultValue { get => defaultValue; set => defaultValue = value; }
 
 		Class XmlElement.type()
 		{
@@ -113,11 +123,13 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public Type type
 		{
+			get => getValue<Type>("type");
 			[HideFromJava]
 			set
 			{
 				this.setValue("type", value);
 			}
 		}
+		public Type Type { get => type; set => type = value; }
 	}
 }

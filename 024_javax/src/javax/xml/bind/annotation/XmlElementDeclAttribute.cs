@@ -23,9 +23,8 @@ namespace javax.xml.bind.annotation
 			this.setDefinition(definition);
 		}
 
-		// Private, so .NET code must pass the element name to the string constructor. name has no
-		// setter, so it is set only there or through a definition array.
-		private XmlElementDeclAttribute() : base((Class)ByteCodeHelper.GetClassFromTypeHandle(typeof(XmlElementDecl).TypeHandle))
+		// .NET code passes the element name to the string constructor or as a named argument.
+		public XmlElementDeclAttribute() : base((Class)ByteCodeHelper.GetClassFromTypeHandle(typeof(XmlElementDecl).TypeHandle))
 		{
 		}
 
@@ -34,6 +33,10 @@ namespace javax.xml.bind.annotation
 		{
 			this.setValue("name", name);
 		}
+
+		// Named-argument form of the constructor parameter, in both spellings the parts use.
+		public string name { get => getValue<string>("name"); set => setValue("name", value); }
+		public string Name { get => name; set => name = value; }
 
 		Class XmlElementDecl.scope()
 		{
@@ -45,12 +48,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public Type scope
 		{
+			get => getValue<Type>("scope");
 			[HideFromJava]
 			set
 			{
 				this.setValue("scope", value);
 			}
 		}
+		public Type Scope { get => scope; set => scope = value; }
 
 		string XmlElementDecl.@namespace()
 		{
@@ -60,12 +65,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string @namespace
 		{
+			get => getValue<string>("namespace");
 			[HideFromJava]
 			set
 			{
 				this.setValue("namespace", value);
 			}
 		}
+		public string Namespace { get => @namespace; set => @namespace = value; }
 
 		string XmlElementDecl.name()
 		{
@@ -82,12 +89,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string substitutionHeadNamespace
 		{
+			get => getValue<string>("substitutionHeadNamespace");
 			[HideFromJava]
 			set
 			{
 				this.setValue("substitutionHeadNamespace", value);
 			}
 		}
+		public string SubstitutionHeadNamespace { get => substitutionHeadNamespace; set => substitutionHeadNamespace = value; }
 
 		string XmlElementDecl.substitutionHeadName()
 		{
@@ -97,12 +106,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string substitutionHeadName
 		{
+			get => getValue<string>("substitutionHeadName");
 			[HideFromJava]
 			set
 			{
 				this.setValue("substitutionHeadName", value);
 			}
 		}
+		public string SubstitutionHeadName { get => substitutionHeadName; set => substitutionHeadName = value; }
 
 		string XmlElementDecl.defaultValue()
 		{
@@ -112,11 +123,13 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string defaultValue
 		{
+			get => getValue<string>("defaultValue");
 			[HideFromJava]
 			set
 			{
 				this.setValue("defaultValue", value);
 			}
 		}
+		public string DefaultValue { get => defaultValue; set => defaultValue = value; }
 	}
 }

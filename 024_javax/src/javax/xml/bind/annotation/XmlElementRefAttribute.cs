@@ -37,12 +37,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public Type type
 		{
+			get => getValue<Type>("type");
 			[HideFromJava]
 			set
 			{
 				this.setValue("type", value);
 			}
 		}
+		public Type Type { get => type; set => type = value; }
 
 		string XmlElementRef.@namespace()
 		{
@@ -52,12 +54,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string @namespace
 		{
+			get => getValue<string>("namespace");
 			[HideFromJava]
 			set
 			{
 				this.setValue("namespace", value);
 			}
 		}
+		public string Namespace { get => @namespace; set => @namespace = value; }
 
 		string XmlElementRef.name()
 		{
@@ -67,11 +71,13 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string name
 		{
+			get => getValue<string>("name");
 			[HideFromJava]
 			set
 			{
 				this.setValue("name", value);
 			}
 		}
+		public string Name { get => name; set => name = value; }
 	}
 }

@@ -17,7 +17,7 @@ namespace javax.xml.bind.annotation
 			setDefinition(a);
 		}
 	    
-		private XmlEnumValueAttribute()
+		public XmlEnumValueAttribute()
 			: base(global::IKVM.Runtime.ByteCodeHelper.GetClassFromTypeHandle(typeof(global::javax.xml.bind.annotation.XmlEnumValue).TypeHandle))
 		{
 		}
@@ -29,6 +29,10 @@ namespace javax.xml.bind.annotation
 		{
 			setValue("value", value);
 		}
+
+		// Named-argument form of the constructor parameter, in both spellings the parts use.
+		public global::System.String value { get => getValue<global::System.String>("value"); set => setValue("value", value); }
+		public global::System.String Value { get => value; set => value = value; }
 
 	    //IMPLEMENT INTERFACE
 	    global::System.String XmlEnumValue.value()

@@ -1,10 +1,10 @@
 namespace javax.xml.bind.annotation
 {
 	/// <summary>
-	/// A target mask of zero means no .NET element accepts this attribute directly; the Java
-	/// definition constructor still builds it.
+	/// Java allows no target (it appears only inside XmlSchema.xmlns); C# rejects a zero mask, so
+	/// the narrowest .NET target is given. The Java definition constructor still builds it.
 	/// </summary>
-	[global::System.AttributeUsageAttribute((global::System.AttributeTargets)0)]
+	[global::System.AttributeUsageAttribute(global::System.AttributeTargets.Assembly)]
 	[global::IKVM.Attributes.ImplementsAttribute(new System.String[] { "javax.xml.bind.annotation.XmlNs" })]
 	public sealed class XmlNsAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::javax.xml.bind.annotation.XmlNs
 	{

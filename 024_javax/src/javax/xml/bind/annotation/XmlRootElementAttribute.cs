@@ -36,12 +36,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string @namespace
 		{
+			get => getValue<string>("namespace");
 			[HideFromJava]
 			set
 			{
 				this.setValue("namespace", value);
 			}
 		}
+		public string Namespace { get => @namespace; set => @namespace = value; }
 
 		// Reads the key "name", which must match the key the setter writes.
 		string XmlRootElement.name()
@@ -52,11 +54,13 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string name
 		{
+			get => getValue<string>("name");
 			[HideFromJava]
 			set
 			{
 				this.setValue("name", value);
 			}
 		}
+		public string Name { get => name; set => name = value; }
 	}
 }

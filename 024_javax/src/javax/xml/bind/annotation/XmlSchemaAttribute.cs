@@ -41,12 +41,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string @namespace
 		{
+			get => getValue<string>("namespace");
 			[HideFromJava]
 			set
 			{
 				this.setValue("namespace", value);
 			}
 		}
+		public string Namespace { get => @namespace; set => @namespace = value; }
 
 		XmlNsForm XmlSchema.elementFormDefault()
 		{
@@ -58,12 +60,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public XmlNsForm.__Enum elementFormDefault
 		{
+			get => getValue<XmlNsForm.__Enum>("elementFormDefault");
 			[HideFromJava]
 			set
 			{
 				this.setValue("elementFormDefault", value);
 			}
 		}
+		public XmlNsForm.__Enum ElementFormDefault { get => elementFormDefault; set => elementFormDefault = value; }
 
 		XmlNsForm XmlSchema.attributeFormDefault()
 		{
@@ -73,12 +77,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public XmlNsForm.__Enum attributeFormDefault
 		{
+			get => getValue<XmlNsForm.__Enum>("attributeFormDefault");
 			[HideFromJava]
 			set
 			{
 				this.setValue("attributeFormDefault", value);
 			}
 		}
+		public XmlNsForm.__Enum AttributeFormDefault { get => attributeFormDefault; set => attributeFormDefault = value; }
 
 		string XmlSchema.location()
 		{
@@ -88,11 +94,13 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string location
 		{
+			get => getValue<string>("location");
 			[HideFromJava]
 			set
 			{
 				this.setValue("location", value);
 			}
 		}
+		public string Location { get => location; set => location = value; }
 	}
 }

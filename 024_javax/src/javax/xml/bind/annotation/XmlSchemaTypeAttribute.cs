@@ -1,7 +1,7 @@
 namespace javax.xml.bind.annotation
 {
 	/// <summary>
-	/// The name is required through the constructor; namespace and type are optional named setters.
+	/// The name is given to the constructor or as a named argument; namespace and type are optional named setters.
 	/// </summary>
 	[global::System.AttributeUsageAttribute(global::System.AttributeTargets.Method | global::System.AttributeTargets.Field | global::System.AttributeTargets.Interface)]
 	[global::IKVM.Attributes.ImplementsAttribute(new System.String[] { "javax.xml.bind.annotation.XmlSchemaType" })]
@@ -16,7 +16,7 @@ namespace javax.xml.bind.annotation
 			setDefinition(a);
 		}
 	    
-		private XmlSchemaTypeAttribute()
+		public XmlSchemaTypeAttribute()
 			: base(global::IKVM.Runtime.ByteCodeHelper.GetClassFromTypeHandle(typeof(global::javax.xml.bind.annotation.XmlSchemaType).TypeHandle))
 		{
 		}
@@ -28,6 +28,10 @@ namespace javax.xml.bind.annotation
 		{
 			setValue("name", name);
 		}
+
+		// Named-argument form of the constructor parameter, in both spellings the parts use.
+		public global::System.String name { get => getValue<global::System.String>("name"); set => setValue("name", value); }
+		public global::System.String Name { get => name; set => name = value; }
 
 	    //IMPLEMENT INTERFACE
 	    global::System.String XmlSchemaType.name()
@@ -44,7 +48,8 @@ namespace javax.xml.bind.annotation
 
         // Hidden from Java, which reads the value through namespace().
         [global::IKVM.Attributes.HideFromJava]
-        public global::System.String @namespace { [global::IKVM.Attributes.HideFromJava] set { setValue("namespace", value); } }
+        public global::System.String @namespace { get => getValue<global::System.String>("namespace"); [global::IKVM.Attributes.HideFromJava] set { setValue("namespace", value); } }
+        public global::System.String Namespace { get => @namespace; set => @namespace = value; }
 	    
 	    //IMPLEMENT INTERFACE
 	    global::java.lang.Class XmlSchemaType.type()
@@ -55,6 +60,7 @@ namespace javax.xml.bind.annotation
 	    }
 
         [global::IKVM.Attributes.HideFromJava]
-        public global::System.Type type { [global::IKVM.Attributes.HideFromJava] set { setValue("type", value); } }
+        public global::System.Type type { get => getValue<global::System.Type>("type"); [global::IKVM.Attributes.HideFromJava] set { setValue("type", value); } }
+        public global::System.Type Type { get => type; set => type = value; }
 	}
 }

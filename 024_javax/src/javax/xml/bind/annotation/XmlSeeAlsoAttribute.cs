@@ -16,18 +16,22 @@ namespace javax.xml.bind.annotation
 			setDefinition(a);
 		}
 	    
-		private XmlSeeAlsoAttribute()
+		public XmlSeeAlsoAttribute()
 			: base(global::IKVM.Runtime.ByteCodeHelper.GetClassFromTypeHandle(typeof(global::javax.xml.bind.annotation.XmlSeeAlso).TypeHandle))
 		{
 		}
 	    
 		// The Type array is stored under "value".
 		[global::IKVM.Attributes.HideFromJavaAttribute]
-		public XmlSeeAlsoAttribute(global::System.Type[] value)
+		public XmlSeeAlsoAttribute(params global::System.Type[] value)
 			: this()
 		{
 			setValue("value", value);
 		}
+
+		// Named-argument form of the constructor parameter, in both spellings the parts use.
+		public global::System.Type[] value { get => getValue<global::System.Type[]>("value"); set => setValue("value", value); }
+		public global::System.Type[] Value { get => value; set => value = value; }
 
 	    //IMPLEMENT INTERFACE
 	    global::java.lang.Class[] XmlSeeAlso.value()

@@ -35,12 +35,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string name
 		{
+			get => getValue<string>("name");
 			[HideFromJava]
 			set
 			{
 				this.setValue("name", value);
 			}
 		}
+		public string Name { get => name; set => name = value; }
 
 		// The stored value must be a string array, or this cast fails when the accessor is called.
 		string[] XmlType.propOrder()
@@ -51,12 +53,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string[] propOrder
 		{
+			get => getValue<string[]>("propOrder");
 			[HideFromJava]
 			set
 			{
 				this.setValue("propOrder", value);
 			}
 		}
+		public string[] PropOrder { get => propOrder; set => propOrder = value; }
 
 		string XmlType.@namespace()
 		{
@@ -66,12 +70,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string @namespace
 		{
+			get => getValue<string>("namespace");
 			[HideFromJava]
 			set
 			{
 				this.setValue("namespace", value);
 			}
 		}
+		public string Namespace { get => @namespace; set => @namespace = value; }
 
 		// factoryClass and factoryMethod are separate keys. The setter takes a System.Type, and
 		// the accessor returns it as a Java Class.
@@ -83,12 +89,14 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public Type factoryClass
 		{
+			get => getValue<Type>("factoryClass");
 			[HideFromJava]
 			set
 			{
 				this.setValue("factoryClass", value);
 			}
 		}
+		public Type FactoryClass { get => factoryClass; set => factoryClass = value; }
 
 		string XmlType.factoryMethod()
 		{
@@ -98,11 +106,13 @@ namespace javax.xml.bind.annotation
 		[HideFromJava]
 		public string factoryMethod
 		{
+			get => getValue<string>("factoryMethod");
 			[HideFromJava]
 			set
 			{
 				this.setValue("factoryMethod", value);
 			}
 		}
+		public string FactoryMethod { get => factoryMethod; set => factoryMethod = value; }
 	}
 }

@@ -5,6 +5,11 @@ namespace javax.xml.bind.annotation
     [global::System.AttributeUsage(global::System.AttributeTargets.Method | global::System.AttributeTargets.Field)]
     public sealed partial class XmlAnyElementAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::javax.xml.bind.annotation.XmlAnyElement
     {
+        public XmlAnyElementAttribute()
+            : base(global::IKVM.Runtime.ByteCodeHelper.GetClassFromTypeHandle(typeof(global::javax.xml.bind.annotation.XmlAnyElement).TypeHandle))
+        {
+        }
+
         // Builds from the packed element array passed in at runtime.
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public XmlAnyElementAttribute(object[] a)
@@ -31,9 +36,11 @@ namespace javax.xml.bind.annotation
         [global::IKVM.Attributes.HideFromJavaAttribute]
         public global::System.Boolean lax
         {
+            get => getValue<global::System.Boolean>("lax");
             [global::IKVM.Attributes.HideFromJavaAttribute]
             set { setValue("lax", value); }
         }
+        public global::System.Boolean Lax { get => lax; set => lax = value; }
 
         // Cast to java.lang.Class even though the setter stored a System.Type.
         global::java.lang.Class global::javax.xml.bind.annotation.XmlAnyElement.value()

@@ -5,6 +5,11 @@ namespace javax.xml.bind.annotation
     [global::IKVM.Attributes.ImplementsAttribute(new string[] { "javax.xml.bind.annotation.XmlElements" })]
     public sealed partial class XmlElementsAttribute : ikvm.@internal.AnnotationAttributeBase, javax.xml.bind.annotation.XmlElements
     {
+        public XmlElementsAttribute()
+            : base(global::IKVM.Runtime.ByteCodeHelper.GetClassFromTypeHandle(typeof(global::javax.xml.bind.annotation.XmlElements).TypeHandle))
+        {
+        }
+
         // Raw-definition constructor; there is no typed constructor for this array of nested
         // annotations.
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -1,0 +1,108 @@
+// Stands in for IKVM.Runtime's IKVM.Attributes: the metadata attributes ikvmc puts on converted Java code.
+using System;
+
+namespace IKVM.Attributes
+{
+	[Flags]
+	public enum Modifiers : ushort
+	{
+		Public = 0x0001, Private = 0x0002, Protected = 0x0004, Static = 0x0008, Final = 0x0010,
+		Super = 0x0020, Synchronized = 0x0020, Volatile = 0x0040, Bridge = 0x0040, Transient = 0x0080,
+		VarArgs = 0x0080, Native = 0x0100, Interface = 0x0200, Abstract = 0x0400, Strictfp = 0x0800,
+		Synthetic = 0x1000, Annotation = 0x2000, Enum = 0x4000, Mandated = 0x8000,
+		AccessMask = Public | Private | Protected
+	}
+
+	[Flags]
+	public enum HideFromJavaFlags : byte { All = 0xFF, Code = 1, Reflection = 2, StackWalk = 4, StackTrace = 8 }
+
+	[AttributeUsage(AttributeTargets.All)]
+	public sealed partial class LineNumberTableAttribute : Attribute
+	{
+		private readonly object table;
+		public LineNumberTableAttribute(ushort lineNumber) { table = lineNumber; }
+		public LineNumberTableAttribute(params byte[] table) { this.table = table; }
+		// The single line, or -1 when the attribute holds an encoded table.
+		public int GetLineNumber() => table is ushort u ? u : -1;
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public sealed partial class HideFromJavaAttribute : Attribute
+	{
+		public HideFromJavaAttribute() : this(HideFromJavaFlags.All) { }
+		public HideFromJavaAttribute(HideFromJavaFlags flags) { Flags = flags; }
+		public HideFromJavaFlags Flags { get; }
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public sealed partial class ModifiersAttribute : Attribute
+	{
+		public ModifiersAttribute(Modifiers modifiers) : this(modifiers, false) { }
+		public ModifiersAttribute(Modifiers modifiers, bool isInternal) { Modifiers = modifiers; IsInternal = isInternal; }
+		public Modifiers Modifiers { get; }
+		public bool IsInternal { get; }
+	}
+
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface)]
+	public sealed partial class ImplementsAttribute : Attribute
+	{
+		public ImplementsAttribute(params string[] interfaces) { Interfaces = interfaces; }
+		public string[] Interfaces { get; }
+	}
+
+	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
+	public sealed partial class ThrowsAttribute : Attribute
+	{
+		public ThrowsAttribute(params string[] classes) { Classes = classes; }
+		public string[] Classes { get; }
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public sealed partial class SignatureAttribute : Attribute
+	{
+		public SignatureAttribute(string signature) { Signature = signature; }
+		public string Signature { get; }
+	}
+
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface | AttributeTargets.Delegate | AttributeTargets.Enum)]
+	public sealed partial class InnerClassAttribute : Attribute
+	{
+		public InnerClassAttribute(string innerClassName, Modifiers modifiers) { InnerClassName = innerClassName; Modifiers = modifiers; }
+		public string InnerClassName { get; }
+		public Modifiers Modifiers { get; }
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public sealed partial class SourceFileAttribute : Attribute
+	{
+		public SourceFileAttribute(string file) { SourceFile = file; }
+		public string SourceFile { get; }
+	}
+
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Struct)]
+	public sealed partial class EnclosingMethodAttribute : Attribute
+	{
+		public EnclosingMethodAttribute(string className, string methodName, string methodSig) { ClassName = className; MethodName = methodName; MethodSignature = methodSig; }
+		public string ClassName { get; }
+		public string MethodName { get; }
+		public string MethodSignature { get; }
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public sealed partial class NameSigAttribute : Attribute
+	{
+		public NameSigAttribute(string name, string sig) { Name = name; Sig = sig; }
+		public string Name { get; }
+		public string Sig { get; }
+	}
+
+	[AttributeUsage(AttributeTargets.Method)]
+	public sealed partial class AnnotationDefaultAttribute : Attribute
+	{
+		public AnnotationDefaultAttribute(object defaultValue) { Value = defaultValue; }
+		public object Value { get; }
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public sealed partial class PureAttribute : Attribute { }
+}

@@ -1,0 +1,8 @@
+// Stands in for the Java annotation interfaces of package javax.jws (Java class library / third-party jar),
+// with the elements their .NET attribute forms implement.
+using java.lang;
+
+namespace javax.jws
+{
+	public partial interface WebService : java.lang.annotation.Annotation { global::System.String name(); global::System.String targetNamespace(); global::System.String serviceName(); global::System.String portName(); global::System.String wsdlLocation(); global::System.String endpointInterface(); }
+}

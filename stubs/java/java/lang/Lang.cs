@@ -1,0 +1,50 @@
+// Stands in for java.lang interfaces, StringBuilder and System of the IKVM Java class library.
+using System;
+using System.Globalization;
+
+namespace java.lang
+{
+	public partial interface Comparable { int compareTo(object o); }
+	public partial interface Cloneable { }
+	public partial interface AutoCloseable { void close(); }
+	public partial interface Runnable { void run(); }
+	public partial interface CharSequence { int length(); char charAt(int index); string toString(); }
+	public partial interface Iterable { java.util.Iterator iterator(); }
+
+	[Serializable]
+	public sealed partial class StringBuilder : Object, CharSequence, java.io.Serializable.__Interface
+	{
+		private readonly global::System.Text.StringBuilder sb;
+		public StringBuilder() { sb = new global::System.Text.StringBuilder(); }
+		public StringBuilder(int capacity) { sb = new global::System.Text.StringBuilder(capacity); }
+		public StringBuilder(string str) { sb = new global::System.Text.StringBuilder(str); }
+		public StringBuilder append(string s) { sb.Append(s ?? "null"); return this; }
+		public StringBuilder append(object o) { sb.Append(String.valueOf(o)); return this; }
+		public StringBuilder append(char c) { sb.Append(c); return this; }
+		public StringBuilder append(int i) { sb.Append(i.ToString(CultureInfo.InvariantCulture)); return this; }
+		public StringBuilder append(long l) { sb.Append(l.ToString(CultureInfo.InvariantCulture)); return this; }
+		public StringBuilder append(bool b) { sb.Append(b ? "true" : "false"); return this; }
+		public StringBuilder append(double d) { sb.Append(Double.valueOf(d).toString()); return this; }
+		public StringBuilder append(char[] chars) { sb.Append(chars); return this; }
+		public StringBuilder insert(int offset, string s) { sb.Insert(offset, s ?? "null"); return this; }
+		public StringBuilder deleteCharAt(int index) { sb.Remove(index, 1); return this; }
+		public void setLength(int length) => sb.Length = length;
+		public int length() => sb.Length;
+		public char charAt(int index) => sb[index];
+		public override string toString() => sb.ToString();
+	}
+
+	public sealed partial class System
+	{
+		private System() { }
+		private static readonly global::System.DateTime Epoch = new global::System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+		public static long currentTimeMillis() => (long)(global::System.DateTime.UtcNow - Epoch).TotalMilliseconds;
+		public static long nanoTime() => global::System.Diagnostics.Stopwatch.GetTimestamp() * (1000000000L / global::System.Diagnostics.Stopwatch.Frequency);
+		public static string lineSeparator() => global::System.Environment.NewLine;
+		public static int identityHashCode(object o) => o == null ? 0 : global::System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(o);
+		public static void arraycopy(object src, int srcPos, object dest, int destPos, int length) => Array.Copy((Array)src, srcPos, (Array)dest, destPos, length);
+		public static string getProperty(string key) => key == "line.separator" ? lineSeparator() : key == "java.io.tmpdir" ? global::System.IO.Path.GetTempPath() : key == "user.dir" ? global::System.Environment.CurrentDirectory : null;
+		public static string getProperty(string key, string def) => getProperty(key) ?? def;
+		public static string getenv(string name) => global::System.Environment.GetEnvironmentVariable(name);
+	}
+}

@@ -1,0 +1,97 @@
+// Stands in for java.lang.Object, java.lang.Class and java.lang.String of the IKVM Java class library.
+using System;
+using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
+
+namespace java.lang
+{
+	[Serializable]
+	public partial class Object
+	{
+		public virtual string toString() => getClass().getName() + "@" + Integer.toHexString(hashCode());
+		public virtual bool equals(object obj) => ReferenceEquals(this, obj);
+		public virtual int hashCode() => RuntimeHelpers.GetHashCode(this);
+		public Class getClass() => Class.forType(GetType());
+		protected virtual object clone() => MemberwiseClone();
+		public override string ToString() => toString();
+		public override bool Equals(object obj) => equals(obj);
+		public override int GetHashCode() => hashCode();
+
+		public static string instancehelper_toString(object o) => o is Object j ? j.toString() : o is bool b ? (b ? "true" : "false") : o.ToString();
+		public static bool instancehelper_equals(object o, object other) => o is Object j ? j.equals(other) : o.Equals(other);
+		public static int instancehelper_hashCode(object o) => o is Object j ? j.hashCode() : o is string s ? String.instancehelper_hashCode(s) : o.GetHashCode();
+		public static Class instancehelper_getClass(object o) => Class.forType(o.GetType());
+	}
+
+	// A Java class object over the .NET type that carries it.
+	[Serializable]
+	public sealed partial class Class : Object
+	{
+		private static readonly ConcurrentDictionary<Type, Class> classes = new ConcurrentDictionary<Type, Class>();
+		private readonly Type type;
+
+		private Class(Type type) { this.type = type; }
+
+		public static Class forType(Type type) => type == null ? null : classes.GetOrAdd(type == typeof(String) ? typeof(string) : type, t => new Class(t));
+		public static implicit operator Class(Type type) => forType(type);
+		public Type ToType() => type;
+
+		public static Class forName(string className)
+		{
+			if (className == null) throw new NullPointerException();
+			if (className == "java.lang.String") return forType(typeof(string));
+			if (className == "java.lang.Object") return forType(typeof(object));
+			string clrName = className.Replace('$', '+');
+			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
+			{
+				Type t = asm.GetType(clrName, false);
+				if (t != null) return forType(t);
+			}
+			throw new ClassNotFoundException(className);
+		}
+
+		public string getName()
+		{
+			if (type == typeof(string)) return "java.lang.String";
+			if (type == typeof(object)) return "java.lang.Object";
+			if (type.IsArray) return "[" + getName(type.GetElementType());
+			return type.FullName.Replace('+', '$');
+		}
+
+		private static string getName(Type t) => t.IsPrimitive ? PrimitiveCode(t) : t.IsArray ? "[" + getName(t.GetElementType()) : "L" + forType(t).getName() + ";";
+		private static string PrimitiveCode(Type t) => t == typeof(int) ? "I" : t == typeof(long) ? "J" : t == typeof(bool) ? "Z" : t == typeof(sbyte) || t == typeof(byte) ? "B" : t == typeof(short) ? "S" : t == typeof(char) ? "C" : t == typeof(double) ? "D" : "F";
+
+		public string getSimpleName() => type.IsArray ? forType(type.GetElementType()).getSimpleName() + "[]" : type == typeof(string) ? "String" : type.Name;
+		public bool isInstance(object obj) => obj != null && type.IsInstanceOfType(obj);
+		public bool isAssignableFrom(Class cls) => type.IsAssignableFrom(cls.type);
+		public bool isInterface() => type.IsInterface;
+		public bool isEnum() => typeof(Enum).IsAssignableFrom(type) && type.BaseType == typeof(Enum);
+		public object cast(object obj)
+		{
+			if (obj != null && !isInstance(obj)) throw new ClassCastException("Cannot cast " + instancehelper_getClass(obj).getName() + " to " + getName());
+			return obj;
+		}
+		public object newInstance() => Activator.CreateInstance(type, true);
+		public override string toString() => (type.IsInterface ? "interface " : type.IsPrimitive ? "" : "class ") + getName();
+	}
+
+	// Static helpers IKVM routes java.lang.String instance calls through (a Java string is a System.String).
+	public sealed partial class String
+	{
+		private String() { }
+		public static bool instancehelper_equals(string s, object other) => s.Equals(other as string);
+		public static bool instancehelper_equalsIgnoreCase(string s, string other) => other != null && string.Equals(s, other, StringComparison.OrdinalIgnoreCase);
+		public static int instancehelper_length(string s) => s.Length;
+		public static int instancehelper_hashCode(string s)
+		{
+			int h = 0;
+			foreach (char c in s) h = 31 * h + c;
+			return h;
+		}
+		public static string instancehelper_trim(string s) => s.Trim(TrimChars);
+		public static bool instancehelper_isEmpty(string s) => s.Length == 0;
+		public static string valueOf(object obj) => obj == null ? "null" : Object.instancehelper_toString(obj);
+		private static readonly char[] TrimChars = MakeTrimChars();
+		private static char[] MakeTrimChars() { var c = new char[33]; for (int i = 0; i < c.Length; i++) c[i] = (char)i; return c; }
+	}
+}

@@ -20,6 +20,10 @@ namespace java.text
 		[InnerClass((string) null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		public sealed class Form : global::java.lang.Enum
 		{
+			private Form(string name, int ordinal) : base(name, ordinal)
+			{
+			}
+
 			[LineNumberTable(new byte[] { 81, 240, 69, 240, 69, 240, 69, 240, 44 })]
 			static Form()
 			{

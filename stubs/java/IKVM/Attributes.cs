@@ -103,6 +103,14 @@ namespace IKVM.Attributes
 		public object Value { get; }
 	}
 
+	// On a Java annotation interface: names the .NET attribute class that stands for it.
+	[AttributeUsage(AttributeTargets.Interface)]
+	public sealed partial class AnnotationAttributeAttribute : Attribute
+	{
+		public AnnotationAttributeAttribute(string attributeType) { AttributeType = attributeType; }
+		public string AttributeType { get; }
+	}
+
 	[AttributeUsage(AttributeTargets.All)]
 	public sealed partial class PureAttribute : Attribute { }
 }

@@ -42,6 +42,7 @@ namespace java.lang.annotation
 	[AttributeUsage(AttributeTargets.Interface)]
 	public sealed partial class TargetAttribute : ikvm.@internal.AnnotationAttributeBase, Target
 	{
+		public TargetAttribute(object[] definition) : base(IKVM.Runtime.ClassLiteral<Target>.Value) { setDefinition(definition); }
 		public TargetAttribute(ElementType.__Enum[] value) : base(IKVM.Runtime.ClassLiteral<Target>.Value) { setValue("value", value); }
 		public ElementType.__Enum[] value() => getValue<ElementType.__Enum[]>("value");
 	}
@@ -49,6 +50,7 @@ namespace java.lang.annotation
 	[AttributeUsage(AttributeTargets.Interface)]
 	public sealed partial class RetentionAttribute : ikvm.@internal.AnnotationAttributeBase, Retention
 	{
+		public RetentionAttribute(object[] definition) : base(IKVM.Runtime.ClassLiteral<Retention>.Value) { setDefinition(definition); }
 		public RetentionAttribute(RetentionPolicy.__Enum value) : base(IKVM.Runtime.ClassLiteral<Retention>.Value) { setValue("value", value); }
 		public RetentionPolicy.__Enum value() => getValue<RetentionPolicy.__Enum>("value");
 	}
@@ -57,6 +59,14 @@ namespace java.lang.annotation
 	public sealed partial class DocumentedAttribute : ikvm.@internal.AnnotationAttributeBase, Documented
 	{
 		public DocumentedAttribute() : base(IKVM.Runtime.ClassLiteral<Documented>.Value) { }
+	}
+
+	public partial interface Inherited : Annotation { }
+
+	[AttributeUsage(AttributeTargets.Interface)]
+	public sealed partial class InheritedAttribute : ikvm.@internal.AnnotationAttributeBase, Inherited
+	{
+		public InheritedAttribute(object[] definition) : base(IKVM.Runtime.ClassLiteral<Inherited>.Value) { setDefinition(definition); }
 	}
 }
 
@@ -68,6 +78,7 @@ namespace java.lang
 	public sealed partial class DeprecatedAttribute : ikvm.@internal.AnnotationAttributeBase, Deprecated
 	{
 		public DeprecatedAttribute() : base(IKVM.Runtime.ClassLiteral<Deprecated>.Value) { }
+		public DeprecatedAttribute(object[] definition) : this() { setDefinition(definition); }
 	}
 }
 
@@ -75,4 +86,39 @@ namespace edu.umd.cs.findbugs.annotations
 {
 	[Serializable] public sealed partial class Priority : java.lang.Enum { public enum __Enum { HIGH, MEDIUM, LOW, IGNORE } private Priority(string n, int o) : base(n, o) { } }
 	[Serializable] public sealed partial class Confidence : java.lang.Enum { public enum __Enum { HIGH, MEDIUM, LOW, IGNORE } private Confidence(string n, int o) : base(n, o) { } }
+}
+
+namespace com.sun.org.glassfish.external.arc
+{
+	[Serializable] public sealed partial class Stability : java.lang.Enum { public enum __Enum { COMMITTED, UNCOMMITTED, VOLATILE, NOT_AN_INTERFACE, PRIVATE, EXPERIMENTAL, UNSPECIFIED } private Stability(string n, int o) : base(n, o) { } }
+}
+
+namespace com.sun.org.glassfish.gmbal
+{
+	public partial interface InheritedAttribute : java.lang.annotation.Annotation { }
+	[Serializable] public sealed partial class Impact : java.lang.Enum { public enum __Enum { INFO, ACTION, ACTION_INFO, UNKNOWN } private Impact(string n, int o) : base(n, o) { } }
+}
+
+namespace com.sun.tracing.dtrace
+{
+	[Serializable] public sealed partial class StabilityLevel : java.lang.Enum { public enum __Enum { INTERNAL, PRIVATE, OBSOLETE, EXTERNAL, UNSTABLE, EVOLVING, STABLE, STANDARD } private StabilityLevel(string n, int o) : base(n, o) { } }
+	[Serializable] public sealed partial class DependencyClass : java.lang.Enum { public enum __Enum { UNKNOWN, CPU, PLATFORM, GROUP, ISA, COMMON } private DependencyClass(string n, int o) : base(n, o) { } }
+}
+
+namespace com.sun.xml.@internal.ws.developer
+{
+	public partial interface MemberSubmissionAddressing
+	{
+		[Serializable] public sealed partial class Validation : java.lang.Enum { public enum __Enum { LAX, STRICT } private Validation(string n, int o) : base(n, o) { } }
+	}
+}
+
+namespace javax.lang.model
+{
+	[Serializable] public sealed partial class SourceVersion : java.lang.Enum { public enum __Enum { RELEASE_0, RELEASE_1, RELEASE_2, RELEASE_3, RELEASE_4, RELEASE_5, RELEASE_6, RELEASE_7, RELEASE_8 } private SourceVersion(string n, int o) : base(n, o) { } }
+}
+
+namespace jdk.nashorn.@internal.objects.annotations
+{
+	[Serializable] public sealed partial class Where : java.lang.Enum { public enum __Enum { CONSTRUCTOR, PROTOTYPE, INSTANCE } private Where(string n, int o) : base(n, o) { } }
 }

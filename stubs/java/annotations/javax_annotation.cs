@@ -20,4 +20,5 @@ namespace javax.annotation
 	public partial interface CheckForNull : java.lang.annotation.Annotation { }
 	public partial interface MatchesPattern : java.lang.annotation.Annotation { string value(); int flags(); }
 	public partial interface ParametersAreNullableByDefault : java.lang.annotation.Annotation { }
+	public partial interface PreDestroy : java.lang.annotation.Annotation { }
 }

@@ -11,4 +11,7 @@ namespace javax.xml.ws
 	public partial interface FaultAction : java.lang.annotation.Annotation { global::java.lang.Class className(); global::System.String value(); }
 	public partial interface ServiceMode : java.lang.annotation.Annotation { global::javax.xml.ws.Service.Mode value(); }
 	public partial interface BindingType : java.lang.annotation.Annotation { global::System.String value(); }
+	public partial interface WebEndpoint : java.lang.annotation.Annotation { string name(); }
+	public partial interface WebFault : java.lang.annotation.Annotation { global::System.String name(); global::System.String targetNamespace(); global::System.String faultBean(); global::System.String messageName(); }
+	public partial interface WebServiceRef : java.lang.annotation.Annotation { java.lang.Class value(); string name(); java.lang.Class type(); string wsdlLocation(); string mappedName(); string lookup(); }
 }

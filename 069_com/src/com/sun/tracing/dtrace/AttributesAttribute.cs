@@ -4,11 +4,11 @@ namespace com.sun.tracing.dtrace
 {
 
     [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.sun.tracing.dtrace.Attributes" })]
-    [global::System.AttributeUsage((global::System.AttributeTargets)0U)]
+    [global::System.AttributeUsage(global::System.AttributeTargets.Assembly)]
     public sealed partial class AttributesAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::com.sun.tracing.dtrace.Attributes
     {
-        // AttributeUsage of zero targets means this type cannot be applied directly in .NET; it is
-        // meant to be used nested inside other annotations, built from this array.
+        // Java allows no target (C# rejects zero targets, so the narrowest is given); it is meant
+        // to be used nested inside other annotations, built from this array.
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public AttributesAttribute(object[] a)
             : this()

@@ -50,15 +50,3 @@ namespace IKVM.Runtime
 		}
 	}
 }
-
-namespace IKVM.Runtime.JNI
-{
-	// Holds the JNI function table (IKVM.Runtime.JNI); native code is not reached from the stand-in.
-	public abstract partial class FunctionTable { }
-}
-
-namespace IKVM.Internal
-{
-	// IKVM internal namespace; the converted files only import it.
-	internal static class NamespaceMarker { }
-}

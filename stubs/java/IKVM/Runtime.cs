@@ -36,17 +36,23 @@ namespace IKVM.Runtime
 
 	public static partial class Util
 	{
-		// IKVM proxies for .NET objects; here every object is its own Java view.
-		public static object GetProxyForObject(object obj) => obj;
+		// The Java view of an object: a Serializable is seen through its (boxed) ghost wrapper, any
+		// other object as itself.
+		public static object GetProxyForObject(object obj) => obj is java.io.Serializable.__Interface ? java.io.Serializable.Cast(obj) : obj;
 	}
 
 	public static partial class Extensions
 	{
-		// Casts to a Java interface (ghost or not) and fails as a Java cast does.
-		public static T GhostCast<T>(object obj) where T : class
+		// Casts to a Java interface and fails as a Java cast does; a ghost interface (a struct such as
+		// java.io.Serializable) is made through its static Cast.
+		public static T GhostCast<T>(object obj)
 		{
-			if (obj != null && !(obj is T)) throw new ClassCastException(obj.GetType().FullName + " cannot be cast to " + typeof(T).FullName);
-			return (T)obj;
+			if (obj == null) return default(T);
+			if (obj is T t) return t;
+			var cast = typeof(T).GetMethod("Cast", new[] { typeof(object) });
+			if (cast == null || !cast.IsStatic || cast.ReturnType != typeof(T)) throw new ClassCastException(obj.GetType().FullName + " cannot be cast to " + typeof(T).FullName);
+			try { return (T)cast.Invoke(null, new[] { obj }); }
+			catch (global::System.Reflection.TargetInvocationException x) when (x.InnerException is ClassCastException) { throw x.InnerException; }
 		}
 	}
 }

@@ -94,11 +94,7 @@ namespace ikvm.@internal
 
 	public static partial class CastHelper
 	{
-		public static I ToJavaInterface<T, I>(T obj) where I : class
-		{
-			if (obj != null && !(obj is I)) throw new ClassCastException(obj.GetType().FullName + " cannot be cast to " + typeof(I).FullName);
-			return obj as I;
-		}
+		public static I ToJavaInterface<T, I>(T obj) => IKVM.Runtime.Extensions.GhostCast<I>(obj);
 	}
 }
 

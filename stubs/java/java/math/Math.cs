@@ -39,7 +39,7 @@ namespace java.math
 		public override bool equals(object o) => o is BigInteger b && b.value == value;
 		public override int hashCode() => value.GetHashCode();
 		public override string toString() => value.ToString(CultureInfo.InvariantCulture);
-		public override int intValue() => (int)(long)(value & ulong.MaxValue);
+		public override int intValue() => (int)longValue();
 		public override long longValue() => (long)(ulong)(value & ulong.MaxValue);
 		public override double doubleValue() => (double)value;
 	}

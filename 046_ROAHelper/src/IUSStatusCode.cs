@@ -19,7 +19,9 @@ namespace ROAHelper
     ErrorWebException = -21,
     ErrorTokenUnauthorized = -22,
     ErrorServiceNameUnResolved =-23,
+    ROA_UserAuthenticationError = -30,
     SUCCESS = 0,
+    ROA_Success = SUCCESS,
     
     CallbackCloseWindow = 10,
     CallbackRelaunchSignin = 11,

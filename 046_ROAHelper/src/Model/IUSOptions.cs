@@ -33,6 +33,14 @@ namespace ROAHelper.Model
         #endregion
 
         #region Constructor
+        public IUSOptions(string userid) : this(userid, false, null)
+        {
+        }
+
+        public IUSOptions(string userid, bool isUserIDReadOnly) : this(userid, isUserIDReadOnly, null)
+        {
+        }
+
         /// <summary>
         /// Constructing options has a global side effect: it installs the given dependency object
         /// in DependencyFactory, or the QBDT default when none is given, replacing whatever an

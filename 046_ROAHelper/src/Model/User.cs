@@ -15,6 +15,8 @@ namespace ROAHelper.Model
         public string type;
         public bool primary;
         public string address;
+
+        public string Address { get { return address; } }
     }
 
     // Full name info
@@ -25,6 +27,9 @@ namespace ROAHelper.Model
         public string middleName;
         public string surName;
         public string suffix;
+
+        public string GivenName { get { return givenName; } }
+        public string Surname { get { return surName; } }
     }
 
     // Address Information

@@ -27,22 +27,9 @@ namespace Intuit.Platform.Client.OAuth
     public interface IOAuthUrls
     {
         string RequestTokenUrl { get; }
-        string UserAuthorizeUrl { get; }
+        string AuthorizeRequestUrl { get; }
         string AccessTokenUrl { get; }
-    }
-
-    public class OAuthUrls : IOAuthUrls
-    {
-        public OAuthUrls(string requestTokenUrl, string userAuthorizeUrl, string accessTokenUrl)
-        {
-            RequestTokenUrl = requestTokenUrl;
-            UserAuthorizeUrl = userAuthorizeUrl;
-            AccessTokenUrl = accessTokenUrl;
-        }
-
-        public string RequestTokenUrl { get; private set; }
-        public string UserAuthorizeUrl { get; private set; }
-        public string AccessTokenUrl { get; private set; }
+        string DynamicKeyRetrievalUrl { get; }
     }
 
     public static class OA2Headers

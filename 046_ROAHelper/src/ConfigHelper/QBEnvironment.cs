@@ -24,13 +24,13 @@ namespace ROAHelper.ConfigHelper
         [XmlElement("BaseURL")]
         public List<BaseURL> BaseURLs = new List<BaseURL>();
 
-        /// <summary>Null when the host has no environment file (then the built-in production
-        /// addresses apply).</summary>
+        /// <summary>Without an environment file no key is set, so the built-in production
+        /// addresses apply.</summary>
         public static QBEnvironment CreateQBEnvironment()
         {
             string path = Path.Combine(IUSHelper.ProxyToQbInst.GetDataFolder() ?? string.Empty, FileName);
             if (!File.Exists(path))
-                return null;
+                return new QBEnvironment();
             return (QBEnvironment)new XmlParser(typeof(QBEnvironment), path).Deserialize();
         }
 

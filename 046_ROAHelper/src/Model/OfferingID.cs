@@ -7,6 +7,7 @@ namespace ROAHelper.Model
     {
         IntuitSbgFenrivexWinUs = 0,
         IntuitSbgPaymentsPaymentslogin = 1,
-        IntuitSbgIDPLogin = 2
+        IntuitSbgIDPLogin = 2,
+        QBDATAPROTECT = IntuitSbgIDPLogin
     }
 }

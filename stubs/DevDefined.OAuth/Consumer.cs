@@ -97,7 +97,6 @@ namespace DevDefined.OAuth.Consumer
     public class OAuthSession : IOAuthSession
     {
         private readonly string requestTokenUrl;
-        private readonly string userAuthorizeUrl;
         private readonly string accessTokenUrl;
         private readonly string callbackUrl;
 
@@ -110,7 +109,6 @@ namespace DevDefined.OAuth.Consumer
         {
             ConsumerContext = consumerContext;
             this.requestTokenUrl = requestTokenUrl;
-            this.userAuthorizeUrl = userAuthorizeUrl;
             this.accessTokenUrl = accessTokenUrl;
             this.callbackUrl = callbackUrl;
         }

@@ -31,7 +31,6 @@ namespace Intuit.Platform.Client.Core
     {
         public string RecordId { get; internal set; }
         public string UpdateId { get; internal set; }
-        public Dictionary<string, string> Fields { get; } = new Dictionary<string, string>();
     }
 
     public class RecordSet : List<Record>
@@ -75,12 +74,7 @@ namespace Intuit.Platform.Client.Core
             XmlDocument response = Call(tableId, "API_DoQuery", Element("query", query) + Element("clist", clist) + Element("slist", slist) + Element("options", options) + Element("fmt", "structured"));
             var set = new RecordSet();
             foreach (XmlElement r in response.SelectNodes("//record"))
-            {
-                var record = new Record { RecordId = r.GetAttribute("rid"), UpdateId = r.GetAttribute("update_id") };
-                foreach (XmlElement f in r.SelectNodes("f"))
-                    record.Fields[f.GetAttribute("id")] = f.InnerText;
-                set.Add(record);
-            }
+                set.Add(new Record { RecordId = r.GetAttribute("rid"), UpdateId = r.GetAttribute("update_id") });
             return set;
         }
 

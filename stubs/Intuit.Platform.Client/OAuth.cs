@@ -43,11 +43,8 @@ namespace Intuit.Platform.Client.OAuth
 
         public OAuthConnector(IOAuthUrls urls, IOAuthKeyStore keyStore)
         {
-            Urls = urls;
             this.keyStore = keyStore;
         }
-
-        public IOAuthUrls Urls { get; private set; }
 
         /// <summary>Adds the signed OAuth Authorization header of the stored consumer and access token.</summary>
         public void Authorize(HttpWebRequest request, string body)

@@ -12,7 +12,6 @@ namespace SERVICEMGR2003Lib
 
     public class CService
     {
-        public string Name { get; internal set; }
     }
 
     public class CServices
@@ -39,15 +38,9 @@ namespace SERVICEMGR2003Lib
         public event ChannelUpdateCompleteHandler ChannelUpdateComplete;
         public event ChannelDownloadCompleteHandler ChannelDownloadComplete;
 
-        public int Version { get; private set; }
-        public string Flavor { get; private set; }
-        public string ExePath { get; private set; }
-
+        /// <summary>No channel is installed for any product version, flavor or path.</summary>
         public void InitializeVFP(int version, string flavor, string exePath)
         {
-            Version = version;
-            Flavor = flavor;
-            ExePath = exePath;
         }
 
         public void InitializeChannels()

@@ -11,8 +11,6 @@ namespace mshtml
 {
     public interface IHTMLElement
     {
-        string tagName { get; }
-        string id { get; }
         string innerHTML { get; set; }
         string outerHTML { get; set; }
         void setAttribute(string strAttributeName, object AttributeValue, int lFlags);
@@ -21,7 +19,6 @@ namespace mshtml
 
     public interface IHTMLElementCollection : IEnumerable
     {
-        int length { get; }
     }
 
     public interface HTMLDocument
@@ -125,8 +122,6 @@ namespace mshtml
             private readonly List<HTMLElement> items;
 
             public ElementCollection(List<HTMLElement> items) { this.items = items; }
-
-            public int length { get { return items.Count; } }
 
             public IEnumerator GetEnumerator() { return items.GetEnumerator(); }
         }

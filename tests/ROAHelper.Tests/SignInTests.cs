@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
 using System.Threading.Tasks;
 using DevDefined.OAuth.Framework;
 using Intuit.Spc.Authorization;
+using ROAHelper;
 using ROAHelper.Model;
 using ROAHelper.Utils;
 using Xunit;
@@ -73,5 +75,13 @@ public class SignInTests
         AuthorizationClient.TestSignIn(opts.OfferingIDString, "ann@example.com", "Ann", "Lee");
         UserInfoResponse info = await new OAuthMigration(opts).GetUserInfo();
         Assert.Equal(("Ann", "Lee", "ann@example.com"), (info.FullNames[0].GivenName, info.FullNames[0].Surname, info.Emails.Address));
+    }
+
+    [Fact]
+    public void HydrationResponseChecksRejectWrongLengthAndType()
+    {
+        var headers = new WebHeaderCollection { { "Content-Length", "3" }, { "Content-Type", "text/html" } };
+        Assert.Throws<NetworkException>(() => HttpUtilities.ValidateResponseContent(headers, new byte[2]));
+        Assert.Throws<NetworkException>(() => HttpUtilities.ValidateResponseContentTypeIsJsonUtf8(headers));
     }
 }

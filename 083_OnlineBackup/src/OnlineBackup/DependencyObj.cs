@@ -10,6 +10,10 @@ namespace OnlineBackup
     /// </summary>
     public class DependencyObj : ROAHelper.Utils.IDependencies
     {
+        public IntPtr GetQBMainWindow()
+        {
+            return IntPtr.Zero;
+        }
 
         public int GetINI(string keySection, string keyName)
         {

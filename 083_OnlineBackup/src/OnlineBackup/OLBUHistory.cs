@@ -4,7 +4,7 @@ using System.Xml;
 using System.Xml.XPath;
 using System.Collections.Generic;
 using OnlineBackup;
-using OnlineBackup.olbu;
+using olbu;
 
 namespace OnlineBackup
 {

@@ -6,6 +6,15 @@ namespace OnlineBackup
     [Serializable]
     public class OnlineBackupException : Exception
     {
+        /// <summary>Kind of failure, passed as the error code of a thrown exception.</summary>
+        public enum eCategory : uint
+        {
+            Internal = 1,
+            Network,
+            Authentication,
+            IPP
+        }
+
         private UInt32 m_errorCode;
         public UInt32 ErrorCode { get { return m_errorCode; } }
         /// <summary>

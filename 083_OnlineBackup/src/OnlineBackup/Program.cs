@@ -18,15 +18,10 @@ using TaskScheduler;
 using OnlineBackup.Utilities;
 using OnlineBackup;
 using OnlineBackup.QB_Comm;
-using ns_Restore;
-using Olbu.UpgradeFiles;
-using olbu.OlbuMainWindow;
+using static olbu.OlbuMainWindow;
 using Utils = OnlineBackup.Utilities.CSUtils;
-using Logger = OnlineBackup.Utilities.Logger;
+using Logger = OnlineBackup.Logger;
 using olbu.WizardControls;
-using TaskScheduler.Native;
-using CLSClient;
-using TaskScheduler.V2.Interop;
 using OnlineBackup.Biz_Logic;
 
 namespace OnlineBackup

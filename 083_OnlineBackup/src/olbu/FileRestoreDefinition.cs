@@ -2,7 +2,6 @@ using System;
 using System.Windows.Input;
 
 using OnlineBackup;
-using OnlineBackup.Logs;
 using OnlineBackup.Utilities;
 using Microsoft.Practices.Composite.Wpf.Commands;
 

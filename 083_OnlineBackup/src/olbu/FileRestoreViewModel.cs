@@ -7,8 +7,7 @@ using System.Collections.ObjectModel;
 using System.Collections;
 
 using OnlineBackup;
-using OnlineBackup.Logs;
-using OnlineBackup.WizardControls;
+using olbu.WizardControls;
 using Microsoft.Practices.Composite.Wpf.Commands;
 
 namespace olbu

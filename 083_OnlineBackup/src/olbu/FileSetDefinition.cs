@@ -3,7 +3,6 @@ using System.Windows.Input;
 using System.Windows;
 
 using OnlineBackup;
-using OnlineBackup.Logs;
 using OnlineBackup.Utilities;
 using Microsoft.Practices.Composite.Wpf.Commands;
 

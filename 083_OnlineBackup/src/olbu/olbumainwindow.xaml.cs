@@ -101,7 +101,8 @@ namespace olbu
             ConfirmRealm,
             MiniAppCard,
             IPPLogin,
-            HydratedPurchase
+            HydratedPurchase,
+            Backup, Restore, Settings, Purge, BackupDetails
         }
 
         private static OlbuMainWindow instance;

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Reflection;
 using OnlineBackup.Utilities ;
-using OnlineRestore.Utility;
 
 namespace OnlineBackup.QB_Comm
 {
@@ -56,7 +55,8 @@ namespace OnlineBackup.QB_Comm
             OLBU_MSG_REALM_CREATED = 206,			// OLBU setup complete (for some action)...
             OLBU_MSG_DO_LOCAL_BACKUP = 207,
 
-            OLBU_MSG_LAST_ACTION_TO_QB = 208
+            OLBU_MSG_LAST_ACTION_TO_QB = 208,
+            kQBWNewHydrationToken = 209     // a second instance handed a hydration token over in shared memory
         }
 
         private static uint s_privateMsgFromQB;

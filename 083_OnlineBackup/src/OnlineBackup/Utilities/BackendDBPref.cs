@@ -7,8 +7,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Security;
 using System.Threading;
-using OnlineBackup.olbu.Models.DIYPremierConvert;
-using OnlineBackup.olbu;
+using olbu;
 
 namespace OnlineBackup.Utilities
 {

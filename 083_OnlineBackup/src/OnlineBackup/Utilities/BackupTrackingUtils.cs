@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using OnlineBackup.Audits;
 using OnlineBackup.com.backup.emerald;
 using System.Xml.Serialization;
 using System.Xml.XPath;
-using Logit;
 
 namespace OnlineBackup.Utilities
 {

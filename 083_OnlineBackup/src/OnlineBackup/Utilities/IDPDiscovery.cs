@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using CLSClientLibraryNet.Log.Session;
 using Intuit.Spc.Map.Features.EntitlementClient.Api.Gateway;
 using Intuit.Spc.Map.Features.EntitlementClient.Api.Entitlements;
 using System.Net;
-using CSIdentity.Utilities;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;

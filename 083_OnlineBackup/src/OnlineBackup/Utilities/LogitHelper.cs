@@ -1,6 +1,5 @@
 using CLSCLientLibrary;
 using CLSCLientLibrary.Interface;
-using OnlineBackup.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;

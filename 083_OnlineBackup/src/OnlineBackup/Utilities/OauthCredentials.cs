@@ -1,6 +1,5 @@
 using System;
 
-using NorvaTo;
 using System.Web;
 using System.Collections.Specialized;
 

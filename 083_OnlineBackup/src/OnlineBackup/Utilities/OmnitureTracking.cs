@@ -10,7 +10,6 @@ using System.Web;
 using System.ServiceProcess;
 using System.Security.Cryptography;
 using System.IO;
-using DRSWrapper;
 using OnlineBackup.Utilities;
 using System.Windows.Forms;
 using System.Diagnostics;

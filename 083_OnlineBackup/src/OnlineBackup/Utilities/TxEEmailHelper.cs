@@ -1,4 +1,3 @@
-using CLSClientLibrary;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

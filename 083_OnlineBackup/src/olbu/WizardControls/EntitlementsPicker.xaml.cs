@@ -1,4 +1,3 @@
-using OAuthWebBrowser;
 using OnlineBackup;
 using OnlineBackup.Utilities;
 using System;
@@ -8,7 +7,7 @@ using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using static OnlineBackup.Utilities.JsonEntitlements;
+using static OnlineBackup.JsonEntitlements;
 
 namespace olbu.WizardControls
 {

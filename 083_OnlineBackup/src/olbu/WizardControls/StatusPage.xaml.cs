@@ -60,7 +60,7 @@ namespace olbu.WizardControls
 			OnlineBackup.IBuEngHostProxy.SetAskToInstallServiceCallback(AskToInstallService);
 			SetStatusInfoForState(OnlineBackup.OLBUStatus.GetInstance().Status);
 			OnlineBackup.OLBUStatus.StatusChanged += StatusPage_StatusChanged;
-			OnlineBackup.OLBUStatus.StatusChanged += OnlineBackup.NotificationSetting.NotificationSetting_OnStatusChange;
+			OnlineBackup.OLBUStatus.StatusChanged += olbu.NotificationSetting.NotificationSetting_OnStatusChange;
 			OnlineBackup.OnlineBackupManager.ActionStarted += StatusPage_InformBackupActionStarted;
 
 			// Deferred with BeginInvoke so the service check runs after construction and can raise
@@ -139,33 +139,33 @@ namespace olbu.WizardControls
                     {
                         if (Settings.LastBackupTime == DateTime.MinValue)
                         {
-                            OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusFirstLBUNotProtected");
+                            OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusFirstLBUNotProtected");
                         }
                         else if (status.Code == OnlineBackup.OLBUStatusCode.FileNotSubscribed || status.Code == OnlineBackup.OLBUStatusCode.UserNotSubscribed)
                         {
-                            OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNoSubscription");
+                            OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNoSubscription");
                         }
                         else
                         {
-                            OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
+                            OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
                         }
 
                         if (Settings.SetupComplete && OnlineBackup.Utilities.CSUtils.IsUserAuthenticatedAndHasValidSubscription(isLoggingEnabled: true))
                         {
                             if (OLBUViewModel.Instance.GetNumberOfFilesToBackUp() == 0)
                             {
-                                OLBUSummary.Content += OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
+                                OLBUSummary.Content += olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
                             }
                         }
 
                         if (Settings.SetupComplete)
                         {
-                            BackupTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
+                            BackupTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
                         }
 
                         if (Settings.SetupComplete && status.Code == OnlineBackup.OLBUStatusCode.UserCancelledSubscription)
                         {
-                            BackupTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
+                            BackupTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
                         }
 
                     }
@@ -203,11 +203,11 @@ namespace olbu.WizardControls
 
                 if (Settings.LastBackupTime == DateTime.MinValue)
                 {
-                    OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusFirstLBUNotProtected");
+                    OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusFirstLBUNotProtected");
 
                     if (numFiles == 0)
                     {
-                        OLBUSummary.Content += OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
+                        OLBUSummary.Content += olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
                     }
 
 
@@ -234,14 +234,14 @@ namespace olbu.WizardControls
                         }
                     }
 
-                    OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
+                    OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
                 }
 
                 // The no-files note can be appended twice for a first backup: once above and once
                 // here.
                 if (numFiles == 0)
                 {
-                    OLBUSummary.Content += OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
+                    OLBUSummary.Content += olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
                 }
 
                 UpdateStatusDisplay(Settings.LastBackupStatus, Settings);
@@ -252,16 +252,16 @@ namespace olbu.WizardControls
             {
                 if (Settings.LastBackupTime == DateTime.MinValue)
                 {
-                    OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusFirstLBUNotProtected");
+                    OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusFirstLBUNotProtected");
                 }
                 else
                 {
-                    OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
+                    OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
                 }
 
                 if (numFiles == 0)
                 {
-                    OLBUSummary.Content += OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
+                    OLBUSummary.Content += olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
                 }
 
             }
@@ -463,7 +463,7 @@ namespace olbu.WizardControls
             {
                 #region RestoreInProgress
                 case OnlineBackup.OLBUStatusCode.RestoreInProgress:
-                    BackupTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBURestoringFromBackupLabel");
+                    BackupTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBURestoringFromBackupLabel");
 
 					if (RestoringFromVariousVersion)
 					{
@@ -474,7 +474,7 @@ namespace olbu.WizardControls
 					else
 						ShowLastBackupDateTime(settings, false);
 
-					BackupNextTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
+					BackupNextTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
                     ShowNextBackupDateTime(settings, false);
                     BackupViewHistoryLink.Visibility = Visibility.Hidden;
                     RestoreNowBtn.Visibility = Visibility.Hidden;
@@ -518,9 +518,9 @@ namespace olbu.WizardControls
 
 					OlbuMainWindow.GetInstance().CheckIfReadyToMoveOn();
 
-                    BackupTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
+                    BackupTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
                     ShowLastBackupDateTime(settings, false);
-                    BackupNextTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
+                    BackupNextTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
                     ShowNextBackupDateTime(settings, false);
                     BackupViewHistoryLink.Visibility = Visibility.Visible;
                     BackupViewHistoryLink.IsEnabled = true;
@@ -559,9 +559,9 @@ namespace olbu.WizardControls
 
                     OlbuMainWindow.GetInstance().CheckIfReadyToMoveOn();
 
-                    BackupTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
+                    BackupTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
                     ShowLastBackupDateTime(settings, false);
-                    BackupNextTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
+                    BackupNextTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
                     ShowNextBackupDateTime(settings, false);
                     BackupViewHistoryLink.Visibility = Visibility.Visible;
                     BackupViewHistoryLink.IsEnabled = true;
@@ -583,10 +583,10 @@ namespace olbu.WizardControls
                 case OnlineBackup.OLBUStatusCode.BackupInProgress:
                 case OnlineBackup.OLBUStatusCode.ManualBackupStarted:
 
-                    OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusBackupInProgress");
-                    BackupTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
+                    OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusBackupInProgress");
+                    BackupTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
                     ShowLastBackupDateTime(settings, false);
-                    BackupNextTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUInProgress");
+                    BackupNextTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUInProgress");
                     ShowNextBackupDateTime(settings, true);
                     BackupViewHistoryLink.Visibility = Visibility.Visible;
                     BackupViewHistoryLink.IsEnabled = false;
@@ -606,11 +606,11 @@ namespace olbu.WizardControls
                 case OnlineBackup.OLBUStatusCode.BackupSuccess:
 
                     StatusIconImage.Source = OlbuMainWindow.GetInstance().GetIconResource(OnlineBackup.Properties.Resources.Backup_good); ;
-                    OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUProtected");
+                    OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUProtected");
 
                     if (numFiles == 0)
                     {
-                        OLBUSummary.Content += OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
+                        OLBUSummary.Content += olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
                         noFilesSelectedForBackup();
                     }
 
@@ -622,9 +622,9 @@ namespace olbu.WizardControls
 
                     OlbuMainWindow.GetInstance().CheckIfReadyToMoveOn();
 
-                    BackupTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
+                    BackupTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
                     ShowLastBackupDateTime(settings, false);
-                    BackupNextTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
+                    BackupNextTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
                     ShowNextBackupDateTime(settings, false);
                     BackupViewHistoryLink.Visibility = Visibility.Visible;
                     BackupViewHistoryLink.IsEnabled = true;
@@ -678,10 +678,10 @@ namespace olbu.WizardControls
                     {
                         if (settings.LastBackupTime != DateTime.MinValue && (Status == OLBUStatusCode.BackupSuccessWithErrors || Status == OLBUStatusCode.BackupQBWFailed))
                         {
-							OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUBackupSetNotDoneLabel");
+							OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUBackupSetNotDoneLabel");
 						}
 						else
-							OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusFirstLBUNotProtected");
+							OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusFirstLBUNotProtected");
 					}
                     else
                     {
@@ -702,14 +702,14 @@ namespace olbu.WizardControls
                                 settings.RescheduledBackup = DateTime.MinValue;
                                 settings.WriteDataToDisk();
 
-                                OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBU24HourProtected");
+                                OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBU24HourProtected");
 
                             }
                             else
                             {
                                 // Error is only a minor warning, must have no files selected for backup
 
-                                OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUBackupSetNotDoneLabel");
+                                OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUBackupSetNotDoneLabel");
                             }
                             // Show that things are OK, even though we had an 'error'
                             StatusIconImage.Source = OlbuMainWindow.GetInstance().GetIconResource(OnlineBackup.Properties.Resources.Backup_good); ;
@@ -717,22 +717,22 @@ namespace olbu.WizardControls
                         }
                         else
                         {
-                            OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
+                            OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
                         }
 
                     }
                     
                     if (numFiles == 0)
                     {
-                        OLBUSummary.Content += OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
+                        OLBUSummary.Content += olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
                         noFilesSelectedForBackup();
                     }
 
                     OlbuMainWindow.GetInstance().CheckIfReadyToMoveOn();
 
-                    BackupTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
+                    BackupTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
                     ShowLastBackupDateTime(settings, false);
-                    BackupNextTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
+                    BackupNextTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
                     ShowNextBackupDateTime(settings, false);
                     BackupViewHistoryLink.Visibility = Visibility.Visible;
                     BackupViewHistoryLink.IsEnabled = true;
@@ -773,7 +773,7 @@ namespace olbu.WizardControls
 
                     if (settings.LastBackupTime == DateTime.MinValue || settings.LastSuccessfulBackupTime == DateTime.MinValue)
                     {
-						OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusFirstLBUNotProtected");
+						OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusFirstLBUNotProtected");
 					}
                     else
                     {
@@ -785,20 +785,20 @@ namespace olbu.WizardControls
                             {
 								// the last backup was successful, but there is an error of some form; if we backed up less 
 								// than 24 hours ago, tell the user we backed up successfully
-								OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBU24HourProtected");
+								OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBU24HourProtected");
                             }
                             else
                             {
 								// the last backup was successful, but there was an error of some form, and they have no files in their file list, so we
 								// better show them the warning
-								OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUBackupSetNotDoneLabel");
+								OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUBackupSetNotDoneLabel");
                             }
 
                             StatusIconImage.Source = OlbuMainWindow.GetInstance().GetIconResource(OnlineBackup.Properties.Resources.Backup_good); ;
                         }
                         else
                         {
-                            OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
+                            OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
 
                             // Exception details are shown only when the last success is older than
                             // the interval. Inside the window the user sees the protected message
@@ -812,15 +812,15 @@ namespace olbu.WizardControls
                     }
                     if (numFiles == 0)
                     {
-                        OLBUSummary.Content += OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
+                        OLBUSummary.Content += olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
                         noFilesSelectedForBackup();
                     }
 
                     OlbuMainWindow.GetInstance().CheckIfReadyToMoveOn();
 
-                    BackupTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
+                    BackupTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
                     ShowLastBackupDateTime(settings, false);
-                    BackupNextTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
+                    BackupNextTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
                     ShowNextBackupDateTime(settings, false);
                     BackupViewHistoryLink.Visibility = Visibility.Visible;
                     BackupViewHistoryLink.IsEnabled = true;
@@ -953,9 +953,9 @@ namespace olbu.WizardControls
                 case OnlineBackup.OLBUStatusCode.SetupComplete:
                     OlbuMainWindow.GetInstance().CheckIfReadyToMoveOn();
 
-                    BackupTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
+                    BackupTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
                     ShowLastBackupDateTime(settings, false);
-                    BackupNextTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
+                    BackupNextTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
                     ShowNextBackupDateTime(settings, false);
                     BackupViewHistoryLink.Visibility = Visibility.Visible;
                     BackupViewHistoryLink.IsEnabled = true;
@@ -977,14 +977,14 @@ namespace olbu.WizardControls
 
                         if (settings.LastBackupTime == DateTime.MinValue)
                         {
-							OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusFirstLBUNotProtected");
+							OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusFirstLBUNotProtected");
 						}
 						else
-							OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
+							OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
 
 						if (numFiles == 0)
 						{
-                            OLBUSummary.Content += OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
+                            OLBUSummary.Content += olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
                         }
 
                     }
@@ -1002,19 +1002,19 @@ namespace olbu.WizardControls
                                 OnlineBackup.OnlineBackupManager.GetInstance().scheduledRetryCount = 0;
                                 settings.RescheduledBackup = DateTime.MinValue;
                                 settings.WriteDataToDisk();
-                                OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBU24HourProtected");
+                                OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBU24HourProtected");
                             }
                             else
                             {
                                 // Error is only a minor warning, must have no files selected for backup
 
-                                OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUBackupSetNotDoneLabel");
+                                OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUBackupSetNotDoneLabel");
                             }
                             StatusIconImage.Source = OlbuMainWindow.GetInstance().GetIconResource(OnlineBackup.Properties.Resources.Backup_good); ;
                         }
                         else
                         {
-                            OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
+                            OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
                         }
                     }
                     break;
@@ -1025,7 +1025,7 @@ namespace olbu.WizardControls
                 case OnlineBackup.OLBUStatusCode.SolutionAuthenticationNeeded:
                 {
                     StatusIconImage.Source = OlbuMainWindow.GetInstance().GetIconResource(OnlineBackup.Properties.Resources.Backup_error); ;
-                    var Message = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("TokenExpiry");
+                    var Message = olbu.OlbuMainWindow.GetInstance().GetStringResource("TokenExpiry");
                     OLBUSummary.Content = Message;
 
                     Logger.WriteToLog(Status.ToString() + ": setting logout status on idp client window");
@@ -1051,19 +1051,19 @@ namespace olbu.WizardControls
 
                         String helplink = " https://community.example/articles/1595522 .";
 
-                        title_noAuth = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryBackUpPopUpTitle");
-                        text_noAuth = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryPopUpBackUpFailed1");
-                        detailText_noAuth = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryPopUpBackUpFailed2") + helplink;
+                        title_noAuth = olbu.OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryBackUpPopUpTitle");
+                        text_noAuth = olbu.OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryPopUpBackUpFailed1");
+                        detailText_noAuth = olbu.OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryPopUpBackUpFailed2") + helplink;
 
                         // Restore and backup token expiry share this status code. They are told
                         // apart only by comparing the display message with the restore resource
                         // text.
                         if (displayMessage != null && 
-                            displayMessage == OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryPopUpRestoreFailed1"))
+                            displayMessage == olbu.OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryPopUpRestoreFailed1"))
                         {
-                            title_noAuth = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryResotrePopUpTitle");
-                            text_noAuth = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryPopUpRestoreFailed1");
-                            detailText_noAuth = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryPopUpRestoreFailed2") + helplink;
+                            title_noAuth = olbu.OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryResotrePopUpTitle");
+                            text_noAuth = olbu.OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryPopUpRestoreFailed1");
+                            detailText_noAuth = olbu.OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryPopUpRestoreFailed2") + helplink;
                         }
 
                         OnlineBackup.OLBUMainWindow.GetInstance().makeOLBUWindowActive();
@@ -1083,9 +1083,9 @@ namespace olbu.WizardControls
 
                     OlbuMainWindow.GetInstance().CheckIfReadyToMoveOn();
 
-                    BackupTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
+                    BackupTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
                     ShowLastBackupDateTime(settings, false);
-                    BackupNextTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
+                    BackupNextTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
                     ShowNextBackupDateTime(settings, false);
                     BackupViewHistoryLink.Visibility = Visibility.Visible;
                     BackupViewHistoryLink.IsEnabled = true;
@@ -1112,13 +1112,13 @@ namespace olbu.WizardControls
                 case OLBUStatusCode.UserNotSubscribed:
 
                     StatusIconImage.Source = OlbuMainWindow.GetInstance().GetIconResource(OnlineBackup.Properties.Resources.Backup_error); ;
-                    OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNoSubscription");
+                    OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNoSubscription");
 
                     OlbuMainWindow.GetInstance().CheckIfReadyToMoveOn();
 
-                    BackupTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
+                    BackupTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
                     ShowLastBackupDateTime(settings, false);
-                    BackupNextTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
+                    BackupNextTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
                     ShowNextBackupDateTime(settings, false);
                     BackupViewHistoryLink.Visibility = Visibility.Visible;
                     BackupViewHistoryLink.IsEnabled = true;
@@ -1140,9 +1140,9 @@ namespace olbu.WizardControls
                 case OLBUStatusCode.RestoreCancelled:
                     OlbuMainWindow.GetInstance().CheckIfReadyToMoveOn();
 
-                    BackupTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
+                    BackupTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBULastBackupLabel");
                     ShowLastBackupDateTime(settings, false);
-                    BackupNextTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
+                    BackupNextTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
                     ShowNextBackupDateTime(settings, false);
                     BackupViewHistoryLink.Visibility = Visibility.Visible;
                     BackupViewHistoryLink.IsEnabled = true;
@@ -1166,14 +1166,14 @@ namespace olbu.WizardControls
 
                         if (settings.LastBackupTime == DateTime.MinValue)
                         {
-							OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusFirstLBUNotProtected");
+							OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusFirstLBUNotProtected");
 						}
 						else
-							OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
+							OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
 
 						if (numFiles == 0)
 						{
-							OLBUSummary.Content += OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
+							OLBUSummary.Content += olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
 						}
 
 					}
@@ -1189,16 +1189,16 @@ namespace olbu.WizardControls
                 default:
 
                     StatusIconImage.Source = OlbuMainWindow.GetInstance().GetIconResource(OnlineBackup.Properties.Resources.Backup_needed); ;
-                    OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUBackupSetNotDoneLabel");
+                    OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUBackupSetNotDoneLabel");
 
 					if (numFiles == 0)
 					{
-						OLBUSummary.Content += OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
+						OLBUSummary.Content += olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
                         noFilesSelectedForBackup();
                     }
 
                     ShowLastBackupDateTime(settings, false);
-                    BackupNextTimeLabel.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
+                    BackupNextTimeLabel.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUNextBackupLabel");
                     ShowNextBackupDateTime(settings, false);
                     BackupViewHistoryLink.Visibility = Visibility.Visible;
                     BackupViewHistoryLink.IsEnabled = true;
@@ -1220,14 +1220,14 @@ namespace olbu.WizardControls
                         StatusIconImage.Source = OlbuMainWindow.GetInstance().GetIconResource(OnlineBackup.Properties.Resources.Backup_error); ;
                         if (settings.LastBackupTime == DateTime.MinValue)
                         {
-							OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusFirstLBUNotProtected");
+							OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusFirstLBUNotProtected");
 						}
 						else
-							OLBUSummary.Content = OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
+							OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
 
 						if (numFiles == 0)
 						{
-							OLBUSummary.Content += OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
+							OLBUSummary.Content += olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusOLBUBackupNoFilesSelected");
                             noFilesSelectedForBackup();
 						}
 					}
@@ -2341,9 +2341,9 @@ namespace olbu.WizardControls
 
                         OnlineBackup.OLBUStatus.GetInstance().SetStatus(new OnlineBackup.OLBUStatusValue(OLBUStatusCode.BackupSuccessWithErrors, string.Empty));
 
-						OnlineBackup.IDPAlert alert = new OnlineBackup.IDPAlert(OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("AlertNoFilesToBackupTitle"),
-                            OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("AlertNoFilesToBackupShort"),
-                            OnlineBackup.OlbuMainWindow.GetInstance().GetStringResource("AlertNoFilesToBackupDetail"));
+						olbu.IDPAlert alert = new olbu.IDPAlert(olbu.OlbuMainWindow.GetInstance().GetStringResource("AlertNoFilesToBackupTitle"),
+                            olbu.OlbuMainWindow.GetInstance().GetStringResource("AlertNoFilesToBackupShort"),
+                            olbu.OlbuMainWindow.GetInstance().GetStringResource("AlertNoFilesToBackupDetail"));
 
                             alert.ShowDialog();
 

@@ -1,0 +1,344 @@
+using System;
+using System.Diagnostics;
+using System.Threading;
+using System.Windows.Forms;
+using olbu;
+using OnlineBackup.QB_Comm;
+using OnlineBackup.Utilities;
+
+namespace OnlineBackup
+{
+    /// <summary>
+    /// The hidden main form of the application: owns the tray icon, receives the window messages of the
+    /// accounting application, opens the WPF wizard/status window on a page, and shows progress and
+    /// balloons. Program.Main runs it with Application.Run.
+    /// </summary>
+    public class OLBUMainWindow : Form
+    {
+        public static readonly string ApplicationDisplayName = "Data Protect";
+
+        public static int progressdisplaycounter = 0;
+        public static bool bGotoActivate = false;
+        public static bool BalloonTipActivateTimedOut = false;
+
+        private const int kBalloonTimeoutMs = 30000;
+        private const string kStringDictionary = "/NorvaTo;component/olbu/Resources/StringResources.xaml";
+
+        private static OLBUMainWindow s_instance;
+        private static bool s_aboutBoxOpen;
+
+        private readonly NotifyIcon m_trayIcon;
+        private readonly bool m_startHost;
+        private readonly ManualResetEvent m_balloonDone = new ManualResetEvent(false);
+        private bool m_activationBalloon;
+
+        private delegate void ShowPageDelegate(OlbuMainWindow.WizardStart start);
+
+        /// <param name="startHost">Started without the tray icon (by the accounting application or the service).</param>
+        public OLBUMainWindow(bool startHost)
+        {
+            s_instance = this;
+            m_startHost = startHost;
+            Text = ApplicationDisplayName;
+            ShowInTaskbar = false;
+            WindowState = FormWindowState.Minimized;
+            FormBorderStyle = FormBorderStyle.FixedToolWindow;
+
+            EnsureWpfApplication();
+
+            ContextMenu menu = new ContextMenu();
+            menu.MenuItems.Add("Open " + ApplicationDisplayName, (s, e) => showOLBUPage(OlbuMainWindow.WizardStart.Status));
+            menu.MenuItems.Add("Diagnostics", (s, e) => DiagnosticsWindow.ShowWindow());
+            menu.MenuItems.Add("About", (s, e) => ShowAboutBox());
+            menu.MenuItems.Add("-");
+            menu.MenuItems.Add("Exit", (s, e) => ExitApp());
+            m_trayIcon = new NotifyIcon();
+            m_trayIcon.Text = ApplicationDisplayName;
+            m_trayIcon.Icon = Properties.Resources.Backup_notsetup;
+            m_trayIcon.ContextMenu = menu;
+            m_trayIcon.Visible = !startHost;
+            m_trayIcon.DoubleClick += (s, e) => showOLBUPage(OlbuMainWindow.WizardStart.Status);
+            m_trayIcon.BalloonTipClicked += (s, e) => OnBalloonDone(true);
+            m_trayIcon.BalloonTipClosed += (s, e) => OnBalloonDone(false);
+
+            QBActionHandler.QBActionReceived += QBActionHandler_QBActionReceived;
+            Load += (s, e) => { Hide(); StartFromArgs(); };
+        }
+
+        public static OLBUMainWindow GetInstance()
+        {
+            return s_instance;
+        }
+
+        /// <summary>The WPF pages read their strings from the application resources; a WinForms start has no WPF application yet.</summary>
+        private static void EnsureWpfApplication()
+        {
+            if (System.Windows.Application.Current == null)
+            {
+                System.Windows.Application app = new System.Windows.Application();
+                app.ShutdownMode = System.Windows.ShutdownMode.OnExplicitShutdown;
+            }
+            System.Windows.Application.Current.Resources.MergedDictionaries.Add(
+                (System.Windows.ResourceDictionary)System.Windows.Application.LoadComponent(new Uri(kStringDictionary, UriKind.Relative)));
+        }
+
+        /// <summary>Opens the page the command line asked for.</summary>
+        private void StartFromArgs()
+        {
+            switch (Program.Args.m_startState)
+            {
+                case Program.StartState.kStartSetup:
+                case Program.StartState.kStartQBWFileOpened:
+                case Program.StartState.kStartSetupNotification:
+                    showOLBUPage(OlbuMainWindow.WizardStart.Setup); break;
+                case Program.StartState.kStartAuthedSetup:
+                case Program.StartState.kStartQBAuthSetup:
+                    showOLBUPage(OlbuMainWindow.WizardStart.PostAuthSetup); break;
+                case Program.StartState.kStartBackup:
+                case Program.StartState.kStartBackupHist:
+                case Program.StartState.kStartRestore:
+                case Program.StartState.kStartStatus:
+                case Program.StartState.kStartMiniStatus:
+                    showOLBUPage(OlbuMainWindow.WizardStart.Status); break;
+                case Program.StartState.kStartConfirmRealm:
+                    showOLBUPage(OlbuMainWindow.WizardStart.ConfirmRealm); break;
+                case Program.StartState.kStartMiniAppCard:
+                    showOLBUPage(OlbuMainWindow.WizardStart.MiniAppCard); break;
+                case Program.StartState.kStartIPPLogin:
+                    showOLBUPage(OlbuMainWindow.WizardStart.IPPLogin); break;
+                case Program.StartState.kStartAuthedPurchase:
+                    showOLBUPage(OlbuMainWindow.WizardStart.HydratedPurchase); break;
+                case Program.StartState.kStartLoadOnly:
+                    showOLBUPage(OlbuMainWindow.WizardStart.LoadOnly); break;
+                case Program.StartState.kStartLaunchAboutBox:
+                    ShowAboutBox(); break;
+                default:
+                    if (Program.Args.m_startedBy == Program.StartedBy.kUser)
+                        showOLBUPage(OlbuMainWindow.WizardStart.Status);
+                    break;
+            }
+        }
+
+        private void QBActionHandler_QBActionReceived(object sender, QBActionHandler.QBActionReceivedArgs e)
+        {
+            switch (e.Action)
+            {
+                case QBInterAppCmds.ActionsFromQB.PERFORM_SETUP:
+                    showOLBUPage(OlbuMainWindow.WizardStart.Setup); break;
+                case QBInterAppCmds.ActionsFromQB.PERFORM_AUTHED_SETUP:
+                case QBInterAppCmds.ActionsFromQB.AUTHENTICATE_AND_SETUP:
+                    showOLBUPage(OlbuMainWindow.WizardStart.PostAuthSetup); break;
+                case QBInterAppCmds.ActionsFromQB.BACKUP_NOW:
+                case QBInterAppCmds.ActionsFromQB.SHOW_BACKUPS:
+                case QBInterAppCmds.ActionsFromQB.RESTORE_NOW:
+                case QBInterAppCmds.ActionsFromQB.OPEN_OLBU:
+                case QBInterAppCmds.ActionsFromQB.OPEN_MINI_STATUS:
+                    showOLBUPage(OlbuMainWindow.WizardStart.Status); break;
+                case QBInterAppCmds.ActionsFromQB.CONFIRM_REALM_AND_SETUP:
+                    showOLBUPage(OlbuMainWindow.WizardStart.ConfirmRealm); break;
+                case QBInterAppCmds.ActionsFromQB.SHOW_MINI_APPCARD:
+                    showOLBUPage(OlbuMainWindow.WizardStart.MiniAppCard); break;
+                case QBInterAppCmds.ActionsFromQB.IPP_LOGIN:
+                    showOLBUPage(OlbuMainWindow.WizardStart.IPPLogin); break;
+                case QBInterAppCmds.ActionsFromQB.AUTHENTICATED_PURCHASE:
+                    showOLBUPage(OlbuMainWindow.WizardStart.HydratedPurchase); break;
+                case QBInterAppCmds.ActionsFromQB.LOAD_OLBU:
+                    showOLBUPage(OlbuMainWindow.WizardStart.LoadOnly); break;
+                case QBInterAppCmds.ActionsFromQB.SHOW_ABOUT_BOX:
+                    BeginInvoke(new MethodInvoker(ShowAboutBox)); break;
+                case QBInterAppCmds.ActionsFromQB.KILL_OLBU:
+                    ExitApp(); break;
+            }
+        }
+
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == QBInterAppCmds.PrivateQBMsgId && QBInterAppCmds.PrivateQBMsgId != 0)
+            {
+                QBActionHandler.HandleActionFromQB((QBInterAppCmds.ActionsFromQB)m.WParam.ToInt32(), (uint)m.LParam.ToInt32());
+            }
+            base.WndProc(ref m);
+        }
+
+        /// <summary>Shows the WPF window on the given page, creating it when there is none.</summary>
+        public void showOLBUPage(OlbuMainWindow.WizardStart start)
+        {
+            if (InvokeRequired)
+            {
+                Invoke(new ShowPageDelegate(showOLBUPage), start);
+                return;
+            }
+            OlbuMainWindow window = OlbuMainWindow.GetInstance();
+            if (window == null)
+            {
+                window = new OlbuMainWindow(start);
+                System.Windows.Forms.Integration.ElementHost.EnableModelessKeyboardInterop(window);
+            }
+            window.Show();
+            makeOLBUWindowActive();
+        }
+
+        /// <summary>Brings the WPF window to the front.</summary>
+        public void makeOLBUWindowActive()
+        {
+            OlbuMainWindow window = OlbuMainWindow.GetInstance();
+            if (window == null)
+                return;
+            window.Dispatcher.Invoke(new Action(() =>
+            {
+                if (window.WindowState == System.Windows.WindowState.Minimized)
+                    window.WindowState = System.Windows.WindowState.Normal;
+                window.Activate();
+            }));
+        }
+
+        public static void showGetHelpPopUp()
+        {
+            string url = CSUtils.GetExpressionFromServer(Constant.LEARN_SUPPORT);
+            OpenUrl(string.IsNullOrEmpty(url) ? Constant.LEARN_SUPPORT_URL : url);
+        }
+
+        public static void showContactUsPopUp()
+        {
+            OpenUrl(CSUtils.GetContactSupportURL());
+        }
+
+        private static void OpenUrl(string url)
+        {
+            try
+            {
+                Process.Start(url);
+            }
+            catch (Exception ex)
+            {
+                Logger.WriteToLog("Cannot open " + url, ex);
+            }
+        }
+
+        public static bool IsAboutBoxOpen()
+        {
+            return s_aboutBoxOpen;
+        }
+
+        private void ShowAboutBox()
+        {
+            s_aboutBoxOpen = true;
+            try
+            {
+                MessageBox.Show(ApplicationDisplayName + " " + OnlineBackupConfiguration.Version, "About " + ApplicationDisplayName);
+            }
+            finally
+            {
+                s_aboutBoxOpen = false;
+            }
+        }
+
+        /// <summary>Closes the windows, removes the tray icon and ends the application.</summary>
+        public static void ExitApp()
+        {
+            OLBUMainWindow form = s_instance;
+            if (form != null && form.InvokeRequired)
+            {
+                form.BeginInvoke(new MethodInvoker(ExitApp));
+                return;
+            }
+            Logger.WriteToLog("Exiting application", Logger.OLBULogLevel.INFO);
+            if (form != null)
+            {
+                form.m_trayIcon.Visible = false;
+                form.m_trayIcon.Dispose();
+            }
+            if (System.Windows.Application.Current != null)
+                System.Windows.Application.Current.Dispatcher.Invoke(new Action(() => System.Windows.Application.Current.Shutdown()));
+            Application.Exit();
+        }
+
+        #region Progress
+
+        public void ProgressCallback(int phase, ulong bytesToTransfer, ulong bytesCompleted, string setName)
+        {
+            int percent = bytesToTransfer == 0 ? 0 : (int)(bytesCompleted * 100 / bytesToTransfer);
+            SetTrayText(string.Format("{0}: {1} {2}%", ApplicationDisplayName, setName, percent));
+        }
+
+        public void ProgressScanCallback(string folder, string file, ulong byteCount, ulong deltaByteCount, string setName)
+        {
+            SetTrayText(ApplicationDisplayName + ": scanning " + setName);
+        }
+
+        public void ProgressCollectCallback(string file, ulong byteCount, ulong deltaByteCount, string setName)
+        {
+            SetTrayText(ApplicationDisplayName + ": collecting " + setName);
+        }
+
+        public void ProgressCompareCallback(string file, ulong byteCount, ulong deltaByteCount, string setName)
+        {
+            SetTrayText(ApplicationDisplayName + ": comparing " + setName);
+        }
+
+        private void SetTrayText(string text)
+        {
+            progressdisplaycounter++;
+            // the tray tooltip holds at most 63 characters
+            m_trayIcon.Text = text.Length > 63 ? text.Substring(0, 63) : text;
+        }
+
+        #endregion
+
+        #region Balloons
+
+        public void ShowBalloonTip(string text, int timeoutMs)
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action<string, int>(ShowBalloonTip), text, timeoutMs);
+                return;
+            }
+            m_trayIcon.ShowBalloonTip(timeoutMs, ApplicationDisplayName, text, ToolTipIcon.Info);
+        }
+
+        public void ShowBalloonSurveyNotification()
+        {
+            ShowBalloonTip("Tell us how we are doing: click here to take a short survey.", kBalloonTimeoutMs);
+        }
+
+        /// <summary>
+        /// Tells the user a subscription is ready to activate and waits until the balloon is clicked
+        /// (bGotoActivate), closed, or times out (BalloonTipActivateTimedOut).
+        /// </summary>
+        public void ShowBalloonActivationNotification()
+        {
+            bGotoActivate = false;
+            BalloonTipActivateTimedOut = false;
+            m_activationBalloon = true;
+            m_balloonDone.Reset();
+            ShowBalloonTip("You have a " + ApplicationDisplayName + " subscription. Click here to activate it.", kBalloonTimeoutMs);
+            if (!InvokeRequired)
+                return;
+            BalloonTipActivateTimedOut = !m_balloonDone.WaitOne(kBalloonTimeoutMs);
+            m_activationBalloon = false;
+        }
+
+        private void OnBalloonDone(bool clicked)
+        {
+            if (!m_activationBalloon)
+                return;
+            bGotoActivate = clicked;
+            m_balloonDone.Set();
+            if (clicked)
+                showOLBUPage(OlbuMainWindow.WizardStart.Setup);
+        }
+
+        #endregion
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                QBActionHandler.QBActionReceived -= QBActionHandler_QBActionReceived;
+                m_trayIcon.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -30,7 +30,7 @@ namespace CLSCLientLibrary
                 this.appContext = appContext;
             }
 
-            public Task LogAsync(string scenario, string messageType, MessageType level, Dictionary<string, string> logData, Dictionary<string, string> additionalData)
+            public Task LogAsync(string scenario, string messageType, MessageType level, IDictionary<string, string> logData, IDictionary<string, string> additionalData)
             {
                 var all = (logData ?? new Dictionary<string, string>()).Concat(additionalData ?? new Dictionary<string, string>());
                 Trace.WriteLine(string.Format("{0:o} [{1}] {2}/{3} {4} {5}: {6}", DateTime.UtcNow, level, appName, appContext, scenario, messageType,
@@ -45,6 +45,6 @@ namespace CLSCLientLibrary.Interface
 {
     public interface ICloudLoggingService
     {
-        Task LogAsync(string scenario, string messageType, MessageType level, Dictionary<string, string> logData, Dictionary<string, string> additionalData);
+        Task LogAsync(string scenario, string messageType, MessageType level, IDictionary<string, string> logData, IDictionary<string, string> additionalData);
     }
 }

@@ -41,6 +41,7 @@ namespace Intuit.Platform.Client.Core
     {
         public string RecordID { get; internal set; }
         public string UpdateID { get; internal set; }
+        public int Changed { get; internal set; }
     }
 
     public class PlatformApiXmlHttpError : Exception
@@ -100,7 +101,9 @@ namespace Intuit.Platform.Client.Core
 
         private static EditResult ToEditResult(XmlDocument response)
         {
-            return new EditResult { RecordID = Text(response, "rid"), UpdateID = Text(response, "update_id") };
+            int changed;
+            int.TryParse(Text(response, "num_fields_changed"), out changed);
+            return new EditResult { RecordID = Text(response, "rid"), UpdateID = Text(response, "update_id"), Changed = changed };
         }
 
         private static string Text(XmlDocument doc, string name)

@@ -24,6 +24,7 @@ namespace mshtml
     public interface HTMLDocument
     {
         IHTMLElement body { get; }
+        string title { get; set; }
         IHTMLElement getElementById(string elementId);
         IHTMLElementCollection getElementsByTagName(string tagName);
     }
@@ -106,6 +107,8 @@ namespace mshtml
         private readonly HTMLElement bodyElement = new HTMLElement("body");
 
         public IHTMLElement body { get { return bodyElement; } }
+
+        public string title { get; set; } = string.Empty;
 
         public IHTMLElement getElementById(string elementId)
         {

@@ -37,17 +37,4 @@ namespace IPPPlatform
         [XmlArrayItem("Application")]
         public Application[] Applications { get; set; }
     }
-
-    /// <summary>One entitled application of the user, with its subscription state.</summary>
-    [Serializable]
-    [XmlType(Namespace = "http://platform.intuit.com/api/v1")]
-    public class Application
-    {
-        public string AppId { get; set; }
-        public string MasterAppId { get; set; }
-        public string RealmId { get; set; }
-        public bool SubscriptionActive { get; set; }
-        public DateTime SubscriptionExpirationDate { get; set; }
-        public int PlanId { get; set; }
-    }
 }

@@ -186,6 +186,11 @@ namespace OnlineBackup
             InternalWriteToLog(logMsg, OLBULogLevel.INFO);
         }
 
+        public static void WriteToLog(string format, params object[] args)
+        {
+            InternalWriteToLog(string.Format(format, args), OLBULogLevel.INFO);
+        }
+
         private static void InternalWriteToLog(string logMsg, OLBULogLevel level)
         {
             // A lower value means more severe. With INFO (3), ERROR, WARNING and INFO pass and

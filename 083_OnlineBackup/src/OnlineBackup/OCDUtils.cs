@@ -375,7 +375,7 @@ namespace OnlineBackup
                         alertMsg.SetTracking("UpdateMsg_UpdateAvail");
                         alertMsg.ShowDialog();
 
-                        if (alertMsg.Result == IDPAlert.AlertMessageResult.Yes)
+                        if (alertMsg.Result == IDPAlert.Results.Yes)
                         {
                             Logger.WriteToLog("User chose to update app", Logger.OLBULogLevel.INFO);
                             OnlineBackup.Utilities.OmnitureTracking.track(OnlineBackup.Utilities.OmnitureTracking.AccessPoint.ManualUpdateLaunched);
@@ -395,7 +395,7 @@ namespace OnlineBackup
                         alertMsg.SetTracking("UpdateMsg_Download");
                         alertMsg.ShowDialog();
 
-                        if (alertMsg.Result == IDPAlert.AlertMessageResult.Yes)
+                        if (alertMsg.Result == IDPAlert.Results.Yes)
                         {
                             Logger.WriteToLog("User chose to update app", Logger.OLBULogLevel.INFO);
                             OnlineBackup.Utilities.OmnitureTracking.track(OnlineBackup.Utilities.OmnitureTracking.AccessPoint.ManualUpdateLaunched);

@@ -215,6 +215,22 @@ namespace OnlineBackup
             }
         }
 
+        /// <summary>
+        /// Signs out a user who is not yet set up and signed in with another e-mail than the one the
+        /// customer account service gave (CampsV3APIEmail), so the sign-in offers that e-mail.
+        /// </summary>
+        public void DoSoftLogoutBasedOnCampsEmail()
+        {
+            OLBUPersistedSettings settings = OLBUPersistedSettings.GetInstance();
+            string campsEmail = settings.CampsV3APIEmail;
+            if (!settings.SetupComplete && !string.IsNullOrEmpty(campsEmail) && !string.IsNullOrEmpty(settings.UserEmail)
+                && !string.Equals(campsEmail, settings.UserEmail, StringComparison.OrdinalIgnoreCase))
+            {
+                Logger.WriteToLog("Signed-in e-mail differs from the account e-mail, signing out", Logger.OLBULogLevel.INFO);
+                OlbuMainWindow.SoftLogOut();
+            }
+        }
+
         public static bool IsAboutBoxOpen()
         {
             return s_aboutBoxOpen;

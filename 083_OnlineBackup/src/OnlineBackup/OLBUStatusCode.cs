@@ -156,6 +156,17 @@ namespace OnlineBackup
         /// <summary>
         ///     The oauth token has expired
         /// </summary>
-        OAuthTokenExpired = -107
+        OAuthTokenExpired = -107,
+
+        /// <summary>
+        ///     No backup was attempted yet (the state a new installation starts in).
+        /// </summary>
+        NothingAttempted = UnknownState,
+
+        /// <summary>
+        ///     The server could not be reached; the same number as OnlineBackupErrorCodes.CannotAccessServer,
+        ///     which the restore list reports per set.
+        /// </summary>
+        ServerNotAccessible = 1011
     }
 }

@@ -7,6 +7,7 @@ namespace OnlineBackup
         ScheduledBackup = 2,
         Restore = 3,
         ViewBackupList = 4,
-        ViewRevisionHistory = 5
+        ViewRevisionHistory = 5,
+        ManualBackupLastSelection = Backup
     };
 }

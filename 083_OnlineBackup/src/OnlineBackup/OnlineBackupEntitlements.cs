@@ -9,6 +9,8 @@ namespace OnlineBackup
         FenriVexOnly, // Basic plan, only backs up user's FenriVex data
         EntirePC, // Mid tier plan, backs up user's entire PC
         MultiPC, // Top tier plan, backs up user's multiple computers
-        TokenExpired // The oauth token has expired
+        TokenExpired, // The oauth token has expired
+        None,
+        NotInitialized
     }
 }

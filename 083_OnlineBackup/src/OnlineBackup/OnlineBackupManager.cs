@@ -2306,7 +2306,7 @@ namespace OnlineBackup
                                                                         "Permanently Delete File Set",
                                                                         "Deleted files are NOT recoverable.\n\nAre you sure you want to permanently delete the \"" + backupSetName + "\" file set?");
                 deleteAlert.ShowDialog();
-                if (deleteAlert.Result == olbu.WizardControls.IDPAlert.AlertResult.YES)
+                if (deleteAlert.Result == olbu.WizardControls.IDPAlert.Results.Yes)
                 {
                     foreach (olbu.FileSetDefinition fileSet in olbu.OLBUViewModel.Instance.PurgeFileSetDefinitionCollection)
                     {
@@ -3783,7 +3783,7 @@ namespace OnlineBackup
         /// <returns>true if IPP authentication has been setup; false otherwise</returns>
         public bool IsIPPAuthenticationSetup()
         {
-            if (CSUtils.GetOA2Headers(OA2Headers.ApiMethodTypes.Undefined) == null)
+            if (CSUtils.GetOA2Headers() == null)
                 return false;
             else
                 return true;

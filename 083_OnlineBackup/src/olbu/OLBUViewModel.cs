@@ -919,7 +919,7 @@ namespace olbu
                 }
                 try
                 {
-                    QB_Comm.QBSettings instance = QB_Comm.QBSettings.GetInstance();
+                    OnlineBackup.QB_Comm.QBSettings instance = OnlineBackup.QB_Comm.QBSettings.GetInstance();
                     string companyName = instance.CompanyName;
                     string filepath = instance.Filepath;
                     Logger.WriteToLog("Open company file: {0}", filepath, Logger.OLBULogLevel.INFO);
@@ -1070,7 +1070,7 @@ namespace olbu
             }
             // Each row change goes through def_PropertyChanged, which edits the set list. The
             // batch is saved only if at least one row actually changed.
-            qBSetList.EndBatchOperation(flag ? OLBUSetList.BatchEndOperation.SaveBackupSet : OLBUSetList.BatchEndOperation.NoSave);
+            qBSetList.EndBatchOperation(flag ? OLBUSetList.BatchEndOperation.SaveBackupSet : OLBUSetList.BatchEndOperation.DontSaveBackupSet);
         }
 
         private void AddFileToCompanyFileDefCollection(string filename, bool selectedforbackup)
@@ -1289,7 +1289,7 @@ namespace olbu
                     iDPAlert.ShowDialog();
                     // Only an explicit Yes returns true. Closing the dialog or an exception counts
                     // as No.
-                    if (iDPAlert.Result == IDPAlert.AlertButton.Yes)
+                    if (iDPAlert.Result == IDPAlert.Results.Yes)
                     {
                         result = true;
                     }
@@ -2413,7 +2413,7 @@ namespace olbu
             if (e.PropertyName.ToLower().Equals("selected"))
             {
                 // Selection changes are ignored while a restore is in progress.
-                if (OlbuMainWindow.GetInstance().RestoreMode == RestoreMode.NoRestore)
+                if (OlbuMainWindow.GetInstance().RestoreMode == OlbuMainWindow.RestoreStatus.None)
                 {
                     if ((((FileSetDefinition)sender).Selected && !(((FileSetDefinition)sender).FileSetName.Equals(OLBUViewModel.defaultMyCustomData.Name))) && !(((FileSetDefinition)sender).FileSetName.Equals(OLBUViewModel.defaultQBData.Name)))
                     {

@@ -475,7 +475,7 @@ namespace olbu
                 // realmId and subDBID are passed by ref, and DetermineIdpSubscriptionState may
                 // replace them. The realm used below is whatever it leaves there.
                 string realmId = QBSettings.GetInstance().RealmId;
-                var creds = OAuthCredentials.ParseCredentials(QBSettings.GetInstance().QBOAuthToken);
+                var creds = OnlineBackup.Utilities.OAuthCredentials.ParseCredentials(QBSettings.GetInstance().QBOAuthToken);
                 IPPUtils.IDPSubscriptionState subState = IPPUtils.DetermineIdpSubscriptionState(creds, ref realmId, ref subDBID);
                 OmnitureTracking.trackEvent(OmnitureTracking.EventToTrack.SubscriptionStatusViaTokens, OmnitureTracking.EventToTrackResult.Success, subState.ToString());
                 // what type of subscription are we dealing with

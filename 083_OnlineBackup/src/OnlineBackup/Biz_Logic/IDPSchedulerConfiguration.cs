@@ -857,7 +857,7 @@ namespace OnlineBackup.Biz_Logic
                 {
                     OCDUtils.OCDInfo info = OCDUtils.GetOCDInfo();
                     Logger.WriteToLog("OCD Available result {0}", info.ToString());
-                    if (info.UpdateType != OCDUtils.BuActionType.NONE)
+                    if (info.UpdateType != OCDUtils.UpdateType.None)
                     {
                         Logger.WriteToLog("Starting OCD task. GetOCDInfo retured work available.");
                         LogitHelper.SendLogsViaCLSLib(new Dictionary<LogitHelper.LogSpecificKeys, string>() { { LogitHelper.LogSpecificKeys.OperationName, "PerformOCDAndReschedule" }, { LogitHelper.LogSpecificKeys.OperationDetails, info.ToString() }, { LogitHelper.LogSpecificKeys.OperationStatus, "CheckAndUpgrade" } });

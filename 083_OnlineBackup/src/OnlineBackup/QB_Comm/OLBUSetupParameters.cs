@@ -13,12 +13,16 @@ namespace OnlineBackup.QB_Comm
         private readonly string m_offeringId;
         private readonly string m_slot;
 
-        public OLBUSetupParameters(string encryptedAppToken, string encryptedOfferingId, string encryptedSlot)
+        public OLBUSetupParameters(string encryptedAppToken, string encryptedOfferingId, string encryptedSlot, string companyGUID)
         {
+            CompanyGUID = companyGUID;
             m_appToken = encryptedAppToken;
             m_offeringId = encryptedOfferingId;
             m_slot = encryptedSlot;
         }
+
+        /// <summary>The company file the parameters were handed over for.</summary>
+        public string CompanyGUID { get; private set; }
 
         public string GetDecryptedOAuth2QBAppToken() { return Decrypt(m_appToken); }
         public string GetDecryptedOAuth2QBOfferingID() { return Decrypt(m_offeringId); }

@@ -110,7 +110,7 @@ namespace OnlineBackup.QB_Comm
             string slot = Get("OAuth2QBSlot");
             if (string.IsNullOrEmpty(slot))
                 return null;
-            return new OLBUSetupParameters(Get("OAuth2QBAppToken"), Get("OAuth2QBOfferingID"), slot);
+            return new OLBUSetupParameters(Get("OAuth2QBAppToken"), Get("OAuth2QBOfferingID"), slot, CompanyGUID);
         }
 
         public void ClearQBSettings()

@@ -28,6 +28,7 @@ using System.Runtime.InteropServices;
 using Microsoft.Win32;
 
 using System.Web.Script.Serialization;
+using OnlineBackup.JsonEntitlementDataModal;
 using Intuit.Spc.Authorization;
 using ROAHelper.Utils;
 using ROAHelper.Model;
@@ -246,8 +247,15 @@ namespace OnlineBackup.Utilities
             AnalyzeLog = 0x200,
             TestBackup = 0x400,
             Permission = 0x800,
-            ALL = 0xfff
+            ALL = 0xfff,
+            CheckMemory = Memory, CheckDisk = Disk, CheckDotNetVersion = DotNet, CheckServiceStatus = Service, CheckIDPVersion = IDPVer,
+            RUNTYPE_EVERY_STARTUP = Memory | Disk | DotNet
         };
+
+        /// <summary>The failed checks of RunDiagnostics; Success when none failed.</summary>
+        public enum DiagnosticFailureCodes : short { Success = 0 }
+
+        public static class CSReturnType { public const DiagnosticType SUCCESS = DiagnosticType.None; }
 
         public enum GrnatActiveStatus : int
         {

@@ -12,7 +12,7 @@ namespace OnlineBackup.Utilities
         /// </summary>
         /// <param name="path">The path to create.</param>
         /// <returns>True if the directory already existed or could be successfully created, false otherwise.</returns>
-        public static bool CreateDirectory(string path, string pathToFolderForSecurityTemplate)
+        public static bool CreateDirectory(string path, string pathToFolderForSecurityTemplate = null)
         {
             // An empty string throws ArgumentNullException as well, not just null.
             if (path == null || path.Length == 0)

@@ -1,7 +1,8 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
+using OnlineBackup.Utilities;
 
-namespace OnlineBackup.Utilities
+namespace OnlineBackup.JsonEntitlementDataModal
 {
     class JsonEntitlementDataModal
     {

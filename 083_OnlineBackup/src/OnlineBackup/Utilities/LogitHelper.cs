@@ -88,8 +88,14 @@ namespace OnlineBackup.Utilities
             LicenseNum, EOCCode, SubscriptionCancelled, OSDetails, HydratedEmail, V3ServiceEmail, IsHydration, DiscoverabilityValidLicense, OIIPrefillWorkFlow,
             LicenseHasIDP, OIIPrefillSuccessful, CAMPSCheckSatisfied,
             EmailSettings, DataUploaded, QBFilesSelected,  // Should be part of backupexecution
-            LastBackupDateAtAlvovio, DaysSinceLastBackupAtAlvovio, LogsUpload,HydratedId, UserAuthId, CompanyGUID, IsSubActive , HydrationOperation
+            LastBackupDateAtAlvovio, DaysSinceLastBackupAtAlvovio, LogsUpload,HydratedId, UserAuthId, CompanyGUID, IsSubActive , HydrationOperation,
+            BackupRetryableErrorCode
         };
+
+        // Tracking of the low-level retries of the engine calls
+        public const string LowLevel = "LowLevel";
+        public const string LowLevelBegin = "Retrying after error 0x{0}";
+        public const string LowLevelEnd = "Retry after error 0x{0} ended with 0x{1}";
 
         /// <summary>
         /// The server is checked for Kill_Logit on the calling thread for every call, before any

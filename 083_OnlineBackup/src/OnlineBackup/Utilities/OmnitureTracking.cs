@@ -139,6 +139,9 @@ namespace OnlineBackup.Utilities
             ServiceCheck,                              // whether service installed/started/restarted/passed checkconnectivity
             ScreenTraversal,                          // tracking traversal from sign in to backup, sign in to restore
             QBAccessPoint,                          // tracking where user last clicked
+            GeneralExceptions,
+            KickOffUpdateViaOCDSvcSuccess,
+            KickOffUpdateViaIDPSuccess,
         };
 		public enum EventToTrackOperation 
 		{ 
@@ -775,6 +778,16 @@ namespace OnlineBackup.Utilities
             }
 
             return serviceName;
+        }
+
+        public static void trackEvent(EventToTrack evnt, string details)
+        {
+            trackEvent(evnt, string.Empty, details);
+        }
+
+        public static void trackEvent(EventToTrack evnt, EventToTrackOperation operation)
+        {
+            trackEvent(evnt, operation, EventToTrackResult.Success);
         }
 
         public static void trackEvent(EventToTrack evnt, EventToTrackOperation operation, EventToTrackResult result)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
+using IPPPlatform;
 
 namespace OnlineBackup.Utilities
 {
@@ -25,7 +26,10 @@ namespace OnlineBackup.Utilities
             this.ErrorMessage = errorMessage;
         }
     }
+}
 
+namespace IPPPlatform
+{
     [Serializable()]
     [XmlRootAttribute(Namespace = "http://platform.intuit.com")]
     public class Application
@@ -37,6 +41,8 @@ namespace OnlineBackup.Utilities
         public bool IsAdmin { get; set; }
         public string CompanyFileName { get; set; }
         public bool SubscriptionActive { get; set; }
+        public DateTime SubscriptionExpirationDate { get; set; }
+        public int PlanId { get; set; }
 
         public Application() { }
 

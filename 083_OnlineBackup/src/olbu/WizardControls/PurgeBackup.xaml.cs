@@ -93,12 +93,12 @@ namespace olbu.WizardControls
                 {
                     // One pool work item per set. Their results arrive in any order and are
                     // written from worker threads.
-                    OlbuMainWindow.WaitCallback<g<FileSetDefinition>> threadProc2 = null;
-                    threadProc2 = delegate(g<FileSetDefinition> data)
+                    OlbuMainWindow.WaitCallback<FileSetDefinition> threadProc2 = null;
+                    threadProc2 = delegate(FileSetDefinition data)
                     {
                         // Reads the set passed in the state object, not the loop variable, so each
                         // worker handles its own set.
-                        FileSetDefinition _fileSet = data.FileSet;
+                        FileSetDefinition _fileSet = data;
                         try
                         {
                             OnlineBackup.OnlineBackupManager getBackupFileSetStats = null;
@@ -122,7 +122,7 @@ namespace olbu.WizardControls
                             Logger.WriteToLog("Error calculating size for selection change: {0}", fileSet.FileSetName, ex);
                         }
                     };
-                    OlbuMainWindow.ThreadPoolHelper.QueueUserWorkItem(new g<FileSetDefinition>(fileSet), threadProc2);
+                    OlbuMainWindow.ThreadPoolHelper.QueueUserWorkItem(fileSet, threadProc2);
                 }
             }
         }

@@ -196,7 +196,7 @@ namespace olbu.WizardControls
                                             nointernet = false;
                                         }
 
-                                        if (pbwsender.statusCodes[i] == (uint)OLBUStatusCode.OAuthTokenExpired)
+                                        if (pbwsender.statusCodes[i] == unchecked((uint)OLBUStatusCode.OAuthTokenExpired))
                                         {
                                             showTokenExpired = true;
                                         }

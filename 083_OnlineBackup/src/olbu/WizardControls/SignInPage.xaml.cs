@@ -912,7 +912,7 @@ namespace olbu.WizardControls {
             {
                TrackQBFlavor();
                OnlineBackup.Logger.WriteToLog("setup complete, we should move to IDP page.");
-               if (!OnlineBackup.Utilities.CSUtils.IsUserAuthenticatedAndHasValidSubscription(skipSolcheck: true) && OnlineBackup.Utilities.CSUtils.IsIDPOA2HeadersValid())//authentication is successful here
+               if (!OnlineBackup.Utilities.CSUtils.IsUserAuthenticatedAndHasValidSubscription(false) && OnlineBackup.Utilities.CSUtils.IsIDPOA2HeadersValid())//authentication is successful here
                {
                   OnlineBackup.OLBUStatus.GetInstance().SetStatus(new OnlineBackup.OLBUStatusValue(OnlineBackup.OLBUStatusCode.UserCancelledSubscription, String.Empty));
                }
@@ -1223,7 +1223,7 @@ namespace olbu.WizardControls {
          try {
             if (OnlineBackup.OnlineBackupManager.GetInstance().IsSolutionAuthenticationSetup())
             {
-               if (OlbuMainWindow.GetInstance().CreateAuthentication(retrying: false))// entitlements are now checked here
+               if (OlbuMainWindow.GetInstance().CreateAuthentication(false))// entitlements are now checked here
                {
                   OAuthCompleteActivationTracking();
                   OnlineBackup.OLBUStatus.GetInstance().SetStatus(new OnlineBackup.OLBUStatusValue(OnlineBackup.OLBUStatusCode.SolutionAuthenticationComplete, String.Empty));

@@ -60,7 +60,7 @@ namespace olbu.WizardControls
 			OnlineBackup.IBuEngHostProxy.SetAskToInstallServiceCallback(AskToInstallService);
 			SetStatusInfoForState(OnlineBackup.OLBUStatus.GetInstance().Status);
 			OnlineBackup.OLBUStatus.StatusChanged += StatusPage_StatusChanged;
-			OnlineBackup.OLBUStatus.StatusChanged += olbu.NotificationSetting.NotificationSetting_OnStatusChange;
+			OnlineBackup.OLBUStatus.StatusChanged += olbu.WizardControls.NotificationSetting.NotificationSetting_OnStatusChange;
 			OnlineBackup.OnlineBackupManager.ActionStarted += StatusPage_InformBackupActionStarted;
 
 			// Deferred with BeginInvoke so the service check runs after construction and can raise
@@ -150,7 +150,7 @@ namespace olbu.WizardControls
                             OLBUSummary.Content = olbu.OlbuMainWindow.GetInstance().GetStringResource("StatusLBUNotProtected");
                         }
 
-                        if (Settings.SetupComplete && OnlineBackup.Utilities.CSUtils.IsUserAuthenticatedAndHasValidSubscription(isLoggingEnabled: true))
+                        if (Settings.SetupComplete && OnlineBackup.Utilities.CSUtils.IsUserAuthenticatedAndHasValidSubscription(true))
                         {
                             if (OLBUViewModel.Instance.GetNumberOfFilesToBackUp() == 0)
                             {
@@ -1397,7 +1397,7 @@ namespace olbu.WizardControls
             // successful backup. ShowOKAlertWithList skips any list that is null.
             if (OlbuMainWindow.ConfirmOperationStatus == OLBUStatusCode.BackupSuccess)
             {
-                if (OLBUDebugProperties.GetOLBUPropertyBool("GetFileSetPrefsFromIDPBackEndPref"))
+                if (OLBUDebugProperties.GetOLBUPropertyBool("GetFileSetPrefsFromIDPBackEndPref", false))
                 {
                     string[] FileSetList = null;
                     string[] QBwFiles = null;
@@ -2341,7 +2341,7 @@ namespace olbu.WizardControls
 
                         OnlineBackup.OLBUStatus.GetInstance().SetStatus(new OnlineBackup.OLBUStatusValue(OLBUStatusCode.BackupSuccessWithErrors, string.Empty));
 
-						olbu.IDPAlert alert = new olbu.IDPAlert(olbu.OlbuMainWindow.GetInstance().GetStringResource("AlertNoFilesToBackupTitle"),
+						olbu.WizardControls.IDPAlert alert = new olbu.WizardControls.IDPAlert(olbu.OlbuMainWindow.GetInstance().GetStringResource("AlertNoFilesToBackupTitle"),
                             olbu.OlbuMainWindow.GetInstance().GetStringResource("AlertNoFilesToBackupShort"),
                             olbu.OlbuMainWindow.GetInstance().GetStringResource("AlertNoFilesToBackupDetail"));
 

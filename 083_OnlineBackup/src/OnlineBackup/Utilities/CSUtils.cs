@@ -5,14 +5,12 @@ using System.Text;
 using System.Xml;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using Intuit.Platform.Data.ProviderSchema;
 using olbu;
 using System.Windows.Forms;
 using System.Collections;
 using System.Collections.Generic;
 using Intuit.Platform.Client.OAuth;
 using Intuit.Platform.Client.Core;
-using Intuit.Ipp.Security;
 using System.Net;
 using NetworkInformation = System.Net.NetworkInformation;
 using Ping = System.Net.NetworkInformation.Ping;
@@ -249,8 +247,15 @@ namespace OnlineBackup.Utilities
             AnalyzeLog = 0x200,
             TestBackup = 0x400,
             Permission = 0x800,
-            ALL = 0xfff
+            ALL = 0xfff,
+            CheckMemory = Memory, CheckDisk = Disk, CheckDotNetVersion = DotNet, CheckServiceStatus = Service, CheckIDPVersion = IDPVer,
+            RUNTYPE_EVERY_STARTUP = Memory | Disk | DotNet
         };
+
+        /// <summary>The failed checks of RunDiagnostics; Success when none failed.</summary>
+        public enum DiagnosticFailureCodes : short { Success = 0 }
+
+        public static class CSReturnType { public const DiagnosticType SUCCESS = DiagnosticType.None; }
 
         public enum GrnatActiveStatus : int
         {

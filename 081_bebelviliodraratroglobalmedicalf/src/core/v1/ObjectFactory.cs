@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using be.belvilio.draratro.globalmedicalfile.core.v1;
+using be.belvilio.draratro.mycarenet.commons.core.v3;
 using javax.xml.bind.annotation;
 
 namespace be.belvilio.draratro.globalmedicalfile.core.v1

@@ -5,6 +5,7 @@ using System.Security;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using be.belvilio.draratro.globalmedicalfile.core.v1;
+using be.belvilio.draratro.mycarenet.commons.core.v3;
 using java.io;
 using javax.xml.bind.annotation;
 

@@ -6,6 +6,7 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 using be.draratro.technicalconnector.adapter;
 using be.belvilio.draratro.globalmedicalfile.core.v1;
+using be.belvilio.draratro.mycarenet.commons.core.v3;
 using java.io;
 using javax.xml.bind.annotation;
 using javax.xml.bind.annotation.adapters;

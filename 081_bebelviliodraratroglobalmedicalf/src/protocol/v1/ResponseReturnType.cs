@@ -19,29 +19,29 @@ namespace be.belvilio.draratro.globalmedicalfile.protocol.v1
 		// Marked required, but JAXB does not enforce this on its own; leaving it null simply omits
 		// the element unless schema validation is turned on.
 		[global::javax.xml.bind.annotation.XmlElement(name="CommonOutput", required=true)]
-		protected internal be.belvilio.draratro.globalmedicalfile.core.v1.CommonOutputType commonOutput;
+		protected internal be.belvilio.draratro.mycarenet.commons.core.v3.CommonOutputType commonOutput;
 		[global::javax.xml.bind.annotation.XmlElement(name="Detail", required=true)]
-		protected internal be.belvilio.draratro.globalmedicalfile.core.v1.BlobType detail;
+		protected internal be.belvilio.draratro.mycarenet.commons.core.v3.BlobType detail;
 		// Optional, so a null value leaves the element out of the output.
 		[global::javax.xml.bind.annotation.XmlElement(name="XadesT")]
 		protected internal global::org.w3._2005._05.xmlmime.Base64Binary xadesT;
 		
-		public virtual be.belvilio.draratro.globalmedicalfile.core.v1.CommonOutputType getCommonOutput()
+		public virtual be.belvilio.draratro.mycarenet.commons.core.v3.CommonOutputType getCommonOutput()
 		{
 			return this.commonOutput;
 		}
 		
-		public virtual void setCommonOutput(be.belvilio.draratro.globalmedicalfile.core.v1.CommonOutputType value)
+		public virtual void setCommonOutput(be.belvilio.draratro.mycarenet.commons.core.v3.CommonOutputType value)
 		{
 			this.commonOutput = value;
 		}
 		
-		public virtual be.belvilio.draratro.globalmedicalfile.core.v1.BlobType getDetail()
+		public virtual be.belvilio.draratro.mycarenet.commons.core.v3.BlobType getDetail()
 		{
 			return this.detail;
 		}
 		
-		public virtual void setDetail(be.belvilio.draratro.globalmedicalfile.core.v1.BlobType value)
+		public virtual void setDetail(be.belvilio.draratro.mycarenet.commons.core.v3.BlobType value)
 		{
 			this.detail = value;
 		}

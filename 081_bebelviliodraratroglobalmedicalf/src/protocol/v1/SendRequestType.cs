@@ -19,21 +19,21 @@ namespace be.belvilio.draratro.globalmedicalfile.protocol.v1
 		// Required by the schema but not checked here; a null value is just omitted when
 		// marshalling runs without validation.
 		[global::javax.xml.bind.annotation.XmlElement(name="CommonInput", required=true)]
-		protected internal be.belvilio.draratro.globalmedicalfile.core.v1.CommonInputType commonInput;
+		protected internal be.belvilio.draratro.mycarenet.commons.core.v3.CommonInputType commonInput;
 		// Optional, so a null value omits the element.
 		[global::javax.xml.bind.annotation.XmlElement(name="Routing")]
 		protected internal be.belvilio.draratro.globalmedicalfile.core.v1.RoutingType routing;
 		[global::javax.xml.bind.annotation.XmlElement(name="Detail", required=true)]
-		protected internal be.belvilio.draratro.globalmedicalfile.core.v1.BlobType detail;
+		protected internal be.belvilio.draratro.mycarenet.commons.core.v3.BlobType detail;
 		[global::javax.xml.bind.annotation.XmlElement(name="XadesT")]
 		protected internal global::org.w3._2005._05.xmlmime.Base64Binary xadesT;
 		
-		public virtual be.belvilio.draratro.globalmedicalfile.core.v1.CommonInputType getCommonInput()
+		public virtual be.belvilio.draratro.mycarenet.commons.core.v3.CommonInputType getCommonInput()
 		{
 			return this.commonInput;
 		}
 		
-		public virtual void setCommonInput(be.belvilio.draratro.globalmedicalfile.core.v1.CommonInputType value)
+		public virtual void setCommonInput(be.belvilio.draratro.mycarenet.commons.core.v3.CommonInputType value)
 		{
 			this.commonInput = value;
 		}
@@ -48,12 +48,12 @@ namespace be.belvilio.draratro.globalmedicalfile.protocol.v1
 			this.routing = value;
 		}
 		
-		public virtual be.belvilio.draratro.globalmedicalfile.core.v1.BlobType getDetail()
+		public virtual be.belvilio.draratro.mycarenet.commons.core.v3.BlobType getDetail()
 		{
 			return this.detail;
 		}
 		
-		public virtual void setDetail(be.belvilio.draratro.globalmedicalfile.core.v1.BlobType value)
+		public virtual void setDetail(be.belvilio.draratro.mycarenet.commons.core.v3.BlobType value)
 		{
 			this.detail = value;
 		}

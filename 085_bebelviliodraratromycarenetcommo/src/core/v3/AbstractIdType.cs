@@ -30,6 +30,11 @@ namespace be.belvilio.draratro.mycarenet.commons.core.v3
 		public AbstractIdType()
 		{
 		}
+
+		[HideFromJava]
+		protected AbstractIdType(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(68)]
 		public virtual global::be.belvilio.draratro.mycarenet.commons.core.v3.ValueRefString getName()

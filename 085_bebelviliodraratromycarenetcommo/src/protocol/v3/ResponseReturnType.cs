@@ -5,7 +5,6 @@ using ikvm.@internal;
 using System;
 using IKVM.Attributes;
 using System.Runtime.Serialization;
-using global::ikvm.extensions;
 
 namespace be.belvilio.draratro.mycarenet.commons.protocol.v3 {
 

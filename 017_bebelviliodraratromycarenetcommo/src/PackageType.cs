@@ -4,13 +4,10 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 using global::java.io;
 using global::java.lang;
-using global::java.time;
 using global::java.util;
 using global::javax.xml.bind;
 using global::javax.xml.bind.annotation;
 using global::org.joda.time;
-using global::org.joda.time.format;
-using global::sun.misc;
 
 namespace be.belvilio.draratro.mycarenet.commons.core.v4
 {

@@ -19,7 +19,7 @@ namespace be.belvilio.draratro.mediprima.core.v1
 	[Serializable]
 	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "AllowedSupplementsType", propOrder = new string[] { "amountMaxAllowed", "supplementTypeList" })]
-	public class AllowedSupplementsType : Object, Serializable.__Interface, ISerializable
+	public class AllowedSupplementsType : java.lang.Object, Serializable.__Interface, ISerializable
 	{
 		private const long serialVersionUID = 1L;
 

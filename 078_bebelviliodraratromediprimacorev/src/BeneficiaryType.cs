@@ -19,7 +19,7 @@ namespace be.belvilio.draratro.mediprima.core.v1
 	[Serializable]
 	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "BeneficiaryType", propOrder = new string[] { "ssin", "lastName", "firstName", "gender", "birthDate", "deathDate" })]
-	public class BeneficiaryType : Object, Serializable.__Interface, ISerializable
+	public class BeneficiaryType : java.lang.Object, Serializable.__Interface, ISerializable
 	{
 		private const long serialVersionUID = 1L;
 

@@ -20,7 +20,7 @@ namespace be.belvilio.draratro.mediprima.core.v1
 	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[Serializable]
 	[XmlType(name = "BySsinType", propOrder = new string[] { "ssin", "referenceDate", "period" })]
-	public class BySsinType : Object, Serializable.__Interface, ISerializable
+	public class BySsinType : java.lang.Object, Serializable.__Interface, ISerializable
 	{
 		private const long serialVersionUID = 1L;
 

@@ -19,7 +19,7 @@ namespace be.belvilio.draratro.mediprima.core.v1
 	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "CarmedAttributedListType", propOrder = new string[] { "carmeds" })]
 	[Serializable]
-	public class CarmedAttributedListType : Object, Serializable.__Interface, ISerializable
+	public class CarmedAttributedListType : java.lang.Object, Serializable.__Interface, ISerializable
 	{
 		private const long serialVersionUID = 1L;
 

@@ -18,7 +18,7 @@ namespace be.belvilio.draratro.mediprima.core.v1
 	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[Serializable]
 	[XmlType(name = "CarmedContentCareType", propOrder = new string[] { "medicalCover", "refundPodmiSppis" })]
-	public class CarmedContentCareType : Object, Serializable.__Interface, ISerializable
+	public class CarmedContentCareType : java.lang.Object, Serializable.__Interface, ISerializable
 	{
 		private const long serialVersionUID = 1L;
 

@@ -27,7 +27,7 @@ namespace be.belvilio.draratro.mediprima.core.v1
 		"pswc"
 	})]
 	[Serializable]
-	public class CarmedIdentifierType : Object, Serializable.__Interface, ISerializable
+	public class CarmedIdentifierType : java.lang.Object, Serializable.__Interface, ISerializable
 	{
 		private const long serialVersionUID = 1L;
 

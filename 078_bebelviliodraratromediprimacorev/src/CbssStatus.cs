@@ -21,7 +21,7 @@ namespace be.belvilio.draratro.mediprima.core.v1
 	[Serializable]
 	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "CbssStatusType", propOrder = new string[] { "value", "code", "description", "informations" })]
-	public class CbssStatus : Object, Serializable.__Interface, ISerializable
+	public class CbssStatus : java.lang.Object, Serializable.__Interface, ISerializable
 	{
 		private const long serialVersionUID = 1L;
 

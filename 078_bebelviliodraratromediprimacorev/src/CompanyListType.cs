@@ -19,7 +19,7 @@ namespace be.belvilio.draratro.mediprima.core.v1
 	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[Serializable]
 	[XmlType(name = "CompanyListType", propOrder = new string[] { "cbeNumbers" })]
-	public class CompanyListType : Object, Serializable.__Interface, ISerializable
+	public class CompanyListType : java.lang.Object, Serializable.__Interface, ISerializable
 	{
 		private const long serialVersionUID = 1L;
 

@@ -12,9 +12,20 @@ namespace be.belvilio.draratro.mediprima.core.v1
 	[global::javax.xml.bind.annotation.XmlType(Name="MedicalCoverCommonInformationType", PropOrder=new string[] {  "validityPeriod", "pswcSupport", "amountPatientPartMax", "allowedSupplements" } )]
 	[global::javax.xml.bind.annotation.XmlSeeAlso(new System.Type[] {typeof(be.belvilio.draratro.mediprima.core.v1.MedicalTransportationType), typeof(be.belvilio.draratro.mediprima.core.v1.ParamedicType), typeof(be.belvilio.draratro.mediprima.core.v1.PharmaceuticalDrugType), typeof(be.belvilio.draratro.mediprima.core.v1.ProsthesisType), typeof(be.belvilio.draratro.mediprima.core.v1.MiscellaneousType), typeof(be.belvilio.draratro.mediprima.core.v1.HospitalizationType), typeof(be.belvilio.draratro.mediprima.core.v1.DoctorType)} )]
 	[Serializable]
-	public class MedicalCoverCommonInformationType
+	public class MedicalCoverCommonInformationType : java.lang.Object, java.io.Serializable.__Interface
 	{
 		private const long serialVersionUID = 1L;
+
+		public MedicalCoverCommonInformationType()
+		{
+		}
+
+		// Restores the Java-serialized fields; the subtypes' serialization constructors call it.
+		[global::IKVM.Attributes.HideFromJava]
+		protected MedicalCoverCommonInformationType(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+		{
+			ikvm.@internal.Serialization.readObject(this, info);
+		}
 
 		// Required; the period is written even when null.
 		[global::javax.xml.bind.annotation.XmlElement(Name="ValidityPeriod", Required=true)]

@@ -55,7 +55,7 @@ namespace be.belvilio.draratro.genericinsurability.core.v1
 		public static SexType valueOf(string name)
 		{
 			// Matches the constant name such as "MALE", not the XML text. An unknown name throws.
-			return (SexType)global::java.lang.Enum.valueOf(ClassLiteral<SexType>.Value, name);
+			return (SexType)global::java.lang.Enum.valueOf(IKVM.Runtime.ClassLiteral<SexType>.Value, name);
 		}
 
 		public string value()

@@ -4,10 +4,10 @@ namespace be.bratavan.nip.async.generic
 	/// Fields are bound directly, so JAXB reads and writes the fields and never calls the getters
 	/// during marshalling or unmarshalling.
 	/// </summary>
-	[javax.xml.bind.annotation.XmlAccessorTypeAttribute(AttributeValues=new object[] {"value", javax.xml.bind.annotation.XmlAccessType.FIELD})]
+	[javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] {"value", javax.xml.bind.annotation.XmlAccessType.FIELD})]
 	[global::System.Serializable]
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] {"java.io.Serializable"})]
-	[javax.xml.bind.annotation.XmlTypeAttribute(PropOrder=new string[] {"includeIOs", "excludeIOs", "tackMessageNames"}, AttributeValues=new object[] {"name", "QueryParameters"})]
+	[javax.xml.bind.annotation.XmlTypeAttribute(PropOrder=new string[] {"includeIOs", "excludeIOs", "tackMessageNames"}, name="QueryParameters")]
 	public class QueryParameters : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		private const long serialVersionUID = 1L;
@@ -19,7 +19,7 @@ namespace be.bratavan.nip.async.generic
 
 		// Marked required, yet the field starts null; the getter creates an empty list on first
 		// access, so an empty element can still be written.
-		[javax.xml.bind.annotation.XmlElementAttribute(AttributeValues=new object[] {"required", true})]
+		[javax.xml.bind.annotation.XmlElementAttribute(new object[] {"required", true})]
 		[global::IKVM.Attributes.Signature("Ljava/util/List<Ljava/lang/String;>;")]
 		[javax.xml.bind.annotation.XmlListAttribute]
 		protected internal global::java.util.List includeIOs;
@@ -39,7 +39,7 @@ namespace be.bratavan.nip.async.generic
 			return includeIOs;
 		}
 
-		[javax.xml.bind.annotation.XmlElementAttribute(AttributeValues=new object[] {"required", true})]
+		[javax.xml.bind.annotation.XmlElementAttribute(new object[] {"required", true})]
 		[global::IKVM.Attributes.Signature("Ljava/util/List<Ljava/lang/String;>;")]
 		[javax.xml.bind.annotation.XmlListAttribute]
 		protected internal global::java.util.List excludeIOs;
@@ -74,7 +74,7 @@ namespace be.bratavan.nip.async.generic
 
 		// Written as an XML attribute, not an element, and has no default; it stays null until
 		// set.
-		[javax.xml.bind.annotation.XmlAttributeAttribute(AttributeValues=new object[] {"name", "Reference"})]
+		[javax.xml.bind.annotation.XmlAttributeAttribute(new object[] {"name", "Reference"})]
 		protected internal string reference;
 
 		[global::IKVM.Attributes.LineNumberTable(164)]

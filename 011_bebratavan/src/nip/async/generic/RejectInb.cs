@@ -4,9 +4,9 @@ namespace be.bratavan.nip.async.generic
 	/// Anonymous type (empty name) bound to the RejectInb root element; JAXB works on the fields,
 	/// not through the accessors.
 	/// </summary>
-	[javax.xml.bind.annotation.XmlAccessorTypeAttribute(AttributeValues=new object[] {"value", javax.xml.bind.annotation.XmlAccessType.FIELD})]
-	[javax.xml.bind.annotation.XmlTypeAttribute(AttributeValues=new object[] {"name", "", "propOrder", new object[] {"commonInput", "fault"}})]
-	[javax.xml.bind.annotation.XmlRootElementAttribute(AttributeValues=new object[] {"name", "RejectInb"})]
+	[javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] {"value", javax.xml.bind.annotation.XmlAccessType.FIELD})]
+	[javax.xml.bind.annotation.XmlTypeAttribute(new object[] {"name", "", "propOrder", new object[] {"commonInput", "fault"}})]
+	[javax.xml.bind.annotation.XmlRootElementAttribute(new object[] {"name", "RejectInb"})]
 	[global::System.Serializable]
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] {"java.io.Serializable"})]
 	public class RejectInb : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
@@ -20,7 +20,7 @@ namespace be.bratavan.nip.async.generic
 
 		// Required by the schema, but nothing here enforces it; the field stays null until
 		// setCommonInput is called.
-		[javax.xml.bind.annotation.XmlElementAttribute(AttributeValues=new object[] {"name", "CommonInput", "required", true})]
+		[javax.xml.bind.annotation.XmlElementAttribute(new object[] {"name", "CommonInput", "required", true})]
 		protected internal global::be.bratavan.mycarenet.esb.common.v2.CommonInput commonInput;
 
 		[global::IKVM.Attributes.LineNumberTable(72)]
@@ -36,7 +36,7 @@ namespace be.bratavan.nip.async.generic
 		}
 
 		// Also required and unchecked: a rejection sent before setFault is called holds no fault.
-		[javax.xml.bind.annotation.XmlElementAttribute(AttributeValues=new object[] {"name", "Fault", "required", true})]
+		[javax.xml.bind.annotation.XmlElementAttribute(new object[] {"name", "Fault", "required", true})]
 		protected internal global::be.bratavan.types.v1.FaultType fault;
 
 		[global::IKVM.Attributes.LineNumberTable(96)]
@@ -53,7 +53,7 @@ namespace be.bratavan.nip.async.generic
 
 		// Written as the msgName attribute on the root element; required in the binding but may
 		// still be null in memory.
-		[javax.xml.bind.annotation.XmlAttributeAttribute(AttributeValues=new object[] {"name", "msgName", "required", true})]
+		[javax.xml.bind.annotation.XmlAttributeAttribute(new object[] {"name", "msgName", "required", true})]
 		protected internal string msgName;
 
 		[global::IKVM.Attributes.LineNumberTable(120)]

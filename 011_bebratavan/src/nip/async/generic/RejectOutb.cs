@@ -4,18 +4,18 @@ namespace be.bratavan.nip.async.generic
 	/// Anonymous type bound to the RejectOutb root element, with field access, so getters and
 	/// setters are bypassed by JAXB.
 	/// </summary>
-	[javax.xml.bind.annotation.XmlAccessorTypeAttribute(AttributeValues=new object[] {"value", javax.xml.bind.annotation.XmlAccessType.FIELD})]
+	[javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] {"value", javax.xml.bind.annotation.XmlAccessType.FIELD})]
 	[global::System.Serializable]
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] {"java.io.Serializable"})]
-	[javax.xml.bind.annotation.XmlRootElementAttribute(AttributeValues=new object[] {"name", "RejectOutb"})]
-	[javax.xml.bind.annotation.XmlTypeAttribute(AttributeValues=new object[] {"name", "", "propOrder", new object[] {"commonOutput", "origin", "fault"}})]
+	[javax.xml.bind.annotation.XmlRootElementAttribute(new object[] {"name", "RejectOutb"})]
+	[javax.xml.bind.annotation.XmlTypeAttribute(new object[] {"name", "", "propOrder", new object[] {"commonOutput", "origin", "fault"}})]
 	public class RejectOutb : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		private const long serialVersionUID = 1L;
 
 		// Holds the outgoing context; marked required, yet it is null until setCommonOutput is
 		// called.
-		[javax.xml.bind.annotation.XmlElementAttribute(AttributeValues=new object[] {"name", "CommonOutput", "required", true})]
+		[javax.xml.bind.annotation.XmlElementAttribute(new object[] {"name", "CommonOutput", "required", true})]
 		protected internal global::be.bratavan.mycarenet.esb.common.v2.CommonOutputType commonOutput;
 
 		[global::IKVM.Attributes.LineNumberTable(54)]
@@ -36,7 +36,7 @@ namespace be.bratavan.nip.async.generic
 		}
 
 		// Origin sits between CommonOutput and Fault in the output; required but unchecked here.
-		[javax.xml.bind.annotation.XmlElementAttribute(AttributeValues=new object[] {"name", "Origin", "required", true})]
+		[javax.xml.bind.annotation.XmlElementAttribute(new object[] {"name", "Origin", "required", true})]
 		protected internal global::be.bratavan.mycarenet.esb.common.v2.OrigineType origin;
 
 		[global::IKVM.Attributes.LineNumberTable(101)]
@@ -53,7 +53,7 @@ namespace be.bratavan.nip.async.generic
 
 		// The fault that caused the rejection; required, and nothing stops a null from being
 		// marshalled.
-		[javax.xml.bind.annotation.XmlElementAttribute(AttributeValues=new object[] {"name", "Fault", "required", true})]
+		[javax.xml.bind.annotation.XmlElementAttribute(new object[] {"name", "Fault", "required", true})]
 		protected internal global::be.bratavan.types.v1.FaultType fault;
 
 		[global::IKVM.Attributes.LineNumberTable(125)]
@@ -69,7 +69,7 @@ namespace be.bratavan.nip.async.generic
 		}
 
 		// Carried as the msgName attribute on RejectOutb rather than as a child element.
-		[javax.xml.bind.annotation.XmlAttributeAttribute(AttributeValues=new object[] {"name", "msgName", "required", true})]
+		[javax.xml.bind.annotation.XmlAttributeAttribute(new object[] {"name", "msgName", "required", true})]
 		protected internal string msgName;
 
 		[global::IKVM.Attributes.LineNumberTable(149)]

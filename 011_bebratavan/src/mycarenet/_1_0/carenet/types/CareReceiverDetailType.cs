@@ -3,7 +3,6 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using j = IKVM.Runtime.JNI;
 using org.joda.time;
 
 namespace be.bratavan.mycarenet._1_0.carenet.types

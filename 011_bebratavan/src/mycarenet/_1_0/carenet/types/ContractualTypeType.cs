@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using j = IKVM.Runtime.JNI;
 
 namespace be.bratavan.mycarenet._1_0.carenet.types
 {

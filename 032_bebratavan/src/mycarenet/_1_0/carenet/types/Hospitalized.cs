@@ -11,7 +11,6 @@ using javax.xml.bind.annotation;
 using javax.xml.bind.annotation.adapters;
 using javax.xml.datatype;
 using org.joda.time;
-using org.joda.time.convert;
 
 namespace be.bratavan.mycarenet._1_0.carenet.types
 {

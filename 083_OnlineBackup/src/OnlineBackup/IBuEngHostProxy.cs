@@ -186,7 +186,9 @@ namespace OnlineBackup
         {
             if (s_channel != null)
             {
-                try { ((ICommunicationObject)s_channel).Close(); } catch (Exception) { ((ICommunicationObject)s_channel).Abort(); }
+                // no close handshake: the engine keeps no state of a session, and waiting for its reply
+                // can take the whole close timeout
+                ((ICommunicationObject)s_channel).Abort();
                 s_channel = null;
             }
             if (s_factory != null)

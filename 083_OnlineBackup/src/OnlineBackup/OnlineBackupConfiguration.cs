@@ -1,14 +1,13 @@
-using System.Diagnostics;
-using System.Reflection;
+using OnlineBackup.Utilities;
 
 namespace OnlineBackup
 {
-    /// <summary>Version of this application, from the file version of the executable.</summary>
+    /// <summary>Version of this application (see VersionFileInfo).</summary>
     public static class OnlineBackupConfiguration
     {
         public static string Version
         {
-            get { return FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location).FileVersion ?? Assembly.GetExecutingAssembly().GetName().Version.ToString(); }
+            get { return VersionFileInfo.VERSION_ENTIRE_STRING; }
         }
     }
 
@@ -17,7 +16,7 @@ namespace OnlineBackup
     {
         public static class strResource
         {
-            public static readonly string m_strIDPVersion = Assembly.GetExecutingAssembly().GetName().Version.ToString();
+            public const string m_strIDPVersion = VersionFileInfo.VERSION_ENTIRE_STRING;
         }
     }
 }

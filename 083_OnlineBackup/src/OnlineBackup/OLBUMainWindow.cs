@@ -28,7 +28,6 @@ namespace OnlineBackup
         private static bool s_aboutBoxOpen;
 
         private readonly NotifyIcon m_trayIcon;
-        private readonly bool m_startHost;
         private readonly ManualResetEvent m_balloonDone = new ManualResetEvent(false);
         private bool m_activationBalloon;
 
@@ -38,11 +37,8 @@ namespace OnlineBackup
         public OLBUMainWindow(bool startHost)
         {
             s_instance = this;
-            m_startHost = startHost;
             Text = ApplicationDisplayName;
             ShowInTaskbar = false;
-            WindowState = FormWindowState.Minimized;
-            FormBorderStyle = FormBorderStyle.FixedToolWindow;
 
             EnsureWpfApplication();
 
@@ -62,7 +58,21 @@ namespace OnlineBackup
             m_trayIcon.BalloonTipClosed += (s, e) => OnBalloonDone(false);
 
             QBActionHandler.QBActionReceived += QBActionHandler_QBActionReceived;
-            Load += (s, e) => { Hide(); StartFromArgs(); };
+        }
+
+        /// <summary>
+        /// The form is never shown: Application.Run's first show only creates its window (which receives
+        /// the accounting application's messages) and opens the page the command line asked for.
+        /// </summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            if (!IsHandleCreated)
+            {
+                CreateHandle();
+                value = false;
+                StartFromArgs();
+            }
+            base.SetVisibleCore(value);
         }
 
         public static OLBUMainWindow GetInstance()

@@ -7,7 +7,7 @@ namespace org.w3._2000._09.xmldsig
 	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(name="DSAKeyValueType", propOrder=new string[]{"p", "q", "g", "y", "j", "seed", "pgenCounter"})]
 	[global::javax.xml.bind.annotation.XmlRootElement(name="DSAKeyValue")]
-	public class DSAKeyValue : global::java.lang.Object, global::java.io.Serializable
+	public class DSAKeyValue : global::java.lang.Object, global::java.io.Serializable.__Interface
 	{
 		private const long serialVersionUID = 1L;
 		[global::javax.xml.bind.annotation.XmlElement(name="P")]

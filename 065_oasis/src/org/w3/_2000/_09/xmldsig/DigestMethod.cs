@@ -7,7 +7,7 @@ namespace org.w3._2000._09.xmldsig
 	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(name="DigestMethodType", propOrder=new string[]{"content"})]
 	[global::javax.xml.bind.annotation.XmlRootElement(name="DigestMethod")]
-	public class DigestMethod : global::java.lang.Object, global::java.io.Serializable
+	public class DigestMethod : global::java.lang.Object, global::java.io.Serializable.__Interface
 	{
 		private const long serialVersionUID = 1L;
 		[global::javax.xml.bind.annotation.XmlAnyElement(lax=true)]

@@ -3,7 +3,7 @@ namespace org.w3._2000._09.xmldsig
 	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(name="KeyInfoType", propOrder=new string[]{"content"})]
 	[global::javax.xml.bind.annotation.XmlRootElement(name="KeyInfo")]
-	public class KeyInfo : global::java.lang.Object, global::java.io.Serializable
+	public class KeyInfo : global::java.lang.Object, global::java.io.Serializable.__Interface
 	{
 		private const long serialVersionUID = 1L;
 		// Lists the known child elements of KeyInfo; KeyName and MgmtData come back wrapped in

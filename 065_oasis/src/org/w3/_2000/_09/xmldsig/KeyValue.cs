@@ -3,7 +3,7 @@ namespace org.w3._2000._09.xmldsig
 	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(name="KeyValueType", propOrder=new string[]{"content"})]
 	[global::javax.xml.bind.annotation.XmlRootElement(name="KeyValue")]
-	public class KeyValue : global::java.lang.Object, global::java.io.Serializable
+	public class KeyValue : global::java.lang.Object, global::java.io.Serializable.__Interface
 	{
 		private const long serialVersionUID = 1L;
 		// Only DSAKeyValue and RSAKeyValue bind to their classes; any other element stays a DOM

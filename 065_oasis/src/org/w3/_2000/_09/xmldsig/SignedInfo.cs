@@ -6,6 +6,7 @@ using ikvm.@internal;
 using System.Collections.Generic;
 using org.w3._2000._09.xmldsig;
 using javax.xml.bind.annotation;
+using javax.xml.bind.annotation.adapters;
 
 namespace org.w3._2000._09.xmldsig
 {

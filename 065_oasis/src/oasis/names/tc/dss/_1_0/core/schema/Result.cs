@@ -16,26 +16,26 @@ namespace oasis.names.tc.dss._1_0.core.schema
     /// the propOrder list does.
     /// </summary>
     [Serializable]
-    [XmlAccessorType(new [] {"Ljavax/xml/bind/annotation/XmlAccessorType;", "value", "Ljavax/xml/bind/annotation/XmlAccessType;", "FIELD"})]
-    [XmlType(new [] {"Ljavax/xml/bind/annotation/XmlType;", "name", "", "propOrder", "resultMajor", "resultMinor", "resultMessage"})]
+    [XmlAccessorType(new object[] {"Ljavax/xml/bind/annotation/XmlAccessorType;", "value", "Ljavax/xml/bind/annotation/XmlAccessType;", "FIELD"})]
+    [XmlType(new object[] {"Ljavax/xml/bind/annotation/XmlType;", "name", "", "propOrder", "resultMajor", "resultMinor", "resultMessage"})]
     [Implements(new [] {"java.io.Serializable"})]
-    [XmlRootElement(new [] {"Ljavax/xml/bind/annotation/XmlRootElement;", "name", "Result"})]
+    [XmlRootElement(new object[] {"Ljavax/xml/bind/annotation/XmlRootElement;", "name", "Result"})]
     public class Result : global::java.lang.Object, Serializable.__Interface, ISerializable
     {
         private const long serialVersionUID = 1L;
 
         // ResultMajor is required by the schema, so marshalling a Result whose major code is null
         // produces output that does not satisfy it.
-        [XmlElement( new []{"Ljavax/xml/bind/annotation/XmlElement;", "name", "ResultMajor", "required", "true"})]
-        [XmlSchemaType( new []{"Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "anyURI"})]
+        [XmlElement( new object[]{"Ljavax/xml/bind/annotation/XmlElement;", "name", "ResultMajor", "required", "true"})]
+        [XmlSchemaType( new object[]{"Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "anyURI"})]
         protected internal string resultMajor;
 
         // ResultMinor is optional and stays null when absent from the input.
-        [XmlElement( new []{"Ljavax/xml/bind/annotation/XmlElement;", "name", "ResultMinor"})]
-        [XmlSchemaType( new []{"Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "anyURI"})]
+        [XmlElement( new object[]{"Ljavax/xml/bind/annotation/XmlElement;", "name", "ResultMinor"})]
+        [XmlSchemaType( new object[]{"Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "anyURI"})]
         protected internal string resultMinor;
 
-        [XmlElement( new []{"Ljavax/xml/bind/annotation/XmlElement;", "name", "ResultMessage"})]
+        [XmlElement( new object[]{"Ljavax/xml/bind/annotation/XmlElement;", "name", "ResultMessage"})]
         protected internal InternationalStringType resultMessage;
 
         [LineNumberTable(50)]

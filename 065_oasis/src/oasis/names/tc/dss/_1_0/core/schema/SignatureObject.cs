@@ -20,37 +20,37 @@ namespace oasis.names.tc.dss._1_0.core.schema
     /// more than one form being set at once.
     /// </summary>
     [Serializable]
-    [XmlAccessorType(new [] {"Ljavax/xml/bind/annotation/XmlAccessorType;", "value", "Ljavax/xml/bind/annotation/XmlAccessType;", "FIELD"})]
+    [XmlAccessorType(new object[] {"Ljavax/xml/bind/annotation/XmlAccessorType;", "value", "Ljavax/xml/bind/annotation/XmlAccessType;", "FIELD"})]
     [Implements(new [] {"java.io.Serializable"})]
-    [XmlType(new [] {"Ljavax/xml/bind/annotation/XmlType;", "name", "", "propOrder", "other", "signaturePtr", "base64Signature", "timestamp", "signature"})]
-    [XmlRootElement(new [] {"Ljavax/xml/bind/annotation/XmlRootElement;", "name", "SignatureObject"})]
+    [XmlType(new object[] {"Ljavax/xml/bind/annotation/XmlType;", "name", "", "propOrder", "other", "signaturePtr", "base64Signature", "timestamp", "signature"})]
+    [XmlRootElement(new object[] {"Ljavax/xml/bind/annotation/XmlRootElement;", "name", "SignatureObject"})]
     public class SignatureObject : global::java.lang.Object, ISerializable, Serializable.__Interface
     {
         private const long serialVersionUID = 1L;
 
-        [XmlElement( new []{"Ljavax/xml/bind/annotation/XmlElement;", "name", "Other"})]
+        [XmlElement( new object[]{"Ljavax/xml/bind/annotation/XmlElement;", "name", "Other"})]
         protected internal AnyType other;
 
-        [XmlElement( new []{"Ljavax/xml/bind/annotation/XmlElement;", "name", "SignaturePtr"})]
+        [XmlElement( new object[]{"Ljavax/xml/bind/annotation/XmlElement;", "name", "SignaturePtr"})]
         protected internal SignaturePtr signaturePtr;
 
-        [XmlElement( new []{"Ljavax/xml/bind/annotation/XmlElement;", "name", "Base64Signature"})]
+        [XmlElement( new object[]{"Ljavax/xml/bind/annotation/XmlElement;", "name", "Base64Signature"})]
         protected internal Base64Signature base64Signature;
 
-        [XmlElement( new []{"Ljavax/xml/bind/annotation/XmlElement;", "name", "Timestamp"})]
+        [XmlElement( new object[]{"Ljavax/xml/bind/annotation/XmlElement;", "name", "Timestamp"})]
         protected internal Timestamp timestamp;
 
         // Bound in the W3C XML signature namespace, unlike the other elements, so it matches the
         // standard Signature element rather than a local one.
-        [XmlElement( new []{"Ljavax/xml/bind/annotation/XmlElement;", "name", "Signature", "namespace", "http://www.w3.org/2000/09/xmldsig#"})]
+        [XmlElement( new object[]{"Ljavax/xml/bind/annotation/XmlElement;", "name", "Signature", "namespace", "http://www.w3.org/2000/09/xmldsig#"})]
         protected internal global::org.w3._2000._09.xmldsig.Signature signature;
 
         // IDREFS holds a space-separated list of IDs. On unmarshal JAXB resolves each ID to the
         // object carrying that XmlID, so the entries are objects rather than strings. An ID with
         // no matching object cannot be resolved.
         [XmlIDREF]
-        [XmlAttribute( new []{"Ljavax/xml/bind/annotation/XmlAttribute;", "name", "SchemaRefs"})]
-        [XmlSchemaType( new []{"Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "IDREFS"})]
+        [XmlAttribute( new object[]{"Ljavax/xml/bind/annotation/XmlAttribute;", "name", "SchemaRefs"})]
+        [XmlSchemaType( new object[]{"Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "IDREFS"})]
         [Signature("Ljava/util/List<Ljava/lang/Object;>;")]
         protected internal List schemaRefs;
 

@@ -12,22 +12,22 @@ namespace oasis.names.tc.dss._1_0.core.schema
 {
     [Serializable]
     [Implements(new [] {"java.io.Serializable"})]
-    [XmlRootElement(new [] {"Ljavax/xml/bind/annotation/XmlRootElement;", "name", "SignaturePtr"})]
-    [XmlType(new [] {"Ljavax/xml/bind/annotation/XmlType;", "name", ""})]
-    [XmlAccessorType(new [] {"Ljavax/xml/bind/annotation/XmlAccessorType;", "value", "Ljavax/xml/bind/annotation/XmlAccessType;", "FIELD"})]
+    [XmlRootElement(new object[] {"Ljavax/xml/bind/annotation/XmlRootElement;", "name", "SignaturePtr"})]
+    [XmlType(new object[] {"Ljavax/xml/bind/annotation/XmlType;", "name", ""})]
+    [XmlAccessorType(new object[] {"Ljavax/xml/bind/annotation/XmlAccessorType;", "value", "Ljavax/xml/bind/annotation/XmlAccessType;", "FIELD"})]
     public class SignaturePtr : global::java.lang.Object, Serializable.__Interface, ISerializable
     {
         private const long serialVersionUID = 1L;
 
         // Resolved by JAXB to the referenced object, like other XmlIDREF fields; it is typed as
         // object because the target type is not fixed here.
-        [XmlSchemaType( new []{"Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "IDREF"})]
+        [XmlSchemaType( new object[]{"Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "IDREF"})]
         [XmlIDREF]
-        [XmlAttribute( new []{"Ljavax/xml/bind/annotation/XmlAttribute;", "name", "WhichDocument"})]
+        [XmlAttribute( new object[]{"Ljavax/xml/bind/annotation/XmlAttribute;", "name", "WhichDocument"})]
         protected internal object whichDocument;
 
         // Plain string attribute; it is not parsed or checked as XPath here.
-        [XmlAttribute( new []{"Ljavax/xml/bind/annotation/XmlAttribute;", "name", "XPath"})]
+        [XmlAttribute( new object[]{"Ljavax/xml/bind/annotation/XmlAttribute;", "name", "XPath"})]
         protected internal string xPath;
 
         [LineNumberTable(44)]

@@ -13,6 +13,9 @@ namespace java.io
 		// The wrapped object (IKVM gives this field a hashed name; converted code assigns it directly).
 		public object __n419d09ce27d40ccf8a2fb2a7;
 
+		// The ghost's wrapping constructor, which the converted types' implicit operators call.
+		public Serializable(object o) { __n419d09ce27d40ccf8a2fb2a7 = o; }
+
 		public static bool IsInstance(object o) => o is __Interface || o is string || o is Array || o is java.lang.Number;
 
 		public static Serializable Cast(object o)

@@ -36,6 +36,15 @@ namespace Connector.Tests
 		}
 
 		[Fact]
+		public void InsurabilityFactoryWrapsFlatRequest()
+		{
+			var request = new be.belvilio.draratro.genericinsurability.protocol.v1.GetInsurabilityAsXmlOrFlatRequestType();
+			var e = new be.belvilio.draratro.genericinsurability.protocol.v1.ObjectFactory().createGetInsurabilityAsFlatRequest(request);
+			Assert.Equal(new QName("urn:be:belvilio:draratro:genericinsurability:protocol:v1", "GetInsurabilityAsFlatRequest"), e.getName());
+			Assert.Same(request, e.getValue());
+		}
+
+		[Fact]
 		public void LangageTypeFromValueReadsTheConstantName()
 		{
 			Assert.Same(LangageType.NL, LangageType.fromValue("NL"));

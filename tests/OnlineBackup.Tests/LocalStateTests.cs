@@ -9,7 +9,7 @@ using Xunit;
 namespace OnlineBackup.Tests
 {
     // One class, so the tests that move the working folder run one after another.
-    public class LocalStateTests
+    public partial class LocalStateTests
     {
         private static readonly string Dir = CreateDir();
 
@@ -20,7 +20,8 @@ namespace OnlineBackup.Tests
 
         private static string CreateDir()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "olbu-" + Guid.NewGuid().ToString("N"));
+            // laid out as the program's own folder under a data home, so a started program finds it too
+            string dir = Path.Combine(Path.GetTempPath(), "olbu-" + Guid.NewGuid().ToString("N"), "Intuit", "NorvaTo");
             Directory.CreateDirectory(dir);
             OnlineBackupConstants.WorkingPath = dir;
             return dir;
@@ -74,16 +75,7 @@ namespace OnlineBackup.Tests
         private static bool ParseArgs(string[] args, Program.ArgData data)
         {
             MethodInfo parse = typeof(Program).GetMethod("ParseArgs", BindingFlags.NonPublic | BindingFlags.Static);
-            try
-            {
-                return (bool)parse.Invoke(null, new object[] { args, data });
-            }
-            catch (TargetInvocationException e) when (e.InnerException is TypeLoadException)
-            {
-                // Mono has no WPF: the first compile of ParseArgs fails on the tracking class it names
-                // (it holds a WPF window); the next compile leaves that call to fail only if it runs.
-                return (bool)parse.Invoke(null, new object[] { args, data });
-            }
+            return (bool)parse.Invoke(null, new object[] { args, data });
         }
 
         private static Program.ArgData Parse(params string[] args)

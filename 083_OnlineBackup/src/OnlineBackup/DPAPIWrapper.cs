@@ -32,24 +32,53 @@ namespace OnlineBackup
             public System.String szPrompt;
         }
 
-        [DllImport("crypt32.dll", SetLastError=true, CharSet=CharSet.Auto)]
-        public static extern bool CryptProtectData (ref DATA_BLOB pPlainText,
+        // The two DPAPI calls go through the framework's ProtectedData (current user), which calls
+        // crypt32 on Windows and is Mono's own DPAPI elsewhere, where crypt32.dll does not exist. The
+        // output blob is allocated with AllocHGlobal, as the callers free it with FreeHGlobal.
+        public static bool CryptProtectData (ref DATA_BLOB pPlainText,
                                                     System.String szDescription,
                                                     ref DATA_BLOB pEntropy,     //OPTIONAL
                                                         //Reserved
                                                     System.IntPtr pReserved,
                                                     ref CRYPTPROTECT_PROMPTSTRUCT pPrompt, //OPTIONAL
                                                     int          dwFlags,
-                                                    ref DATA_BLOB pCipherText);
-        [DllImport("crypt32.dll", SetLastError=true, CharSet=CharSet.Auto)]
-        public static extern bool CryptUnprotectData (ref DATA_BLOB     pCipherText,
+                                                    ref DATA_BLOB pCipherText)
+        {
+            return ProtectBlob(true, ref pPlainText, ref pEntropy, ref pCipherText);
+        }
+        public static bool CryptUnprotectData (ref DATA_BLOB     pCipherText,
                                                     ref System.String    pszDescription,
                                                     ref DATA_BLOB        pEntropy,  //OPTIONAL
                                                         //Reserved
                                                     System.IntPtr        pReserved,
                                                     ref CRYPTPROTECT_PROMPTSTRUCT pPrompt, //OPTIONAL
                                                     int          dwFlags,
-                                                    ref DATA_BLOB pPlainText);
+                                                    ref DATA_BLOB pPlainText)
+        {
+            return ProtectBlob(false, ref pCipherText, ref pEntropy, ref pPlainText);
+        }
+
+        private static bool ProtectBlob(bool protect, ref DATA_BLOB input, ref DATA_BLOB entropy, ref DATA_BLOB output)
+        {
+            byte[] data = new byte[input.cbData];
+            byte[] entropyBytes = new byte[entropy.cbData];
+            Marshal.Copy(input.pbData, data, 0, data.Length);
+            Marshal.Copy(entropy.pbData, entropyBytes, 0, entropyBytes.Length);
+            byte[] result;
+            try
+            {
+                result = protect ? ProtectedData.Protect(data, entropyBytes, DataProtectionScope.CurrentUser)
+                                 : ProtectedData.Unprotect(data, entropyBytes, DataProtectionScope.CurrentUser);
+            }
+            catch (CryptographicException)
+            {
+                return false;
+            }
+            output.cbData = result.Length;
+            output.pbData = Marshal.AllocHGlobal(result.Length);
+            Marshal.Copy(result, 0, output.pbData, result.Length);
+            return true;
+        }
 
         private static void InitPrompt(ref CRYPTPROTECT_PROMPTSTRUCT promptStruct)
         {

@@ -139,7 +139,10 @@ namespace OnlineBackup
             InitializeBackgroundWorker();
             // Diagnostics are blocked with no DBid or GrantID, with no main window, or while a
             // backup or restore is in progress.
-            if (!isDBidSet || olbu.OlbuMainWindow.GetInstance() == null || OnlineBackupManager.GetInstance().BackupInProgress ||
+            // The WPF window is asked for in a method of its own, so that this form opens where WPF
+            // is absent (Mono).
+            bool NoMainWindow() { return olbu.OlbuMainWindow.GetInstance() == null; }
+            if (!isDBidSet || NoMainWindow() || OnlineBackupManager.GetInstance().BackupInProgress ||
                     OnlineBackupManager.GetInstance().RestoreInProgress)
             {
                 run_diagnostics.Enabled = false;

@@ -469,8 +469,13 @@ namespace OnlineBackup
             //If the value is other than default value it must mean its debug property.
             if (returnBool != defaultValue)
             {
+                // The WPF alert is shown from a method of its own, so that this reader runs where WPF is absent (Mono).
+                void ShowAlert()
+                {
                 IDPAlert alert = new IDPAlert("Invalid IDP Property", "This property is only available in Debug builds", propertyName + "=" + returnBool.ToString());
                 alert.ShowDialog();
+                }
+                ShowAlert();
                 returnBool = defaultValue;
             }
             return returnBool;
@@ -498,8 +503,13 @@ namespace OnlineBackup
             // without any alert.
             if (returnInt != defaultValue)
             {
+                // The WPF alert is shown from a method of its own, so that this reader runs where WPF is absent (Mono).
+                void ShowAlert()
+                {
                 IDPAlert alert = new IDPAlert("Invalid IDP Property", "This property is only available in Debug builds", propertyName + "=" + returnInt.ToString());
                 alert.ShowDialog();
+                }
+                ShowAlert();
                 returnInt = defaultValue;
             }
             return returnInt;
@@ -826,8 +836,13 @@ namespace OnlineBackup
             //If the value is other than default value it must mean its debug property.
             if (!String.IsNullOrEmpty(value))
             {
+                // The WPF alert is shown from a method of its own, so that this reader runs where WPF is absent (Mono).
+                void ShowAlert()
+                {
                 IDPAlert alert = new IDPAlert("Invalid IDP Property", "This property is only available in Debug builds", propertyName + "=" + value);
                 alert.ShowDialog();
+                }
+                ShowAlert();
                 value = string.Empty;
             }
             return value;

@@ -457,7 +457,10 @@ namespace OnlineBackup
                 case OLBUStatusCode.OAuthTokenExpired:
                     // An expired token counts as a failed backup only when the message equals that
                     // resource string. Other token-expiry messages are not logged.
-                    if (args.m_newStatus.DisplayMessage == OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryPopUpBackUpFailed1"))
+                    // The WPF window's string is read in a method of its own, so that this handler
+                    // runs where WPF is absent (Mono).
+                    string TokenExpiredMessage() { return OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryPopUpBackUpFailed1"); }
+                    if (args.m_newStatus.DisplayMessage == TokenExpiredMessage())
                     {
                         evt.eventType = OLBUHistoryEventType.EventType_BackupFailed;
                     }                    

@@ -26,6 +26,7 @@ namespace OnlineBackup
 
         private static OLBUMainWindow s_instance;
         private static bool s_aboutBoxOpen;
+        private static bool s_wpfStarted;
 
         private readonly NotifyIcon m_trayIcon;
         private readonly bool m_startHost;
@@ -44,10 +45,8 @@ namespace OnlineBackup
             WindowState = FormWindowState.Minimized;
             FormBorderStyle = FormBorderStyle.FixedToolWindow;
 
-            EnsureWpfApplication();
-
             ContextMenu menu = new ContextMenu();
-            menu.MenuItems.Add("Open " + ApplicationDisplayName, (s, e) => showOLBUPage(OlbuMainWindow.WizardStart.Status));
+            menu.MenuItems.Add("Open " + ApplicationDisplayName, (s, e) => OpenPage((int)OlbuMainWindow.WizardStart.Status));
             menu.MenuItems.Add("Diagnostics", (s, e) => DiagnosticsWindow.ShowWindow());
             menu.MenuItems.Add("About", (s, e) => ShowAboutBox());
             menu.MenuItems.Add("-");
@@ -57,7 +56,7 @@ namespace OnlineBackup
             m_trayIcon.Icon = Properties.Resources.Backup_notsetup;
             m_trayIcon.ContextMenu = menu;
             m_trayIcon.Visible = !startHost;
-            m_trayIcon.DoubleClick += (s, e) => showOLBUPage(OlbuMainWindow.WizardStart.Status);
+            m_trayIcon.DoubleClick += (s, e) => OpenPage((int)OlbuMainWindow.WizardStart.Status);
             m_trayIcon.BalloonTipClicked += (s, e) => OnBalloonDone(true);
             m_trayIcon.BalloonTipClosed += (s, e) => OnBalloonDone(false);
 
@@ -73,6 +72,9 @@ namespace OnlineBackup
         /// <summary>The WPF pages read their strings from the application resources; a WinForms start has no WPF application yet.</summary>
         private static void EnsureWpfApplication()
         {
+            if (s_wpfStarted)
+                return;
+            s_wpfStarted = true;
             if (System.Windows.Application.Current == null)
             {
                 System.Windows.Application app = new System.Windows.Application();
@@ -90,31 +92,31 @@ namespace OnlineBackup
                 case Program.StartState.kStartSetup:
                 case Program.StartState.kStartQBWFileOpened:
                 case Program.StartState.kStartSetupNotification:
-                    showOLBUPage(OlbuMainWindow.WizardStart.Setup); break;
+                    OpenPage((int)OlbuMainWindow.WizardStart.Setup); break;
                 case Program.StartState.kStartAuthedSetup:
                 case Program.StartState.kStartQBAuthSetup:
-                    showOLBUPage(OlbuMainWindow.WizardStart.PostAuthSetup); break;
+                    OpenPage((int)OlbuMainWindow.WizardStart.PostAuthSetup); break;
                 case Program.StartState.kStartBackup:
                 case Program.StartState.kStartBackupHist:
                 case Program.StartState.kStartRestore:
                 case Program.StartState.kStartStatus:
                 case Program.StartState.kStartMiniStatus:
-                    showOLBUPage(OlbuMainWindow.WizardStart.Status); break;
+                    OpenPage((int)OlbuMainWindow.WizardStart.Status); break;
                 case Program.StartState.kStartConfirmRealm:
-                    showOLBUPage(OlbuMainWindow.WizardStart.ConfirmRealm); break;
+                    OpenPage((int)OlbuMainWindow.WizardStart.ConfirmRealm); break;
                 case Program.StartState.kStartMiniAppCard:
-                    showOLBUPage(OlbuMainWindow.WizardStart.MiniAppCard); break;
+                    OpenPage((int)OlbuMainWindow.WizardStart.MiniAppCard); break;
                 case Program.StartState.kStartIPPLogin:
-                    showOLBUPage(OlbuMainWindow.WizardStart.IPPLogin); break;
+                    OpenPage((int)OlbuMainWindow.WizardStart.IPPLogin); break;
                 case Program.StartState.kStartAuthedPurchase:
-                    showOLBUPage(OlbuMainWindow.WizardStart.HydratedPurchase); break;
+                    OpenPage((int)OlbuMainWindow.WizardStart.HydratedPurchase); break;
                 case Program.StartState.kStartLoadOnly:
-                    showOLBUPage(OlbuMainWindow.WizardStart.LoadOnly); break;
+                    OpenPage((int)OlbuMainWindow.WizardStart.LoadOnly); break;
                 case Program.StartState.kStartLaunchAboutBox:
                     ShowAboutBox(); break;
                 default:
                     if (Program.Args.m_startedBy == Program.StartedBy.kUser)
-                        showOLBUPage(OlbuMainWindow.WizardStart.Status);
+                        OpenPage((int)OlbuMainWindow.WizardStart.Status);
                     break;
             }
         }
@@ -124,26 +126,26 @@ namespace OnlineBackup
             switch (e.Action)
             {
                 case QBInterAppCmds.ActionsFromQB.PERFORM_SETUP:
-                    showOLBUPage(OlbuMainWindow.WizardStart.Setup); break;
+                    OpenPage((int)OlbuMainWindow.WizardStart.Setup); break;
                 case QBInterAppCmds.ActionsFromQB.PERFORM_AUTHED_SETUP:
                 case QBInterAppCmds.ActionsFromQB.AUTHENTICATE_AND_SETUP:
-                    showOLBUPage(OlbuMainWindow.WizardStart.PostAuthSetup); break;
+                    OpenPage((int)OlbuMainWindow.WizardStart.PostAuthSetup); break;
                 case QBInterAppCmds.ActionsFromQB.BACKUP_NOW:
                 case QBInterAppCmds.ActionsFromQB.SHOW_BACKUPS:
                 case QBInterAppCmds.ActionsFromQB.RESTORE_NOW:
                 case QBInterAppCmds.ActionsFromQB.OPEN_OLBU:
                 case QBInterAppCmds.ActionsFromQB.OPEN_MINI_STATUS:
-                    showOLBUPage(OlbuMainWindow.WizardStart.Status); break;
+                    OpenPage((int)OlbuMainWindow.WizardStart.Status); break;
                 case QBInterAppCmds.ActionsFromQB.CONFIRM_REALM_AND_SETUP:
-                    showOLBUPage(OlbuMainWindow.WizardStart.ConfirmRealm); break;
+                    OpenPage((int)OlbuMainWindow.WizardStart.ConfirmRealm); break;
                 case QBInterAppCmds.ActionsFromQB.SHOW_MINI_APPCARD:
-                    showOLBUPage(OlbuMainWindow.WizardStart.MiniAppCard); break;
+                    OpenPage((int)OlbuMainWindow.WizardStart.MiniAppCard); break;
                 case QBInterAppCmds.ActionsFromQB.IPP_LOGIN:
-                    showOLBUPage(OlbuMainWindow.WizardStart.IPPLogin); break;
+                    OpenPage((int)OlbuMainWindow.WizardStart.IPPLogin); break;
                 case QBInterAppCmds.ActionsFromQB.AUTHENTICATED_PURCHASE:
-                    showOLBUPage(OlbuMainWindow.WizardStart.HydratedPurchase); break;
+                    OpenPage((int)OlbuMainWindow.WizardStart.HydratedPurchase); break;
                 case QBInterAppCmds.ActionsFromQB.LOAD_OLBU:
-                    showOLBUPage(OlbuMainWindow.WizardStart.LoadOnly); break;
+                    OpenPage((int)OlbuMainWindow.WizardStart.LoadOnly); break;
                 case QBInterAppCmds.ActionsFromQB.SHOW_ABOUT_BOX:
                     BeginInvoke(new MethodInvoker(ShowAboutBox)); break;
                 case QBInterAppCmds.ActionsFromQB.KILL_OLBU:
@@ -160,6 +162,24 @@ namespace OnlineBackup
             base.WndProc(ref m);
         }
 
+        /// <summary>
+        /// Opens a page of the WPF window from the tray form's own code. The page travels as its number and
+        /// the WPF call sits in a method of its own (the lambda), so that this form runs where WPF is absent
+        /// (Mono): there the window cannot open, which is logged, and the tray stays.
+        /// </summary>
+        private void OpenPage(int page)
+        {
+            try
+            {
+                Action show = () => showOLBUPage((OlbuMainWindow.WizardStart)page);
+                show();
+            }
+            catch (Exception ex)
+            {
+                Logger.WriteToLog("Cannot open the " + ApplicationDisplayName + " window", ex);
+            }
+        }
+
         /// <summary>Shows the WPF window on the given page, creating it when there is none.</summary>
         public void showOLBUPage(OlbuMainWindow.WizardStart start)
         {
@@ -171,6 +191,7 @@ namespace OnlineBackup
             OlbuMainWindow window = OlbuMainWindow.GetInstance();
             if (window == null)
             {
+                EnsureWpfApplication();
                 window = new OlbuMainWindow(start);
                 System.Windows.Forms.Integration.ElementHost.EnableModelessKeyboardInterop(window);
             }
@@ -264,9 +285,15 @@ namespace OnlineBackup
                 form.m_trayIcon.Visible = false;
                 form.m_trayIcon.Dispose();
             }
+            if (s_wpfStarted)
+                ShutdownWpfApplication();
+            Application.Exit();
+        }
+
+        private static void ShutdownWpfApplication()
+        {
             if (System.Windows.Application.Current != null)
                 System.Windows.Application.Current.Dispatcher.Invoke(new Action(() => System.Windows.Application.Current.Shutdown()));
-            Application.Exit();
         }
 
         #region Progress
@@ -342,7 +369,7 @@ namespace OnlineBackup
             bGotoActivate = clicked;
             m_balloonDone.Set();
             if (clicked)
-                showOLBUPage(OlbuMainWindow.WizardStart.Setup);
+                OpenPage((int)OlbuMainWindow.WizardStart.Setup);
         }
 
         #endregion

@@ -2706,6 +2706,10 @@ namespace OnlineBackup
         {
             string resultUserFacing = String.Empty;
             string resultCustomerIdentifiable = String.Empty;
+            // The WPF window's strings and the notification page are read in methods of their own,
+            // so that a backup runs where WPF is absent (Mono).
+            string StringResource(string key) { return olbu.OlbuMainWindow.GetInstance().GetStringResource(key); }
+            string BackupNotificationDetails() { return olbu.WizardControls.NotificationSetting.BackupNotificationDetails; }
             // The counter is reset at the start of each backup-all request.
             OLBUMainWindow.progressdisplaycounter = 0;
 
@@ -2734,7 +2738,7 @@ namespace OnlineBackup
 
                         	IDPNotificationUtil.WriteNotificationMsgInfo("EmailNotice", null, null);
                         	CSUtils.SendNotification(m_settings.NotificationEmailId
-                            	    ,"EmailNotice", olbu.WizardControls.NotificationSetting.BackupNotificationDetails);
+                            	    ,"EmailNotice", BackupNotificationDetails());
 
                         	OnlineBackup.Utilities.OmnitureTracking.trackEvent(OnlineBackup.Utilities.OmnitureTracking.EventToTrack.EmailNotificationSent,
                             	    "Welcome Email", "Success");
@@ -2765,7 +2769,7 @@ namespace OnlineBackup
                     // its own status when tokens are missing.
                     if (!CSUtils.IsIDPOA2HeadersValid())
                     {
-                        string tokenMessage = olbu.OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryPopUpBackUpFailed1");
+                        string tokenMessage = StringResource("TokenExpiryPopUpBackUpFailed1");
                         OLBUStatusValue item = new OLBUStatusValue(OLBUStatusCode.OAuthTokenExpired, string.Empty, tokenMessage);
                         OLBUStatus.GetInstance().SetStatus(item);
                         return (OLBUStatusCode.OAuthTokenExpired);
@@ -2959,8 +2963,8 @@ namespace OnlineBackup
                 if (e.InnerException != null && e.InnerException is WebException)
                 {
                     
-                    resultUserFacing = olbu.OlbuMainWindow.GetInstance().GetStringResource("ConnectionErrorDisplay");
-                    resultCustomerIdentifiable = String.Format(olbu.OlbuMainWindow.GetInstance().GetStringResource("ConnectionErrorHistory"), OLBUMainWindow.ApplicationDisplayName);
+                    resultUserFacing = StringResource("ConnectionErrorDisplay");
+                    resultCustomerIdentifiable = String.Format(StringResource("ConnectionErrorHistory"), OLBUMainWindow.ApplicationDisplayName);
                 }
 
                 

@@ -256,6 +256,11 @@ namespace OnlineBackup
                         {
                             fRestartInterruptedBackup = true;
 
+                            // The WPF alerts are shown from methods of their own, so that Main names no WPF type
+                            // and runs where WPF is absent (Mono).
+                            fWantAdHocBackup = AskResumeInterruptedBackup();
+                            bool AskResumeInterruptedBackup()
+                            {
                             IDPAlert alert = new IDPAlert(IDPAlert.ButtonOptions.YesNo,
                                                             "Backup Interrupted",
                                                             "Do you want to resume the backup now?",
@@ -266,7 +271,8 @@ namespace OnlineBackup
                             alert.SetTracking("ResumeInterruptedBackup");
                             alert.ShowDialog();
 
-                            fWantAdHocBackup = alert.Result == IDPAlert.Results.OK;
+                            return alert.Result == IDPAlert.Results.OK;
+                            }
 
                             // The saved status is moved off BackupInProgress whether the user
                             // answers yes or no, so the prompt is not shown again on the next
@@ -375,6 +381,9 @@ namespace OnlineBackup
 								}
 								System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
 
+								ShowMemoryAlert();
+								void ShowMemoryAlert()
+								{
 								IDPAlert diagnosticAlert = new IDPAlert(IDPAlert.ButtonOptions.Close,
 									"Not Enough Memory",
 									"Sorry, your computer may not have enough available memory (RAM) to run " + OLBUMainWindow.ApplicationDisplayName + " now.",
@@ -384,6 +393,7 @@ namespace OnlineBackup
 								// then goes on as normal.
 								diagnosticAlert.SetTimeout(IDPAlert.Results.OK, new TimeSpan(0, 1, 0));
 								diagnosticAlert.ShowDialog();
+								}
 							}
 							System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
 						}
@@ -392,6 +402,9 @@ namespace OnlineBackup
                         // check if we should prompt for restarting the old backup
                         if (!fRestartInterruptedBackup && olbuSchedulerConfiguration.NeedToRescheduleOutOfDateBackupTask())
                         {
+                            fWantAdHocBackup = AskBackupNow();
+                            bool AskBackupNow()
+                            {
                             IDPAlert alert = new IDPAlert(IDPAlert.ButtonOptions.YesNo,
                                                             "Last Backup More Than 2 Days Ago",
                                                             "Do you want to start a backup now?",
@@ -402,7 +415,8 @@ namespace OnlineBackup
                             alert.SetTracking("BackupOldMsg");
                             alert.ShowDialog();
 
-                            fWantAdHocBackup = alert.Result == IDPAlert.Results.OK;
+                            return alert.Result == IDPAlert.Results.OK;
+                            }
                         }
 
                         if (fSetupComplete && !OLBUPersistedSettings.GetInstance().UserNotifiedForLegacySubscription)
@@ -500,7 +514,10 @@ namespace OnlineBackup
 
                             // The engine host starts on a pool thread so the UI thread is not
                             // blocked. The host process is started only when setup is complete.
-                            ThreadPoolHelper.QueueUserWorkItem(new { Reset = true, StartHostProcess = binitStartup }, data =>
+                            // The pool is called straight, not through the WPF window's ThreadPoolHelper around it,
+                            // so that Main names no WPF type.
+                            var data = new { Reset = true, StartHostProcess = binitStartup };
+                            ThreadPool.QueueUserWorkItem(state =>
                             {
                                 IBuEngHostProxy.InitIBuEngHost(data.Reset, data.StartHostProcess);
                             });

@@ -1,3 +1,5 @@
+using System;
+
 namespace OnlineBackup.QB_Comm
 {
     /// <summary>
@@ -9,13 +11,21 @@ namespace OnlineBackup.QB_Comm
         /// <summary>When set, the backup state is not reported to the application at Init.</summary>
         public static bool IgnoreStartupStatus { get; set; }
 
+        /// <summary>Where the window messages are missing (no user32 outside Windows) this is logged and the app runs without the application's messages.</summary>
         public static void Init()
         {
-            QBInterAppCmds.Init();
-            if (!IgnoreStartupStatus)
+            try
             {
-                QBInterAppCmds.BroadcastAMessageToQB(QBInterAppCmds.ActionsToQB.OLBU_MSG_BACKUP_STATE,
-                    (uint)OLBUStatus.GetInstance().Status.Code, QBInterAppCmds.BroadcastType.Post);
+                QBInterAppCmds.Init();
+                if (!IgnoreStartupStatus)
+                {
+                    QBInterAppCmds.BroadcastAMessageToQB(QBInterAppCmds.ActionsToQB.OLBU_MSG_BACKUP_STATE,
+                        (uint)OLBUStatus.GetInstance().Status.Code, QBInterAppCmds.BroadcastType.Post);
+                }
+            }
+            catch (Exception ex)
+            {
+                Logger.WriteToLog("Cannot reach the accounting application's window messages", ex);
             }
         }
 

@@ -228,7 +228,10 @@ namespace OnlineBackup.Utilities
 
 		// Since we are not able to display the the browser user control (WebBrowser)
 		// we have to use our own container that runs offscreen
-		private olbu.WizardControls.UpgradeDowngrade instanceBrowserWindow = null;
+		// Held as an object, so that this class loads where WPF is absent (Mono); only the code
+		// that uses the browser needs WPF.
+		private object m_instanceBrowserWindow = null;
+		private olbu.WizardControls.UpgradeDowngrade instanceBrowserWindow { get { return (olbu.WizardControls.UpgradeDowngrade)m_instanceBrowserWindow; } set { m_instanceBrowserWindow = value; } }
 		// Checking for when we are loaded
 		private System.Timers.Timer m_timer;
 

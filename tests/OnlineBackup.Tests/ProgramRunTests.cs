@@ -1,12 +1,17 @@
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
 using OnlineBackup.Biz_Logic;
 using OnlineBackup.QB_Comm;
 using Xunit;
+
+// The tests share the program's singletons, its working folder and the engine proxy: one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace OnlineBackup.Tests
 {
@@ -50,7 +55,11 @@ namespace OnlineBackup.Tests
             Assert.InRange(next, start, start.AddDays(1));
             Assert.Equal(new TimeSpan(2, 30, 0), next.TimeOfDay);
 
-            // a backup due now fires; nobody is signed in, so it ends as a failure
+            // a backup due now fires; nobody is signed in, so it ends as a failure. Mono's System.Web
+            // swaps the configuration system when the backup makes its SOAP client; the engine tests
+            // that follow read the test's configuration again.
+            FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+            object ownConfig = configSystem.GetValue(null);
             ManualResetEvent failed = new ManualResetEvent(false);
             OLBUStatus.StatusChangeHander handler = (s, a) => { if (a.m_newStatus.Code == OLBUStatusCode.BackupFailure) failed.Set(); };
             OLBUStatus.StatusChanged += handler;
@@ -60,6 +69,7 @@ namespace OnlineBackup.Tests
                 Assert.True(failed.WaitOne(30000));
             }
             OLBUStatus.StatusChanged -= handler;
+            configSystem.SetValue(null, ownConfig);
             DateTime last;
             Assert.True(config.GetLastBackupTime(out last));
             Assert.True(last >= start);

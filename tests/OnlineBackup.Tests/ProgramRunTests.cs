@@ -15,8 +15,18 @@ using Xunit;
 
 namespace OnlineBackup.Tests
 {
-    public partial class LocalStateTests
+    public partial class LocalStateTests : IDisposable
     {
+        // Mono's System.Web swaps the configuration system when the program makes its SOAP client;
+        // each test here puts back the test's own, which the engine tests read.
+        private static readonly FieldInfo ConfigSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+        private readonly object m_ownConfig = ConfigSystem.GetValue(null);
+
+        public void Dispose()
+        {
+            ConfigSystem.SetValue(null, m_ownConfig);
+        }
+
         [Fact]
         public void HostPingIsAnsweredAndOtherActionsAreRaised()
         {
@@ -55,11 +65,7 @@ namespace OnlineBackup.Tests
             Assert.InRange(next, start, start.AddDays(1));
             Assert.Equal(new TimeSpan(2, 30, 0), next.TimeOfDay);
 
-            // a backup due now fires; nobody is signed in, so it ends as a failure. Mono's System.Web
-            // swaps the configuration system when the backup makes its SOAP client; the engine tests
-            // that follow read the test's configuration again.
-            FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
-            object ownConfig = configSystem.GetValue(null);
+            // a backup due now fires; nobody is signed in, so it ends as a failure
             ManualResetEvent failed = new ManualResetEvent(false);
             OLBUStatus.StatusChangeHander handler = (s, a) => { if (a.m_newStatus.Code == OLBUStatusCode.BackupFailure) failed.Set(); };
             OLBUStatus.StatusChanged += handler;
@@ -69,10 +75,33 @@ namespace OnlineBackup.Tests
                 Assert.True(failed.WaitOne(30000));
             }
             OLBUStatus.StatusChanged -= handler;
-            configSystem.SetValue(null, ownConfig);
             DateTime last;
             Assert.True(config.GetLastBackupTime(out last));
             Assert.True(last >= start);
+        }
+
+        [Fact]
+        public void DiagnosticsWindowRunsItsChecksOnThisMachine()
+        {
+            OLBUPersistedSettings.GetInstance().DBid = null;
+            OLBUPersistedSettings.GetInstance().GrantID = null;
+            DiagnosticsWindow.ShowWindow();
+            const BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
+            DiagnosticsWindow window = null;
+            for (int i = 0; i < 100 && (window == null || !window.Visible); i++)
+            {
+                Thread.Sleep(100);
+                window = (DiagnosticsWindow)typeof(DiagnosticsWindow).GetField("s_diagnosticsWindow", hidden).GetValue(null);
+            }
+            // Run Diagnostics stays off without a DBid or the WPF window (never there under Mono): its handler is called
+            System.Windows.Forms.Button run = (System.Windows.Forms.Button)window.Controls.Find("run_diagnostics", true)[0];
+            window.Invoke(new Action(() => typeof(DiagnosticsWindow).GetMethod("run_diagnostics_Click", hidden).Invoke(window, new object[] { run, EventArgs.Empty })));
+            Func<string, string> text = name => (string)window.Invoke(new Func<string>(() => window.Controls.Find(name, true)[0].Text));
+            for (int i = 0; i < 600 && string.IsNullOrEmpty(text("analyzelog_result_description_label")); i++)
+                Thread.Sleep(100);
+            Assert.Equal("Version " + Environment.Version, text("dotnet_result_description_label"));
+            Assert.NotEmpty(text("memory_result_description_label"));
+            window.Invoke(new Action(window.Close));
         }
 
         [Fact]

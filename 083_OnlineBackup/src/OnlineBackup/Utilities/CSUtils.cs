@@ -234,6 +234,9 @@ namespace OnlineBackup.Utilities
         [Flags]
         public enum DiagnosticType : short
         {
+            // The names the sign-in page uses come first: a value with two names prints as the one
+            // declared last (Mono), and the diagnostics window finds its rows by the printed name.
+            CheckMemory = 0x01, CheckDisk = 0x02, CheckDotNetVersion = 0x04, CheckServiceStatus = 0x08, CheckIDPVersion = 0x20,
             None = 0,
             Memory = 0x01,
             Disk = 0x02,
@@ -248,7 +251,6 @@ namespace OnlineBackup.Utilities
             TestBackup = 0x400,
             Permission = 0x800,
             ALL = 0xfff,
-            CheckMemory = Memory, CheckDisk = Disk, CheckDotNetVersion = DotNet, CheckServiceStatus = Service, CheckIDPVersion = IDPVer,
             RUNTYPE_EVERY_STARTUP = Memory | Disk | DotNet
         };
 

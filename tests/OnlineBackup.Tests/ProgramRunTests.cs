@@ -115,12 +115,19 @@ namespace OnlineBackup.Tests
             settings.DisplayName = "Owner";
             settings.LastIDPVersion = new Version(1, 0);
             settings.WriteDataToDisk();
+            string folder = Path.GetDirectoryName(Path.GetTempPath());   // outside the program's own folders
+            OLBUSetList setList = new OLBUSetList(Dir);
+            setList.LoadBackupSetList("Books");
+            Assert.True(setList.AddFolderToBackupList(folder));
+            setList.WriteBackupSetToDisk();
 
-            // the first run reads the old version and upgrades the settings; the second reads the upgrade
+            // the first run reads the old version and upgrades the settings and set lists; the second reads the upgrade
             string log = RunProgram(1);
             Assert.Single(Regex.Matches(log, "Performing update from version 1.0 "));
             log = RunProgram(2);
             Assert.Single(Regex.Matches(log, "Performing update from version"));
+            setList.LoadBackupSetList("Books");
+            Assert.Equal(new[] { folder }, setList.BackupFolderList);
         }
 
         private static string RunProgram(int run)

@@ -167,9 +167,34 @@ namespace OnlineBackup
         {
             if (m.Msg == QBInterAppCmds.PrivateQBMsgId && QBInterAppCmds.PrivateQBMsgId != 0)
             {
-                QBActionHandler.HandleActionFromQB((QBInterAppCmds.ActionsFromQB)m.WParam.ToInt32(), (uint)m.LParam.ToInt32());
+                if (m.WParam.ToInt32() == (int)QBInterAppCmds.ActionsToQB.kQBWNewHydrationToken)
+                    TakeHydrationToken();
+                else
+                    QBActionHandler.HandleActionFromQB((QBInterAppCmds.ActionsFromQB)m.WParam.ToInt32(), (uint)m.LParam.ToInt32());
             }
             base.WndProc(ref m);
+        }
+
+        /// <summary>
+        /// A second instance started with a token file has put the hydration token in the shared memory and
+        /// waits (its broadcast is sent, not posted) while this one reads it; as with the token file on the
+        /// command line, a set-up app opens the status page instead.
+        /// </summary>
+        private void TakeHydrationToken()
+        {
+            if (OLBUPersistedSettings.GetInstance().SetupComplete)
+            {
+                OpenPage((int)OlbuMainWindow.WizardStart.Status);
+                return;
+            }
+            AppToQBCommunication comm = AppToQBCommunication.GetInstance();
+            if (comm.Open())
+            {
+                QBSettings.GetInstance().RetrieveQBSettings();
+                comm.Close();
+            }
+            if (QBSettings.GetInstance().HaveHydrationToken())
+                OpenPage((int)OlbuMainWindow.WizardStart.PostAuthSetup);
         }
 
         /// <summary>

@@ -139,7 +139,8 @@ namespace OnlineBackup.Tests
             using (Process program = Process.Start(info))
             {
                 string log = string.Empty;
-                for (int i = 0; i < 120 && Regex.Matches(log, "DBID: DB-7 ").Count < run && !program.HasExited; i++)
+                // it ends by itself at the WPF memory alert (Mono), or stays with its tray: killed only then
+                for (int i = 0; i < 120 && Regex.Matches(log, "Cannot open the Data Protect window").Count < run && !program.HasExited; i++)
                 {
                     Thread.Sleep(500);
                     log = File.Exists(logFile) ? ReadShared(logFile) : string.Empty;

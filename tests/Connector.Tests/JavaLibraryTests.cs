@@ -2,6 +2,9 @@ using javax.xml.bind.annotation;
 using org.ehcache.xml.model;
 using Xunit;
 
+// Mono's class loader can deadlock when test classes load Connector.dll's types on several threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Connector.Tests
 {
 	// The Java class-library parts: ehcache XML model (087), JMX exception (088), AppContextDC (089),

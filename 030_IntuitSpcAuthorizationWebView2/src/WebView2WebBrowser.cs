@@ -1,3 +1,4 @@
+using Intuit.Spc.Authorization.Exceptions;
 using Intuit.Spc.Authorization.Internal.Http;
 using Intuit.Spc.Authorization.Internal.Tracing;
 using Intuit.Spc.Authorization.Internal.UX.Web;

@@ -43,6 +43,8 @@ namespace Intuit.Spc.Authorization
         {
         }
 
+        public IdentityEnvironment IdentityEnvironment => environment;
+
         /// <summary>Signs a user in for this offering, as the sign-in page would (tests only).</summary>
         public static void TestSignIn(string offeringId, string username, string givenName = null, string surname = null)
         {

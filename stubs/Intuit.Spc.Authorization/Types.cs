@@ -6,7 +6,7 @@ using System.Net;
 
 namespace Intuit.Spc.Authorization
 {
-    public enum IdentityEnvironment { Production, E2E, QA, Perf }
+    public enum IdentityEnvironment { Production, E2E, QA, Perf, ProductionAutomation }
 
     public enum DataStorageScope { Auto, User, StoreInAuthorizationServerOnly }
 
@@ -47,7 +47,7 @@ namespace Intuit.Spc.Authorization
 
 namespace Intuit.Spc.Authorization.Exceptions
 {
-    public class AuthorizationException : Exception
+    public partial class AuthorizationException : Exception
     {
         public AuthorizationException(string message) : base(message) { }
     }

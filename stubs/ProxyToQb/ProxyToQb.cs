@@ -1,0 +1,38 @@
+// Stand-in for the host's managed proxy ManagedCommon.Utils.ProxyToQb (shipped with the desktop
+// accounting program, which is not rebuilt): each call is passed to the host's native bridge
+// FeaturesBridge.DLL (UTF-16 strings, BOOL results).
+using System.Runtime.InteropServices;
+
+namespace ManagedCommon.Utils
+{
+    public class ProxyToQb
+    {
+        private const string Dll = "FeaturesBridge.DLL";
+
+        [DllImport(Dll, EntryPoint = "ExecQBCommand", CharSet = CharSet.Unicode)]
+        private static extern void NativeExecQBCommand(string command);
+
+        [DllImport(Dll, EntryPoint = "GetACEVariableValue", CharSet = CharSet.Unicode)]
+        private static extern string NativeGetACEVariableValue(string aceExpression);
+
+        [DllImport(Dll, EntryPoint = "TrackLoginSync", CharSet = CharSet.Unicode)]
+        private static extern void NativeTrackLoginSync(string message);
+
+        [DllImport(Dll, EntryPoint = "IsFeatureEnabledInIniOrDCE", CharSet = CharSet.Unicode)]
+        private static extern bool NativeIsFeatureEnabledInIniOrDCE(string section, string key);
+
+        [DllImport(Dll, EntryPoint = "GetActiveEmpWorkStateList", CharSet = CharSet.Unicode)]
+        private static extern string NativeGetActiveEmpWorkStateList();
+
+        /// <summary>Runs a host command such as "qbw:invoice?MasterRecordNumber=12".</summary>
+        public void ExecQBCommand(string command) { NativeExecQBCommand(command); }
+
+        public string GetACEVariableValue(string aceExpression) { return NativeGetACEVariableValue(aceExpression); }
+
+        public void TrackLoginSync(string message) { NativeTrackLoginSync(message); }
+
+        public bool IsFeatureEnabledInIniOrDCE(string section, string key) { return NativeIsFeatureEnabledInIniOrDCE(section, key); }
+
+        public string GetActiveEmpWorkStateList() { return NativeGetActiveEmpWorkStateList(); }
+    }
+}

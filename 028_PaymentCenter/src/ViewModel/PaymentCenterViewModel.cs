@@ -6,7 +6,8 @@ namespace PaymentCenter.ViewModel
 {
     /// <summary>
     /// The Payment Center's single view model. Commands go to the host through PaymentItemCommandExecuted:
-    /// the sender is the command text (e.g. "qbw:invoice?MasterRecordNumber=12"), the arguments its kind.
+    /// a raised command has its text as sender (e.g. "qbw:invoice?MasterRecordNumber=12"), the mass email
+    /// the view model itself.
     /// </summary>
     public class PaymentCenterViewModel : INotifyPropertyChanged
     {
@@ -37,9 +38,10 @@ namespace PaymentCenter.ViewModel
         /// <summary>Hands the mass email to the host; false when no host listens, so nothing was sent.</summary>
         public bool ExecuteSendMassEmail()
         {
-            if (PaymentItemCommandExecuted == null)
+            var host = PaymentItemCommandExecuted;
+            if (host == null)
                 return false;
-            RaiseCommandExecuted("SendMassEmail", CommandKind.SendEmail);
+            host(this, new ExecutedCommandEventArgs(CommandKind.SendEmail));
             return true;
         }
     }

@@ -90,17 +90,13 @@ namespace Intuit.Spc.Authorization.UX
 
 namespace Intuit.Spc.Authorization.Internal.UX.Web
 {
-    /// <summary>The object a sign-in page reaches from script; the page's calls become events.</summary>
+    /// <summary>The object a sign-in page reaches from script; no page is served here, so none of its events fires.</summary>
     [ComVisible(true)]
     public class ObjectForScripting
     {
         public event EventHandler<PasswordRegisteredEventArgs> PasswordRegistered;
         public event EventHandler<NetworkProblemEventArgs> NetworkProblemOccurred;
         public event EventHandler<LearnMoreRequestedEventArgs> LearnMoreRequested;
-
-        public void RegisterPassword() { PasswordRegistered?.Invoke(this, new PasswordRegisteredEventArgs()); }
-        public void ReportNetworkProblem() { NetworkProblemOccurred?.Invoke(this, new NetworkProblemEventArgs()); }
-        public void LearnMore() { LearnMoreRequested?.Invoke(this, new LearnMoreRequestedEventArgs()); }
     }
 
     /// <summary>The panel that hosts an embedded browser for the sign-in window; each On* raises its event.</summary>

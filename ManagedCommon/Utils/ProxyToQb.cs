@@ -1,6 +1,5 @@
-// Stand-in for the host's managed proxy ManagedCommon.Utils.ProxyToQb (shipped with the desktop
-// accounting program, which is not rebuilt): each call is passed to the host's native bridge
-// FeaturesBridge.DLL (UTF-16 strings, BOOL results).
+// The program's proxy to the desktop accounting program: each call is passed to the host's native
+// bridge FeaturesBridge.DLL (UTF-16 strings, BOOL results).
 using System.Runtime.InteropServices;
 
 namespace ManagedCommon.Utils

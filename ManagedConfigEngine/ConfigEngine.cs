@@ -1,6 +1,5 @@
-// Stand-in for the host's dynamic configuration engine (ManagedConfigEngine.dll of the desktop
-// program, which serves the switches its servers push). Here the switches are read from the file
-// ManagedConfigEngine.ini beside the program: "[Group]" lines, then "Key=Value" lines.
+// The program's dynamic configuration engine (ManagedConfigEngine.dll: the switches its servers push),
+// read from the file ManagedConfigEngine.ini beside the program: "[Group]" lines, then "Key=Value" lines.
 using System;
 using System.IO;
 

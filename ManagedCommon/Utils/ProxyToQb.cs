@@ -23,6 +23,15 @@ namespace ManagedCommon.Utils
         [DllImport(Dll, EntryPoint = "GetActiveEmpWorkStateList", CharSet = CharSet.Unicode)]
         private static extern string NativeGetActiveEmpWorkStateList();
 
+        [DllImport(Dll, EntryPoint = "ReadConfigFlag", CharSet = CharSet.Unicode)]
+        private static extern bool NativeReadConfigFlag(string flagName);
+
+        [DllImport(Dll, EntryPoint = "GetDbConnectionString", CharSet = CharSet.Unicode)]
+        private static extern string NativeGetDbConnectionString();
+
+        [DllImport(Dll, EntryPoint = "GetFiscalBegin", CharSet = CharSet.Unicode)]
+        private static extern int NativeGetFiscalBegin();
+
         /// <summary>Runs a host command such as "qbw:invoice?MasterRecordNumber=12".</summary>
         public void ExecQBCommand(string command) { NativeExecQBCommand(command); }
 
@@ -33,5 +42,14 @@ namespace ManagedCommon.Utils
         public bool IsFeatureEnabledInIniOrDCE(string section, string key) { return NativeIsFeatureEnabledInIniOrDCE(section, key); }
 
         public string GetActiveEmpWorkStateList() { return NativeGetActiveEmpWorkStateList(); }
+
+        /// <summary>Reads an on/off flag of the host's configuration, e.g. "AutoScroll".</summary>
+        public bool ReadConfigFlag(string flagName) { return NativeReadConfigFlag(flagName); }
+
+        /// <summary>The connection string of the open company file's database.</summary>
+        public string GetDbConnectionString() { return NativeGetDbConnectionString(); }
+
+        /// <summary>The first month (1-12) of the company's fiscal year.</summary>
+        public int GetFiscalBegin() { return NativeGetFiscalBegin(); }
     }
 }

@@ -1,6 +1,7 @@
 using System.Drawing.Text;
 using System.Windows;
 using ManagedCommon.BusienssObjects;
+using ManagedCommon.Constants;
 using HomePageInsights.DataAccess;
 
 namespace HomePageInsights.Model

@@ -1,8 +1,8 @@
 using ManagedCommon.BusienssObjects;
 using ManagedCommon.Commands;
-using ManagedCommon.Converter;
 using ManagedCommon.Utils;
 using ManagedCommon.Utils.Tracing;
+using Tracing = ManagedCommon.Utils.Tracing;
 using HomePageInsights.DataAccess;
 using HomePageInsights.Resources;
 using HomePageInsights.Utils;

@@ -11,6 +11,7 @@ using System.Windows;
 using System.Drawing.Printing;
 using System.Security.Permissions;
 using ManagedCommon.Utils.Tracing;
+using ManagedCommon.Constants;
 
 namespace HomePageInsights.Utils
 {
@@ -140,6 +141,20 @@ namespace HomePageInsights.Utils
         [SuppressUnmanagedCodeSecurity]
         [SecurityCritical]
         public static extern int CoInternetSetFeatureEnabled(int featureEntry, [MarshalAs(UnmanagedType.U4)] int dwFlags, bool fEnable);
+
+        /// <summary>Where CoInternetSetFeatureEnabled sets a feature (urlmon SET_FEATURE_ON_*).</summary>
+        public enum CoInternetParseIUriFlags
+        {
+            SET_FEATURE_ON_PROCESS = 0x00000002
+        }
+
+        /// <summary>urlmon INTERNETFEATURELIST entries the page switches.</summary>
+        public enum InternetFeatures
+        {
+            FEATURE_RESTRICT_ACTIVEXINSTALL = 10,
+            FEATURE_VALIDATE_NAVIGATE_URL = 11,
+            FEATURE_ADDON_MANAGEMENT = 13
+        }
         #endregion Fenrivex Function Definitions
 
         public static bool ReadIniFile(String key)

@@ -11,10 +11,8 @@ using Newtonsoft.Json;
 
 using ManagedCommon.Utils;
 using ManagedCommon.Utils.Tracing;
-using ConfigEngine;
 
 using ROAHelper;
-using SyncManagerUtils;
 
 namespace QBPayments
 {

@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 
 using ManagedCommon.Utils;
 using ManagedCommon.Utils.Tracing;
-using ConfigEngine;
 
 namespace QBPayments
 {

@@ -36,8 +36,8 @@ namespace Desktop.Tests
             AuthorizationClient.TestSignIn("Intuit.sbg.payments.paymentslogin", "payer@example.com");
             if (listener != null) return;
             string url = "http://127.0.0.1:" + Port;
-            File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DCEConfig.json"),
-                "{\"QBDT_PAYMENTS_MTL\":{\"DocServiceUrl\":\"" + url + "/docs\",\"PayAPIUrl\":\"" + url + "/payapi\"},\"QBDT_EINVOICE\":{\"EInvoicingURL\":\"" + url + "/icn\"}}");
+            File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ManagedConfigEngine.ini"),
+                "[QBDT_PAYMENTS_MTL]\nDocServiceUrl=" + url + "/docs\nPayAPIUrl=" + url + "/payapi\n[QBDT_EINVOICE]\nEInvoicingURL=" + url + "/icn\n");
             listener = new HttpListener();
             listener.Prefixes.Add(url + "/");
             listener.Start();

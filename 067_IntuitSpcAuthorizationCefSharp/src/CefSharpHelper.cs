@@ -1,3 +1,4 @@
+using Intuit.Spc.Authorization.Exceptions;
 using Intuit.Spc.Authorization.Internal.Tracing;
 using global::CefSharp;
 using global::CefSharp.Wpf;

@@ -2,9 +2,11 @@ using System;
 using System.Windows;
 using CefSharp;
 using Intuit.Spc.Authorization.Internal;
+using Intuit.Spc.Authorization.Exceptions;
 using Intuit.Spc.Authorization.Internal.Tracing;
 using Intuit.Spc.Authorization.Internal.UX;
 using Intuit.Spc.Authorization.Internal.UX.Web;
+using Intuit.Spc.Authorization.UX;
 
 namespace Intuit.Spc.Authorization.CefSharp
 {

@@ -1,7 +1,9 @@
 using CefSharp;
 using CefSharp.Wpf;
+using Intuit.Spc.Authorization.Exceptions;
 using Intuit.Spc.Authorization.Internal.Tracing;
 using Intuit.Spc.Authorization.Internal.UX.Web;
+using Intuit.Spc.Authorization.UX;
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -240,8 +242,8 @@ namespace Intuit.Spc.Authorization.CefSharp
         {
             string versionInfo =
                 $"Auth Client: {Assembly.GetExecutingAssembly().GetName().Version}" + "\r\n" + "\r\n" +
-                $"CEFSharp: {global::CefSharp.Cef.CefSharpVersion}" + "\r\n" + "\r\n" +
-                $"Chromium: {global::CefSharp.Cef.ChromiumVersion}" + "\r\n" + "\r\n" +
+                $"CEFSharp: {(global::CefSharp.Cef.CefSharpVersion)}" + "\r\n" + "\r\n" +
+                $"Chromium: {(global::CefSharp.Cef.ChromiumVersion)}" + "\r\n" + "\r\n" +
                 $"Processor architecture: {(Environment.Is64BitProcess ? "x64" : "x86")}";
 
             MessageBox.Show(Window.GetWindow(this), versionInfo, "Version Info");

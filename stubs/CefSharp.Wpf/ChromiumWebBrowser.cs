@@ -3,6 +3,7 @@
 // no frame ever loads, and running script fails as on a browser that was never initialised.
 using System;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using System.Windows.Controls;
 
 namespace CefSharp
@@ -10,6 +11,7 @@ namespace CefSharp
     public interface IFrame
     {
         bool IsValid { get; }
+        bool IsMain { get; }
     }
 
     public interface IBrowser
@@ -22,6 +24,7 @@ namespace CefSharp
         public IBrowser Browser { get; }
         public IFrame Frame { get; }
         public string Url { get; }
+        public int HttpStatusCode { get; }
     }
 
     public class BindingOptions
@@ -37,6 +40,7 @@ namespace CefSharp
     {
         bool HasBoundObjects { get; }
         JavascriptBindingSettings Settings { get; }
+        IJavascriptNameConverter NameConverter { get; set; }
         void Register(string name, object objectToBind, bool isAsync = false, BindingOptions options = null);
     }
 
@@ -51,8 +55,52 @@ namespace CefSharp
 
 namespace CefSharp.Wpf
 {
-    public class ChromiumWebBrowser : Control
+    public class ChromiumWebBrowser : Control, IWebBrowser, IDisposable
     {
+        private class CookieManager : ICookieManager
+        {
+            public readonly Dictionary<string, List<Cookie>> Cookies = new Dictionary<string, List<Cookie>>();
+
+            public Task<bool> SetCookieAsync(string url, Cookie cookie)
+            {
+                if (!Cookies.ContainsKey(url))
+                    Cookies[url] = new List<Cookie>();
+                Cookies[url].Add(cookie);
+                return Task.FromResult(true);
+            }
+        }
+
+        private readonly CookieManager cookies = new CookieManager();
+
+#pragma warning disable CS0067 // no engine: the browser never initialises, loads or fails
+        public event System.Windows.DependencyPropertyChangedEventHandler IsBrowserInitializedChanged;
+        public event EventHandler<LoadErrorEventArgs> LoadError;
+        public event EventHandler<LoadingStateChangedEventArgs> LoadingStateChanged;
+#pragma warning restore CS0067
+
+        public bool IsBrowserInitialized => false;
+
+        public IContextMenuHandler MenuHandler { get; set; }
+
+        public IRequestHandler RequestHandler { get; set; }
+
+        public IRequestContext RequestContext { get; set; }
+
+        public IWebBrowser WebBrowser => this;
+
+        public ICookieManager GetCookieManager() { return cookies; }
+
+        public void Load(string url) { Address = url; }
+
+        /// <summary>No engine, so there is no page to reload, no history and no DevTools.</summary>
+        public void Reload(bool ignoreCache) { }
+
+        public void Back() { }
+
+        public void ShowDevTools() { }
+
+        public void Dispose() { }
+
         private class ObjectRepository : IJavascriptObjectRepository
         {
             private readonly Dictionary<string, object> objects = new Dictionary<string, object>();
@@ -60,6 +108,8 @@ namespace CefSharp.Wpf
             public bool HasBoundObjects => objects.Count > 0;
 
             public JavascriptBindingSettings Settings { get; } = new JavascriptBindingSettings();
+
+            public IJavascriptNameConverter NameConverter { get; set; }
 
             public void Register(string name, object objectToBind, bool isAsync = false, BindingOptions options = null)
             {

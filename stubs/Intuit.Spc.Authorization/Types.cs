@@ -6,7 +6,7 @@ using System.Net;
 
 namespace Intuit.Spc.Authorization
 {
-    public enum IdentityEnvironment { Production, E2E, QA, Perf, ProductionAutomation }
+    public enum IdentityEnvironment { Production, E2E, QA, Perf, ProductionAutomation, Ptc, IntuitPtc }
 
     public enum DataStorageScope { Auto, User, StoreInAuthorizationServerOnly }
 

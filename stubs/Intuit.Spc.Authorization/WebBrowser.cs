@@ -10,6 +10,7 @@ using System.Windows.Controls;
 using Intuit.Spc.Authorization.UX;
 
 [assembly: InternalsVisibleTo("Intuit.Spc.Authorization.WebView2")]
+[assembly: InternalsVisibleTo("Intuit.Spc.Authorization.CefSharp")]
 
 namespace Intuit.Spc.Authorization.Exceptions
 {
@@ -127,7 +128,7 @@ namespace Intuit.Spc.Authorization.Internal.UX.Web
             return Debugger.IsAttached || (Logger.TraceSourceLevels & SourceLevels.Verbose) == SourceLevels.Verbose;
         }
 
-        protected void OnNavigating(WebBrowserNavigatingEventArgs e) { Navigating?.Invoke(this, e); }
+        protected internal void OnNavigating(WebBrowserNavigatingEventArgs e) { Navigating?.Invoke(this, e); }
         protected void OnNavigated(WebBrowserNavigatedEventArgs e) { Navigated?.Invoke(this, e); }
         protected void OnNavigationFailure(WebBrowserNavigationFailureEventArgs e) { NavigationFailure?.Invoke(this, e); }
         protected void OnWebBrowserFailure(WebBrowserFailureEventArgs e) { WebBrowserFailure?.Invoke(this, e); }
@@ -157,6 +158,18 @@ namespace Intuit.Spc.Authorization.Internal.Tracing
         {
             source.Switch.Level = Logger.TraceSourceLevels;
             source.TraceEvent(TraceEventType.Error, 0, exception?.ToString());
+        }
+
+        public void Error(string message) { Trace(TraceEventType.Error, message); }
+
+        public void Info(string message) { Trace(TraceEventType.Information, message); }
+
+        public void Method(object instance, System.Reflection.MethodBase method) { Trace(TraceEventType.Verbose, method.DeclaringType.Name + "." + method.Name); }
+
+        private void Trace(TraceEventType type, string message)
+        {
+            source.Switch.Level = Logger.TraceSourceLevels;
+            source.TraceEvent(type, 0, message);
         }
     }
 }

@@ -37,7 +37,7 @@ namespace Desktop.Tests
             if (listener != null) return;
             string url = "http://127.0.0.1:" + Port;
             File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ManagedConfigEngine.ini"),
-                "[QBDT_PAYMENTS_MTL]\nDocServiceUrl=" + url + "/docs\nPayAPIUrl=" + url + "/payapi\n[QBDT_EINVOICE]\nEInvoicingURL=" + url + "/icn\n");
+                "[QBDT_PAYMENTS_MTL]\nDocServiceUrl=" + url + "/docs\nPayAPIUrl=" + url + "/payapi\n[QBDT_EINVOICE]\nEInvoicingURL=" + url + "/icn\nRealmAttributeUrlGET=" + url + "/realms/{{realmId}}/attr?name={{attributeName}}\n");
             listener = new HttpListener();
             listener.Prefixes.Add(url + "/");
             listener.Start();
@@ -51,7 +51,7 @@ namespace Desktop.Tests
                     lock (Requests) Requests.Add(path + " " + c.Request.Headers["Authorization"] + " " + body);
                     c.Response.StatusCode = Status(path);
                     if (path == "/docs") c.Response.Headers["Location"] = url + "/docs/doc42";
-                    byte[] reply = Encoding.UTF8.GetBytes(path.StartsWith("/icn") ? "{\"uri\":\"https://pay.example/i/7\"}" : "{}");
+                    byte[] reply = Encoding.UTF8.GetBytes(path.StartsWith("/icn") ? "{\"uri\":\"https://pay.example/i/7\"}" : path.StartsWith("/realms") ? "{\"offeringAttribute\":[{\"value\":[\"Accepted\"]}]}" : "{}");
                     c.Response.OutputStream.Write(reply, 0, reply.Length);
                     c.Response.Close();
                 }
@@ -113,6 +113,16 @@ namespace Desktop.Tests
 
             Assert.Equal("https://pay.example/i/7", ICNInteraction.Instance.GetInvoicePaylink("{\"txnLinkID\":3110000}", "dom1"));
             Assert.StartsWith("/icn/dom1 Bearer ", Requests[0]);
+        }
+
+        [Fact]
+        public void L3ConsentIsReadFromTheRealmAttribute()
+        {
+            Status = path => 200;
+            Requests.Clear();
+
+            Assert.Equal("Accepted", ICNInteraction.Instance.GetEInvoiceL3MerchantConsent("r9"));
+            Assert.StartsWith("/realms/r9/attr Bearer ", Requests[0]);
         }
     }
 }

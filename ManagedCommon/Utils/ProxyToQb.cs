@@ -23,6 +23,9 @@ namespace ManagedCommon.Utils
         [DllImport(Dll, EntryPoint = "GetActiveEmpWorkStateList", CharSet = CharSet.Unicode)]
         private static extern string NativeGetActiveEmpWorkStateList();
 
+        [DllImport(Dll, EntryPoint = "GetDbConnectionString", CharSet = CharSet.Unicode)]
+        private static extern string NativeGetDbConnectionString();
+
         /// <summary>Runs a host command such as "qbw:invoice?MasterRecordNumber=12".</summary>
         public void ExecQBCommand(string command) { NativeExecQBCommand(command); }
 
@@ -33,5 +36,8 @@ namespace ManagedCommon.Utils
         public bool IsFeatureEnabledInIniOrDCE(string section, string key) { return NativeIsFeatureEnabledInIniOrDCE(section, key); }
 
         public string GetActiveEmpWorkStateList() { return NativeGetActiveEmpWorkStateList(); }
+
+        /// <summary>The open company file's database connection string.</summary>
+        public string GetDbConnectionString() { return NativeGetDbConnectionString(); }
     }
 }

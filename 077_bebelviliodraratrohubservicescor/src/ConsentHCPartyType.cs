@@ -3,11 +3,11 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
 	using AuthorType = be.belvilio.draratro.standards.kmehr.schema.v1.AuthorType;
 	using XmlAccessType = javax.xml.bind.annotation.XmlAccessType;
-	using XmlAccessorType = javax.xml.bind.annotation.XmlAccessorType;
-	using XmlElement = javax.xml.bind.annotation.XmlElement;
-	using XmlSchemaType = javax.xml.bind.annotation.XmlSchemaType;
-	using XmlType = javax.xml.bind.annotation.XmlType;
-	using XmlJavaTypeAdapter = javax.xml.bind.annotation.adapters.XmlJavaTypeAdapter;
+	using XmlAccessorType = javax.xml.bind.annotation.XmlAccessorTypeAttribute;
+	using XmlElement = javax.xml.bind.annotation.XmlElementAttribute;
+	using XmlSchemaType = javax.xml.bind.annotation.XmlSchemaTypeAttribute;
+	using XmlType = javax.xml.bind.annotation.XmlTypeAttribute;
+	using XmlJavaTypeAdapter = javax.xml.bind.annotation.adapters.XmlJavaTypeAdapterAttribute;
 	using DateTime = org.joda.time.DateTime;
 
 

@@ -6,11 +6,11 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
 	using CDCONSENT = be.belvilio.draratro.standards.kmehr.cd.v1.CDCONSENT;
 	using XmlAccessType = javax.xml.bind.annotation.XmlAccessType;
-	using XmlAccessorType = javax.xml.bind.annotation.XmlAccessorType;
-	using XmlElement = javax.xml.bind.annotation.XmlElement;
-	using XmlSchemaType = javax.xml.bind.annotation.XmlSchemaType;
-	using XmlType = javax.xml.bind.annotation.XmlType;
-	using XmlJavaTypeAdapter = javax.xml.bind.annotation.adapters.XmlJavaTypeAdapter;
+	using XmlAccessorType = javax.xml.bind.annotation.XmlAccessorTypeAttribute;
+	using XmlElement = javax.xml.bind.annotation.XmlElementAttribute;
+	using XmlSchemaType = javax.xml.bind.annotation.XmlSchemaTypeAttribute;
+	using XmlType = javax.xml.bind.annotation.XmlTypeAttribute;
+	using XmlJavaTypeAdapter = javax.xml.bind.annotation.adapters.XmlJavaTypeAdapterAttribute;
 	using DateTime = org.joda.time.DateTime;
 
 

@@ -1,10 +1,10 @@
 namespace be.belvilio.draratro.hubservices.core.v2
 {
 	using XmlAccessType = javax.xml.bind.annotation.XmlAccessType;
-	using XmlAccessorType = javax.xml.bind.annotation.XmlAccessorType;
-	using XmlElement = javax.xml.bind.annotation.XmlElement;
-	using XmlRootElement = javax.xml.bind.annotation.XmlRootElement;
-	using XmlType = javax.xml.bind.annotation.XmlType;
+	using XmlAccessorType = javax.xml.bind.annotation.XmlAccessorTypeAttribute;
+	using XmlElement = javax.xml.bind.annotation.XmlElementAttribute;
+	using XmlRootElement = javax.xml.bind.annotation.XmlRootElementAttribute;
+	using XmlType = javax.xml.bind.annotation.XmlTypeAttribute;
 
 
 	/// <summary>

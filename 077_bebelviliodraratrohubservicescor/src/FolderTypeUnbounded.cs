@@ -4,9 +4,9 @@ using System.Collections.Generic;
 namespace be.belvilio.draratro.hubservices.core.v2
 {
 	using XmlAccessType = javax.xml.bind.annotation.XmlAccessType;
-	using XmlAccessorType = javax.xml.bind.annotation.XmlAccessorType;
-	using XmlElement = javax.xml.bind.annotation.XmlElement;
-	using XmlType = javax.xml.bind.annotation.XmlType;
+	using XmlAccessorType = javax.xml.bind.annotation.XmlAccessorTypeAttribute;
+	using XmlElement = javax.xml.bind.annotation.XmlElementAttribute;
+	using XmlType = javax.xml.bind.annotation.XmlTypeAttribute;
 
 
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using java.util;
-using ikvm.lang;
 
 using IKVM.Attributes;
 using System.Runtime.CompilerServices;

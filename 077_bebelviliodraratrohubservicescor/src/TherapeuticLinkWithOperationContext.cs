@@ -35,6 +35,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		// link content. The schema requires at least one, but nothing here enforces that, so an
 		// empty list marshals with no such element.
 		[javax.xml.bind.annotation.XmlElement(name = "operationcontext")]
+		[IKVM.Attributes.Signature("Ljava/util/List<Lbe/belvilio/draratro/hubservices/core/v2/OperationContextType;>;")]
 		protected internal java.util.List operationcontexts;
 		
 		/// <summary> Gets the value of the operationcontexts property.

@@ -1,7 +1,6 @@
 using System;
 using java.util;
 using be.belvilio.draratro.standards.kmehr.id.v1;
-using ikvm.lang;
 
 using IKVM.Attributes;
 using System.Runtime.CompilerServices;

@@ -51,6 +51,7 @@ namespace ikvm.@internal
 		}
 
 		protected object getValue(string name) => values.TryGetValue(name, out object v) ? v : null;
+		internal object GetElementValue(string name) => getValue(name);
 		protected T getValue<T>(string name) => getValue(name) is T v ? v : default(T);
 		protected bool getBooleanValue(string name) => getValue(name) is bool b && b;
 		protected int getIntValue(string name) => getValue(name) is int i ? i : 0;

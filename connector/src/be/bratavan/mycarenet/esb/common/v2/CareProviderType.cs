@@ -16,9 +16,42 @@ namespace be.bratavan.mycarenet.esb.common.v2
     public class CareProviderType : java.lang.Object, java.io.Serializable.__Interface, ISerializable
     {
         private const long serialVersionUID = 1L;
+        protected internal NihiiType nihii;
+        protected internal IdType physicalPerson;
+        protected internal IdType organization;
 
         public CareProviderType()
         {
+        }
+
+        public virtual NihiiType getNihii()
+        {
+            return nihii;
+        }
+
+        public virtual void setNihii(NihiiType value)
+        {
+            this.nihii = value;
+        }
+
+        public virtual IdType getPhysicalPerson()
+        {
+            return physicalPerson;
+        }
+
+        public virtual void setPhysicalPerson(IdType value)
+        {
+            this.physicalPerson = value;
+        }
+
+        public virtual IdType getOrganization()
+        {
+            return organization;
+        }
+
+        public virtual void setOrganization(IdType value)
+        {
+            this.organization = value;
         }
 
         // The IKVM runtime writes the Java-serialized fields into the .NET serialization stream.

@@ -1,0 +1,16 @@
+namespace be.belvilio.draratro.hubservices.core.v2
+{
+    /// <summary>
+    /// The kmehr header of a transaction declaration.
+    /// </summary>
+    [System.Serializable]
+    [javax.xml.bind.annotation.XmlAccessorType(javax.xml.bind.annotation.XmlAccessType.FIELD)]
+    [javax.xml.bind.annotation.XmlType(name = "KmehrHeaderDeclareTransactionType", propOrder = new string[] {  })]
+    public class KmehrHeaderDeclareTransactionType : java.lang.Object, java.io.Serializable.__Interface
+    {
+
+        public KmehrHeaderDeclareTransactionType()
+        {
+        }
+    }
+}

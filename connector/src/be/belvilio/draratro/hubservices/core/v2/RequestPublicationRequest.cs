@@ -1,0 +1,17 @@
+namespace be.belvilio.draratro.hubservices.core.v2
+{
+    /// <summary>
+    /// The RequestPublication request of the hub protocol.
+    /// </summary>
+    [System.Serializable]
+    [javax.xml.bind.annotation.XmlAccessorType(javax.xml.bind.annotation.XmlAccessType.FIELD)]
+    [javax.xml.bind.annotation.XmlType(name = "RequestPublicationRequest", propOrder = new string[] {  })]
+    [javax.xml.bind.annotation.XmlRootElement(name = "RequestPublicationRequest", @namespace = "http://www.draratro.belvilio.be/hubservices/protocol/v2")]
+    public class RequestPublicationRequest : java.lang.Object, java.io.Serializable.__Interface
+    {
+
+        public RequestPublicationRequest()
+        {
+        }
+    }
+}

@@ -105,5 +105,82 @@ namespace Connector.Tests
 			Assert.Equal("eidreading", ((tl.Proof)context.getProofs().get(0)).getType());
 			Assert.Null(((tl.Proof)context.getProofs().get(0)).getBinaryProof());
 		}
+
+		[Fact]
+		public void HubAndXmlSecurityFactoriesWrapUnderTheirQNames()
+		{
+			var put = new be.belvilio.draratro.hubservices.protocol.v2.ObjectFactory().createPutTherapeuticLinkResponse(new hub.PutTherapeuticLinkResponse());
+			Assert.Equal("{http://www.draratro.belvilio.be/hubservices/protocol/v2}PutTherapeuticLinkResponse", put.getName().toString());
+			var sig = new org.apache.xml.security.binding.xmldsig.ObjectFactory().createSignatureValue(new org.apache.xml.security.binding.xmldsig.SignatureValueType());
+			Assert.Equal("{http://www.w3.org/2000/09/xmldsig#}SignatureValue", sig.getName().toString());
+			Assert.Equal("Configuration", new org.apache.xml.security.configuration.ObjectFactory().createConfiguration(null).getName().getLocalPart());
+		}
+
+		[Fact]
+		public void HubEnumsFromValue()
+		{
+			Assert.Same(hub.TherapeuticLinkOperationType.REVOCATION, hub.TherapeuticLinkOperationType.fromValue("revocation"));
+			Assert.Throws<java.lang.IllegalArgumentException>(() => hub.TherapeuticLinkOperationType.fromValue("REVOCATION"));
+		}
+
+		private static hub.ResponseType Response()
+		{
+			var r = new hub.ResponseType();
+			r.setId(new be.belvilio.draratro.standards.kmehr.id.v1.IDKMEHR());
+			r.setAuthor(new be.belvilio.draratro.standards.kmehr.schema.v1.AuthorType());
+			r.setDate(new org.joda.time.DateTime(2024, 3, 5, 0, 0, 0, 0));
+			r.setTime(new org.joda.time.DateTime(1970, 1, 1, 14, 30, 5, 120));
+			return r;
+		}
+
+		[Fact]
+		public void KmehrAuthorIdsAreRoutedByPartyTypeAndLabel()
+		{
+			string xml = "<HasTherapeuticLinkResponse>" + Header.Replace("<cd S='CD-HCPARTY' SV='1.1'>hub</cd>", "<cd S='CD-HCPARTY' SV='1.1'>application</cd><id S='LOCAL' SL='application_ID' SV='1.0'>app-7</id>") +
+				"<acknowledge><iscomplete>false</iscomplete><error><cd S='CD-ERROR' SV='1.0'>E42</cd><description L='en'>bad</description></error></acknowledge></HasTherapeuticLinkResponse>";
+			var result = new Mapper().mapXMLToHasTherapeuticLinkResponse(xml);
+			var party = (tl.HcParty)result.getAuthor().getHcParties().get(0);
+			Assert.Equal("71000436", party.getCbe());
+			Assert.Null(party.getNihii());
+			Assert.Equal("app-7", party.getApplicationID());
+			Assert.Equal("application", party.getType());
+			Assert.False(result.getAcknowledge().isComplete());
+			var error = (tl.responses.TherapeuticLinkResponseError)result.getAcknowledge().getListOfErrors().get(0);
+			Assert.Equal("E42", error.getErrorCode());
+			Assert.Equal("bad", error.getErrorDescription());
+		}
+
+		[Fact]
+		public void OrgPublicHealthIdsBecomeEhp()
+		{
+			string xml = "<RevokeTherapeuticLinkResponse>" + Header.Replace(">hub<", ">orgpublichealth<") + "<acknowledge><iscomplete>true</iscomplete></acknowledge></RevokeTherapeuticLinkResponse>";
+			var party = (tl.HcParty)new Mapper().mapXMLToRevokeTherapeuticLinkResponse(xml).getAuthor().getHcParties().get(0);
+			Assert.Equal("71000436", party.getEHP());
+			Assert.Null(party.getNihii());
+		}
+
+		[Fact]
+		public void UnreadableXmlIsATechnicalConnectorException()
+		{
+			Assert.Throws<be.draratro.technicalconnector.exception.TechnicalConnectorException>(() => new Mapper().mapXMLToPutTherapeuticLinkResponse("<PutTherapeuticLinkResponse>"));
+		}
+
+		[Fact]
+		public void JaxbPathKeepsTheResponseTimeOfDay()
+		{
+			var jaxb = new hub.PutTherapeuticLinkResponse();
+			jaxb.setResponse(Response());
+			var request = new hub.RequestType();
+			request.setId(new be.belvilio.draratro.standards.kmehr.id.v1.IDKMEHR());
+			request.setAuthor(new be.belvilio.draratro.standards.kmehr.schema.v1.AuthorType());
+			request.setDate(jaxb.getResponse().getDate());
+			request.setTime(jaxb.getResponse().getTime());
+			jaxb.getResponse().setRequest(request);
+			jaxb.setAcknowledge(new hub.AcknowledgeType());
+			var result = new Mapper().mapJaxbToPutTherapeuticLinkResponse(jaxb);
+			Assert.Equal(2024, result.getDateTime().getYear());
+			Assert.Equal(120, result.getDateTime().getMillisOfSecond());
+			Assert.Empty(result.getAuthor().getHcParties().toArray());
+		}
 	}
 }

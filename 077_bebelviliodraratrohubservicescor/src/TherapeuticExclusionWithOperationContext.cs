@@ -1,5 +1,6 @@
 using System;
 using java.util;
+using ikvm.lang;
 
 using IKVM.Attributes;
 using System.Runtime.CompilerServices;

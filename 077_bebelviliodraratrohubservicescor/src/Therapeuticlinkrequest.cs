@@ -1,6 +1,7 @@
 using System;
 using java.util;
 using be.belvilio.draratro.standards.kmehr.id.v1;
+using ikvm.lang;
 
 using IKVM.Attributes;
 using System.Runtime.CompilerServices;

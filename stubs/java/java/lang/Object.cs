@@ -90,6 +90,13 @@ namespace java.lang
 		}
 		public static string instancehelper_trim(string s) => s.Trim(TrimChars);
 		public static bool instancehelper_isEmpty(string s) => s.Length == 0;
+		public static byte[] instancehelper_getBytes(string s, string charsetName) => Charset(charsetName).GetBytes(s);
+		public static string newhelper(byte[] bytes, string charsetName) => Charset(charsetName).GetString(bytes);
+		private static global::System.Text.Encoding Charset(string name)
+		{
+			try { return name == "UTF-8" ? new global::System.Text.UTF8Encoding(false) : global::System.Text.Encoding.GetEncoding(name); }
+			catch (ArgumentException) { throw new java.io.UnsupportedEncodingException(name); }
+		}
 		public static string valueOf(object obj) => obj == null ? "null" : Object.instancehelper_toString(obj);
 		private static readonly char[] TrimChars = MakeTrimChars();
 		private static char[] MakeTrimChars() { var c = new char[33]; for (int i = 0; i < c.Length; i++) c[i] = (char)i; return c; }

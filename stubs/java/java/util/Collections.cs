@@ -26,6 +26,7 @@ namespace java.util
 		void add(int index, object element);
 		object remove(int index);
 		int indexOf(object o);
+		object[] toArray(object[] a);
 	}
 
 	public partial interface Set : Collection { }
@@ -83,6 +84,13 @@ namespace java.util
 		}
 		public virtual void clear() => items.Clear();
 		public virtual object[] toArray() => items.ToArray();
+		// Fills an array of the given one's element type (a new one when it is too small).
+		public virtual object[] toArray(object[] a)
+		{
+			var r = a.Length >= items.Count ? a : (object[])Array.CreateInstance(a.GetType().GetElementType(), items.Count);
+			items.CopyTo(r);
+			return r;
+		}
 		public virtual Iterator iterator() => new Itr(this);
 		public override bool equals(object o)
 		{

@@ -28,3 +28,39 @@ namespace javax.xml.transform.stream
 		public virtual string getSystemId() => systemId;
 	}
 }
+
+namespace javax.xml.transform
+{
+	// Where in a source a transformation problem lies.
+	public partial interface SourceLocator
+	{
+		string getPublicId();
+		string getSystemId();
+		int getLineNumber();
+		int getColumnNumber();
+	}
+
+	public partial interface ErrorListener
+	{
+		void warning(TransformerException exception);
+		void error(TransformerException exception);
+		void fatalError(TransformerException exception);
+	}
+
+	[System.Serializable]
+	public partial class TransformerException : java.lang.Exception
+	{
+		private readonly SourceLocator locator;
+		public TransformerException(string message) : base(message) { }
+		public TransformerException(string message, SourceLocator locator) : base(message) { this.locator = locator; }
+		public TransformerException(string message, java.lang.Throwable e) : base(message, e) { }
+		public virtual SourceLocator getLocator() => locator;
+	}
+
+	[System.Serializable]
+	public partial class TransformerConfigurationException : TransformerException
+	{
+		public TransformerConfigurationException(string message) : base(message) { }
+		public TransformerConfigurationException(string message, java.lang.Throwable e) : base(message, e) { }
+	}
+}

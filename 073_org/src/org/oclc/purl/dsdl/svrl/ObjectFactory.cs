@@ -81,7 +81,7 @@ namespace org.oclc.purl.dsdl.svrl
 		[XmlElementDecl(@namespace = "http://purl.oclc.org/dsdl/svrl", name = "text")]
 		public virtual JAXBElement createText(string value)
 		{
-			return new JAXBElement(ObjectFactory._Text_QNAME, ClassLiteral<string>.Value, null, value);
+			return new JAXBElement(ObjectFactory._Text_QNAME, ikvm.@internal.ClassLiteral<string>.Value, null, value);
 		}
 		/// <summary>
 		/// Runs before any createText call, so the QName is never null when used.

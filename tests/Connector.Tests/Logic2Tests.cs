@@ -130,6 +130,12 @@ namespace Connector.Tests
 			r.setAuthor(new be.belvilio.draratro.standards.kmehr.schema.v1.AuthorType());
 			r.setDate(new org.joda.time.DateTime(2024, 3, 5, 0, 0, 0, 0));
 			r.setTime(new org.joda.time.DateTime(1970, 1, 1, 14, 30, 5, 120));
+			var request = new hub.RequestType();
+			request.setId(r.getId());
+			request.setAuthor(r.getAuthor());
+			request.setDate(r.getDate());
+			request.setTime(r.getTime());
+			r.setRequest(request);
 			return r;
 		}
 
@@ -170,17 +176,25 @@ namespace Connector.Tests
 		{
 			var jaxb = new hub.PutTherapeuticLinkResponse();
 			jaxb.setResponse(Response());
-			var request = new hub.RequestType();
-			request.setId(new be.belvilio.draratro.standards.kmehr.id.v1.IDKMEHR());
-			request.setAuthor(new be.belvilio.draratro.standards.kmehr.schema.v1.AuthorType());
-			request.setDate(jaxb.getResponse().getDate());
-			request.setTime(jaxb.getResponse().getTime());
-			jaxb.getResponse().setRequest(request);
 			jaxb.setAcknowledge(new hub.AcknowledgeType());
 			var result = new Mapper().mapJaxbToPutTherapeuticLinkResponse(jaxb);
 			Assert.Equal(2024, result.getDateTime().getYear());
 			Assert.Equal(120, result.getDateTime().getMillisOfSecond());
 			Assert.Empty(result.getAuthor().getHcParties().toArray());
+		}
+
+		[Fact]
+		public void JaxbPathWithoutDateFallsBackToYearZero()
+		{
+			var jaxb = new hub.HasTherapeuticLinkResponse();
+			jaxb.setResponse(Response());
+			jaxb.getResponse().setDate(null);
+			jaxb.setAcknowledge(new hub.AcknowledgeType());
+			var result = new Mapper().mapJaxbToHasTherapeuticLinkResponse(jaxb);
+			Assert.Equal(0, result.getDateTime().getYear());
+			Assert.Equal(1, result.getDateTime().getDayOfMonth());
+			Assert.Equal(14, result.getDateTime().getHourOfDay());
+			Assert.Equal(2024, result.getRequest().getDateTime().getYear());
 		}
 	}
 }

@@ -18,13 +18,13 @@ namespace org.joda.time
 		public static DateTimeZone forOffsetMillis(int millisOffset) => millisOffset == 0 ? UTC : new DateTimeZone(null, millisOffset);
 		public static DateTimeZone getDefault() => new DateTimeZone(TimeZoneInfo.Local, 0);
 
-		public virtual int getOffset(long instant) => zone == null ? fixedOffset : (int)zone.GetUtcOffset(DateTimeOffset.FromUnixTimeMilliseconds(instant)).TotalMilliseconds;
+		public virtual int getOffset(long instant) => zone == null ? fixedOffset : (int)zone.GetUtcOffset(DateTimeOffset.FromUnixTimeMilliseconds(@base.AbstractDateTime.Shift(instant))).TotalMilliseconds;
 
 		// Offset for a local wall time, as used when building an instant from fields.
 		internal int getOffsetFromLocal(long localMillis)
 		{
 			if (zone == null) return fixedOffset;
-			var local = new global::System.DateTime(DateTimeOffset.FromUnixTimeMilliseconds(localMillis).UtcDateTime.Ticks, DateTimeKind.Unspecified);
+			var local = new global::System.DateTime(DateTimeOffset.FromUnixTimeMilliseconds(@base.AbstractDateTime.Shift(localMillis)).UtcDateTime.Ticks, DateTimeKind.Unspecified);
 			return (int)zone.GetUtcOffset(local).TotalMilliseconds;
 		}
 
@@ -52,9 +52,12 @@ namespace org.joda.time.@base
 
 		public virtual long getMillis() => iMillis;
 		public virtual DateTimeZone getZone() => iZone;
-		protected global::System.DateTime Local() => DateTimeOffset.FromUnixTimeMilliseconds(iMillis + iZone.getOffset(iMillis)).UtcDateTime;
+		// Instants before year 1 (down to year -399) are read 400 Gregorian years (one full calendar cycle) later.
+		internal const long Cycle = 146097L * 86400000L, Year1 = -62135596800000L + 2 * 86400000L;
+		internal static long Shift(long millis) => millis < Year1 ? millis + Cycle : millis;
+		protected global::System.DateTime Local() => DateTimeOffset.FromUnixTimeMilliseconds(Shift(iMillis + iZone.getOffset(iMillis))).UtcDateTime;
 
-		public virtual int getYear() => Local().Year;
+		public virtual int getYear() => Local().Year - (iMillis + iZone.getOffset(iMillis) < Year1 ? 400 : 0);
 		public virtual int getMonthOfYear() => Local().Month;
 		public virtual int getDayOfMonth() => Local().Day;
 		public virtual int getHourOfDay() => Local().Hour;
@@ -83,7 +86,7 @@ namespace org.joda.time
 		{
 			iZone = zone ?? DateTimeZone.getDefault();
 			long local;
-			try { local = new DateTimeOffset(year, monthOfYear, dayOfMonth, hourOfDay, minuteOfHour, secondOfMinute, millisOfSecond, TimeSpan.Zero).ToUnixTimeMilliseconds(); }
+			try { local = new DateTimeOffset(year < 1 ? year + 400 : year, monthOfYear, dayOfMonth, hourOfDay, minuteOfHour, secondOfMinute, millisOfSecond, TimeSpan.Zero).ToUnixTimeMilliseconds() - (year < 1 ? Cycle : 0); }
 			catch (ArgumentOutOfRangeException x) { throw new IllegalArgumentException(x.Message); }
 			iMillis = local - iZone.getOffsetFromLocal(local);
 		}

@@ -66,6 +66,12 @@ namespace Connector.Tests
 		}
 
 		[Fact]
+		public void UnknownPhaseStopsTheSetUp()
+		{
+			Assert.Throws<be.belvilio.draratro.schematron.exception.InitialisationException>(() => Validate("ERROR", "lenient"));
+		}
+
+		[Fact]
 		public void BlankSvrlIsRejected()
 		{
 			Assert.Throws<java.lang.IllegalArgumentException>(() => new SchematronResult(" "));

@@ -101,7 +101,7 @@ namespace be.belvilio.draratro.schematron.validator
                 patterns = patterns.Where(e => active.Contains((string)e.Attribute("id"))).ToList();
             }
 
-            return new SchematronValidator(root, ns, patterns);
+            return new SchematronValidator(root, ns, patterns, errorListener);
         }
 
         private static IEnumerable<XElement> Children(XElement e, string localName)
@@ -126,12 +126,14 @@ namespace be.belvilio.draratro.schematron.validator
             private readonly XElement schema;
             private readonly XmlNamespaceManager ns;
             private readonly List<XElement> patterns;
+            private readonly javax.xml.transform.ErrorListener errorListener;
 
-            internal SchematronValidator(XElement schema, XmlNamespaceManager ns, List<XElement> patterns)
+            internal SchematronValidator(XElement schema, XmlNamespaceManager ns, List<XElement> patterns, javax.xml.transform.ErrorListener errorListener)
             {
                 this.schema = schema;
                 this.ns = ns;
                 this.patterns = patterns;
+                this.errorListener = errorListener;
             }
 
             // Evaluates every active pattern on the document; within a pattern a node is handled by
@@ -181,7 +183,10 @@ namespace be.belvilio.draratro.schematron.validator
                 }
                 catch (System.Exception x) when (x is XmlException || x is XPathException || x is System.IO.IOException)
                 {
-                    throw new javax.xml.transform.TransformerException(x.Message);
+                    // The error listener hears of the failure first (and may throw it itself).
+                    var e = new javax.xml.transform.TransformerException(x.Message);
+                    errorListener?.fatalError(e);
+                    throw e;
                 }
 
                 return new be.belvilio.draratro.schematron.domain.SchematronResult(svrl.ToString());

@@ -65,6 +65,26 @@ namespace Connector.Tests
 			Assert.Null(new CommonInputMapperImpl().map((dom.CommonInput)null));
 		}
 
+		[Fact]
+		public void ActorsKeepTheirIdentifiersInOrderAndMissingListsStayEmpty()
+		{
+			var actor = new dom.Actor();
+			actor.setRole("sender");
+			var id = new dom.Identifier();
+			id.setType("nihii");
+			id.setValue("123");
+			actor.setIdentifiers(java.util.Arrays.asList(id, null));
+			var origin = new dom.Origin();
+			origin.setActors(java.util.Arrays.asList(actor));
+			esb.OrigineType wire = new CommonInputMapperImpl().map(origin);
+			var mapped = (esb.ActorType)wire.getActors().get(0);
+			Assert.Equal("sender", mapped.getRole());
+			Assert.Equal("123", ((esb.Identifier)mapped.getIdentifiers().get(0)).getValue());
+			Assert.Null(mapped.getIdentifiers().get(1));
+			Assert.True(mapped.getAttributes().isEmpty());
+			Assert.Null(wire.getSiteID().getValue());
+		}
+
 		private const string Header =
 			"<response><id S='ID-KMEHR' SV='1.0'>resp-1</id><author><hcparty><id S='ID-HCPARTY' SV='1.0'>71000436</id><cd S='CD-HCPARTY' SV='1.1'>hub</cd><name>Hub</name></hcparty></author>" +
 			"<date>2024-03-05+01:00</date><time>14:30:05.120+01:00</time>" +

@@ -23,11 +23,11 @@ namespace ManagedCommon.Utils
         [DllImport(Dll, EntryPoint = "GetActiveEmpWorkStateList", CharSet = CharSet.Unicode)]
         private static extern string NativeGetActiveEmpWorkStateList();
 
-        [DllImport(Dll, EntryPoint = "ReadConfigFlag", CharSet = CharSet.Unicode)]
-        private static extern bool NativeReadConfigFlag(string flagName);
-
         [DllImport(Dll, EntryPoint = "GetDbConnectionString", CharSet = CharSet.Unicode)]
         private static extern string NativeGetDbConnectionString();
+
+        [DllImport(Dll, EntryPoint = "ReadConfigFlag", CharSet = CharSet.Unicode)]
+        private static extern bool NativeReadConfigFlag(string flagName);
 
         [DllImport(Dll, EntryPoint = "GetFiscalBegin", CharSet = CharSet.Unicode)]
         private static extern int NativeGetFiscalBegin();
@@ -43,11 +43,11 @@ namespace ManagedCommon.Utils
 
         public string GetActiveEmpWorkStateList() { return NativeGetActiveEmpWorkStateList(); }
 
+        /// <summary>The open company file's database connection string.</summary>
+        public string GetDbConnectionString() { return NativeGetDbConnectionString(); }
+
         /// <summary>Reads an on/off flag of the host's configuration, e.g. "AutoScroll".</summary>
         public bool ReadConfigFlag(string flagName) { return NativeReadConfigFlag(flagName); }
-
-        /// <summary>The connection string of the open company file's database.</summary>
-        public string GetDbConnectionString() { return NativeGetDbConnectionString(); }
 
         /// <summary>The first month (1-12) of the company's fiscal year.</summary>
         public int GetFiscalBegin() { return NativeGetFiscalBegin(); }

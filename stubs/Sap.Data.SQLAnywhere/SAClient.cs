@@ -1,6 +1,7 @@
-// Stand-in for the vendor's SQL Anywhere ADO.NET provider (Sap.Data.SQLAnywhere): connection, command
-// and parameter with the members the program calls. The work is handed on to Microsoft.Data.Sqlite: the
-// connection string is a SQLite one; a stored procedure runs as SQL Anywhere's CALL name(?, ...).
+// Stands in for the SQL Anywhere ADO.NET provider (Sap.Data.SQLAnywhere, a vendor library no registry
+// serves): command and parameter with the members the program calls, handed on to Microsoft.Data.Sqlite
+// (see SAConnection.cs); a stored procedure runs as SQL Anywhere's CALL name(?, ...), which SQLite,
+// having no stored procedures, refuses.
 using System;
 using System.Data;
 using Microsoft.Data.Sqlite;
@@ -8,23 +9,6 @@ using Microsoft.Data.Sqlite;
 namespace Sap.Data.SQLAnywhere
 {
     public enum SADbType { VarChar, UnsignedInt }
-
-    public sealed class SAConnection : IDisposable
-    {
-        internal readonly SqliteConnection Inner;
-
-        public SAConnection(string connectionString) { Inner = new SqliteConnection(connectionString); }
-
-        public ConnectionState State => Inner.State;
-
-        public void Open() { Inner.Open(); }
-
-        public void Close() { Inner.Close(); }
-
-        public SACommand CreateCommand() { return new SACommand(null, this); }
-
-        public void Dispose() { Inner.Dispose(); }
-    }
 
     public sealed class SAParameter
     {

@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using System.Windows.Media;
 using HomePageInsights.Utils;
 
 namespace HomePageInsights.Model
@@ -12,7 +11,7 @@ namespace HomePageInsights.Model
     {
         private string _companyName = string.Empty;
         private string _currentDateLabelText = string.Empty;
-        private ImageSource _companyLogo;
+        private string _companyLogoPath;
 
         public string CompanyName
         {
@@ -26,10 +25,11 @@ namespace HomePageInsights.Model
             set { _currentDateLabelText = value; NotifyPropertyChanged(nameof(CurrentDateLabelText)); }
         }
 
-        public ImageSource CompanyLogo
+        /// <summary>The logo's image file (an Image binds its Source to the path).</summary>
+        public string CompanyLogoPath
         {
-            get => _companyLogo;
-            set { _companyLogo = value; NotifyPropertyChanged(nameof(CompanyLogo)); }
+            get => _companyLogoPath;
+            set { _companyLogoPath = value; NotifyPropertyChanged(nameof(CompanyLogoPath)); }
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace HomePageInsights.Model
         {
             CompanyName = string.Empty;
             CurrentDateLabelText = string.Empty;
-            CompanyLogo = null;
+            CompanyLogoPath = null;
         }
     }
 }

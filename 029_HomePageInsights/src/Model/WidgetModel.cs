@@ -75,7 +75,9 @@ namespace HomePageInsights.Model
                 table.Load(reader);
                 reader.Close();
             }
-            Results[view] = table;
+            // Off the UI thread (unit test mode) a widget's queries finish on several threads.
+            lock (Results)
+                Results[view] = table;
             NotifyPropertyChanged(nameof(Results));
         }
     }

@@ -1,5 +1,3 @@
-using System;
-using System.Windows.Media.Imaging;
 using HomePageInsights.Model;
 using Microsoft.Win32;
 
@@ -14,7 +12,7 @@ namespace HomePageInsights.ViewModel
         {
             var dialog = new OpenFileDialog { Filter = "Image Files|*.bmp;*.gif;*.jpg;*.jpeg;*.png", Title = "Select Logo" };
             if (dialog.ShowDialog() == true)
-                model.CompanyLogo = new BitmapImage(new Uri(dialog.FileName));
+                model.CompanyLogoPath = dialog.FileName;
         }
     }
 }

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Security;
 using be.draratro.technicalconnector.adapter;
 using be.belvilio.draratro.daas.commons.v2;
-using ikvm.@internal;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using javax.xml.bind;

@@ -12,6 +12,8 @@ namespace java.io
 
 		// The wrapped object (IKVM gives this field a hashed name; converted code assigns it directly).
 		public object __n419d09ce27d40ccf8a2fb2a7;
+		// The same field under the name other converted files give it.
+		public object __ref { get => __n419d09ce27d40ccf8a2fb2a7; set => __n419d09ce27d40ccf8a2fb2a7 = value; }
 
 		// The ghost's wrapping constructor, which the converted types' implicit operators call.
 		public Serializable(object o) { __n419d09ce27d40ccf8a2fb2a7 = o; }

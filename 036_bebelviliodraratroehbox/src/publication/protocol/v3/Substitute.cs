@@ -27,7 +27,7 @@ namespace be.belvilio.draratro.ehbox.publication.protocol.v3
         [HideFromJava]
         public static implicit operator global::java.io.Serializable(Substitute reference)
         {
-            global::java.io.Serializable serializable;
+            global::java.io.Serializable serializable = default(global::java.io.Serializable);
             serializable.__ref = reference;
             return serializable;
         }

@@ -6,7 +6,7 @@ using monitoring = be.belvilio.draratro.monitoring.core.v2;
 
 namespace Connector.Tests
 {
-	// Message types of 007, 036, 042, 055, 074, 076: ObjectFactory creators, enums, lazy lists, defaulted getters.
+	// Message types of 007, 036, 042, 044, 055, 068, 072 (065's copy), 074, 076: ObjectFactory creators, enums, lazy lists, defaulted getters.
 	public class TypesBTests
 	{
 		[Fact]
@@ -78,6 +78,56 @@ namespace Connector.Tests
 		{
 			var list = new bcp.v2.EndpointList();
 			Assert.Same(list.getEndpoints(), list.getEndpoints());
+		}
+
+		[Fact]
+		public void EtkDepotFactoryWrapsTheEtkBytes()
+		{
+			var e = new be.belvilio.draratro.etkdepot._1_0.protocol.ObjectFactory().createETK(new byte[] { 1 });
+			Assert.Equal(new QName("urn:be:belvilio:draratro:etkdepot:1_0:protocol", "ETK"), e.getName());
+		}
+
+		[Fact]
+		public void CertraEntityTypeFromXmlText()
+		{
+			var entity = be.belvilio.draratro.certra.core.v2.EntityType.fromValue("NaturalPerson");
+			Assert.Equal("NATURAL_PERSON", entity.name());
+			Assert.Throws<java.lang.IllegalArgumentException>(() => be.belvilio.draratro.certra.core.v2.EntityType.fromValue("NATURAL_PERSON"));
+		}
+
+		[Fact]
+		public void CertraCertificateListIsCreatedOnce()
+		{
+			var response = new be.belvilio.draratro.certra.protocol.v2.ObjectFactory().createGetCertificateResponse();
+			Assert.Same(response.getX509Certificates(), response.getX509Certificates());
+		}
+
+		[Fact]
+		public void ConsultRnGenderFromValue()
+		{
+			Assert.Same(be.belvilio.draratro.consultrn._1_0.core.GenderEnumType.FEMALE, be.belvilio.draratro.consultrn._1_0.core.GenderEnumType.fromValue("FEMALE"));
+			Assert.Throws<java.lang.IllegalArgumentException>(() => be.belvilio.draratro.consultrn._1_0.core.GenderEnumType.fromValue("F"));
+		}
+
+		[Fact]
+		public void ConsultRnReplyErrorsAreCreatedOnce()
+		{
+			var reply = new be.belvilio.draratro.consultrn._1_0.protocol.SearchBySSINReply();
+			Assert.Same(reply.getErrorInformations(), reply.getErrorInformations());
+		}
+
+		[Fact]
+		public void Saml2ProtocolFactoryWrapsRequesterId()
+		{
+			var e = new oasis.names.tc.saml._2_0.protocol.ObjectFactory().createRequesterID("urn:x");
+			Assert.Equal(new QName("urn:oasis:names:tc:SAML:2.0:protocol", "RequesterID"), e.getName());
+		}
+
+		[Fact]
+		public void Saml2ComparisonFromLowercaseText()
+		{
+			Assert.Same(oasis.names.tc.saml._2_0.protocol.AuthnContextComparisonType.MINIMUM, oasis.names.tc.saml._2_0.protocol.AuthnContextComparisonType.fromValue("minimum"));
+			Assert.Throws<java.lang.IllegalArgumentException>(() => oasis.names.tc.saml._2_0.protocol.AuthnContextComparisonType.fromValue("MINIMUM"));
 		}
 	}
 }

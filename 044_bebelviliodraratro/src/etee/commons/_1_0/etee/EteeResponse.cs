@@ -116,6 +116,13 @@ namespace be.belvilio.draratro.etee.commons._1_0.etee
 		[XmlAttribute(name = "Id")]
 		protected internal string id;
 
+		public EteeResponseType()
+		{
+		}
+
+		// Deserialization constructor the key responses call; the fields are restored through the IKVM helper.
+		protected EteeResponseType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) { global::ikvm.@internal.Serialization.readObject(this, info); }
+
 		public virtual Status getStatus()
 		{
 			return status;

@@ -1,0 +1,16 @@
+using System;
+using javax.xml.bind.annotation;
+
+namespace be.belvilio.draratro.commons._1_0.core
+{
+    /// <summary>
+    /// The period of an inscription.
+    /// </summary>
+    [Serializable]
+    [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+    [XmlType(name = "PeriodType")]
+    public class PeriodType : java.lang.Object, java.io.Serializable.__Interface
+    {
+        private const long serialVersionUID = 1L;
+    }
+}

@@ -6,7 +6,7 @@ using monitoring = be.belvilio.draratro.monitoring.core.v2;
 
 namespace Connector.Tests
 {
-	// Message types of 007, 036, 042, 044, 055, 068, 072 (065's copy), 074, 076: ObjectFactory creators, enums, lazy lists, defaulted getters.
+	// Message types of 007, 036, 042, 044, 048, 055, 068, 072 (065's copy), 074, 076: ObjectFactory creators, enums, lazy lists, defaulted getters.
 	public class TypesBTests
 	{
 		[Fact]
@@ -128,6 +128,27 @@ namespace Connector.Tests
 		{
 			Assert.Same(oasis.names.tc.saml._2_0.protocol.AuthnContextComparisonType.MINIMUM, oasis.names.tc.saml._2_0.protocol.AuthnContextComparisonType.fromValue("minimum"));
 			Assert.Throws<java.lang.IllegalArgumentException>(() => oasis.names.tc.saml._2_0.protocol.AuthnContextComparisonType.fromValue("MINIMUM"));
+		}
+
+		[Fact]
+		public void DicsFactoryWrapsVmpGroupListRequest()
+		{
+			var e = new be.belvilio.draratro.dics.protocol.v4.ObjectFactory().createGetListOfVmpGroupsRequest(null);
+			Assert.Equal(new QName("urn:be:belvilio:draratro:dics:protocol:v4", "GetListOfVmpGroupsRequest"), e.getName());
+		}
+
+		[Fact]
+		public void DicsCompoundingCodeTypeDefaultsToCnk()
+		{
+			var key = new be.belvilio.draratro.dics.core.v4.compounding.common.CompoundingFormulaKeyType();
+			Assert.Equal("CNK", key.getCodeType());
+		}
+
+		[Fact]
+		public void DicsAmpListIsCreatedOnce()
+		{
+			var response = new be.belvilio.draratro.dics.protocol.v4.FindAmpResponse();
+			Assert.Same(response.getAmps(), response.getAmps());
 		}
 	}
 }

@@ -11,6 +11,8 @@ namespace be.belvilio.draratro.dics.protocol.v4
 	[javax.xml.bind.annotation.XmlSeeAlso(new System.Type[]{typeof(be.belvilio.draratro.dics.protocol.v4.ConsultRecursiveLegalReferenceType)})]
 	[System.Serializable()]public class ConsultLegalReferenceType : be.belvilio.draratro.dics.core.v4.reimbursementlaw.submit.LegalReferenceKeyType, java.io.Serializable.__Interface
 	{
+		// Deserialization constructor the subclasses call; the base restores the fields.
+		protected ConsultLegalReferenceType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 		private const long serialVersionUID = 1L;
 		[javax.xml.bind.annotation.XmlElement(Name="Title", Required=true)]
 		protected internal be.belvilio.draratro.dics.protocol.v4.ConsultTextType title;

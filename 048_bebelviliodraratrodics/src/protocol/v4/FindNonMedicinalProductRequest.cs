@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using be.draratro.technicalconnector.adapter;
 using be.belvilio.draratro.commons.protocol.v2;
 using IKVM.Attributes;
-using ikvm.extensions;
 using javax.xml.bind.annotation;
 using javax.xml.bind.annotation.adapters;
 using org.joda.time;

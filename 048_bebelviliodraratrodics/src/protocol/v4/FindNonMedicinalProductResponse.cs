@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using be.draratro.technicalconnector.adapter;
 using be.belvilio.draratro.commons.protocol.v2;
-using ikvm.extensions;
 using ikvm.@internal;
 using java.lang;
 using java.util;

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using be.belvilio.draratro.commons.protocol.v2;
 using IKVM.Attributes;
-using ikvm.extensions;
 using javax.xml.bind.annotation;
 
 namespace be.belvilio.draratro.dics.protocol.v4

@@ -8,16 +8,13 @@ using global::System.Diagnostics;
 using global::System.Diagnostics.CodeAnalysis;
 using global::System.Runtime.CompilerServices;
 using global::System.Xml.Serialization;
-using ikvm.@internal;
 using global::java.lang;
 using global::java.math;
 using global::java.util;
 using global::javax.xml.bind;
 using global::javax.xml.bind.@annotation;
-using global::javax.xml.bind.attachment;
 using global::javax.xml.@namespace;
 using global::javax.xml.datatype;
-using global::javax.xml.transform;
 
 namespace be.belvilio.draratro.dics.protocol.v4
 {

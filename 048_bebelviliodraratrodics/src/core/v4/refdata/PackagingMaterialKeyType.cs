@@ -13,14 +13,8 @@ using java.lang;
 using javax.xml.bind;
 using javax.xml.bind.annotation;
 using javax.xml.bind.annotation.adapters;
-using javax.xml.bind.attachment;
-using javax.xml.bind.helpers;
-using javax.xml.bind.util;
 using javax.xml.datatype;
 using javax.xml.@namespace;
-using javax.xml.stream;
-using javax.xml.validation;
-using javax.xml.transform;
 using ikvm.lang;
 
 namespace be.belvilio.draratro.dics.core.v4.refdata

@@ -29,6 +29,8 @@ namespace be.belvilio.draratro.dics.core.v4.compounding.common
     [XmlSeeAlso(new System.Type[] { typeof(be.belvilio.draratro.dics.protocol.v4.ConsultCompoundingFormulaType) })]
     public class CompoundingFormulaKeyType : java.lang.Object, java.io.Serializable.__Interface
     {
+        // Deserialization constructor the subclasses call; the fields are restored through the IKVM helper.
+        protected CompoundingFormulaKeyType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) { global::ikvm.@internal.Serialization.readObject(this, info); }
         // Fixed version number for Java serialization; keep it unchanged while the field layout
         // stays compatible.
         private const long serialVersionUID = 1L;

@@ -30,6 +30,9 @@ namespace be.belvilio.draratro.dics.core.v4.@virtual.common
 	[XmlSeeAlso(new System.Type[] { typeof(be.belvilio.draratro.dics.protocol.v4.ConsultVirtualIngredientType) })]
 	public class VirtualIngredientKeyType : java.lang.Object, java.io.Serializable.__Interface
 	{
+		public VirtualIngredientKeyType() { }
+		// Deserialization constructor the subclasses call; the fields are restored through the IKVM helper.
+		protected VirtualIngredientKeyType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) { global::ikvm.@internal.Serialization.readObject(this, info); }
 
 		// Keeps Java serialization compatible across builds.
 		private const long serialVersionUID = 1L;

@@ -6,7 +6,7 @@ using monitoring = be.belvilio.draratro.monitoring.core.v2;
 
 namespace Connector.Tests
 {
-	// Message types of 007, 036, 042, 044, 048, 055, 068, 072 (065's copy), 074, 076: ObjectFactory creators, enums, lazy lists, defaulted getters.
+	// Message types of 007, 036, 042, 044, 048, 055, 064, 068, 072 (065's copy), 074, 076: ObjectFactory creators, enums, lazy lists, defaulted getters.
 	public class TypesBTests
 	{
 		[Fact]
@@ -149,6 +149,13 @@ namespace Connector.Tests
 		{
 			var response = new be.belvilio.draratro.dics.protocol.v4.FindAmpResponse();
 			Assert.Same(response.getAmps(), response.getAmps());
+		}
+
+		[Fact]
+		public void DicsV3FactoryResponseListIsCreatedOnce()
+		{
+			var response = new be.belvilio.draratro.dics.protocol.v3.ObjectFactory().createFindReferencesResponse();
+			Assert.Same(response.getAtcClassifications(), response.getAtcClassifications());
 		}
 	}
 }

@@ -46,7 +46,7 @@ namespace be.belvilio.draratro.dics.protocol.v3
 		[HideFromJava]
 		public static implicit operator java.io.Serializable(ConsultStandardRouteAndRouteOfAdministrationType value)
 		{
-			java.io.Serializable result;
+			java.io.Serializable result = default(java.io.Serializable);
 			result.__ref = value;
 			return result;
 		}

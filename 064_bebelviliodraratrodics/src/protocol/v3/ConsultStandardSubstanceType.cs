@@ -95,7 +95,7 @@ namespace be.belvilio.draratro.dics.protocol.v3
 		[HideFromJava]
 		public static implicit operator java.io.Serializable(ConsultStandardSubstanceType value)
 		{
-			java.io.Serializable result;
+			java.io.Serializable result = default(java.io.Serializable);
 			result.__ref = value;
 			return result;
 		}

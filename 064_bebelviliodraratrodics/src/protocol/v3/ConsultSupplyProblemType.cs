@@ -23,7 +23,7 @@ namespace be.belvilio.draratro.dics.protocol.v3
 	/// </summary>
 	[Serializable]
 	[XmlAccessorType(XmlAccessType.FIELD)]
-	[XmlType(Name = "ConsultSupplyProblemType", PropOrder = new String[] { "expectedEndOn", "reportedBy", "reportedOn", "contactName", "contactMail", "contactCompany", "phone", "reason", "derogationImports" })]
+	[XmlType(Name = "ConsultSupplyProblemType", PropOrder = new string[] { "expectedEndOn", "reportedBy", "reportedOn", "contactName", "contactMail", "contactCompany", "phone", "reason", "derogationImports" })]
 	[Implements(new string[] { "java.io.Serializable" })]
 	public class ConsultSupplyProblemType : System.Object, global::java.io.Serializable.__Interface, ISerializable
 	{
@@ -200,7 +200,7 @@ namespace be.belvilio.draratro.dics.protocol.v3
 		[HideFromJava]
 		public static implicit operator java.io.Serializable(ConsultSupplyProblemType value)
 		{
-			java.io.Serializable result;
+			java.io.Serializable result = default(java.io.Serializable);
 			result.__ref = value;
 			return result;
 		}

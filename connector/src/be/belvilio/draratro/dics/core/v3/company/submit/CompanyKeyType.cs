@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.Serialization;
+using System.Security;
+using IKVM.Attributes;
+using javax.xml.bind.annotation;
+
+namespace be.belvilio.draratro.dics.core.v3.company.submit
+{
+    /// <summary>
+    /// Key of a company in the drug database v3; the consultation type extends it.
+    /// </summary>
+    [Serializable]
+    [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+    [XmlType(name = "CompanyKeyType")]
+    public class CompanyKeyType : java.lang.Object, java.io.Serializable.__Interface, ISerializable
+    {
+        private const long serialVersionUID = 1L;
+
+        public CompanyKeyType()
+        {
+        }
+
+        // The IKVM runtime writes the Java-serialized fields into the .NET serialization stream.
+        [HideFromJava]
+        [SecurityCritical]
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            ikvm.@internal.Serialization.writeObject(this, info);
+        }
+
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            this.GetObjectData(info, context);
+        }
+
+        [HideFromJava]
+        protected CompanyKeyType(SerializationInfo info, StreamingContext context)
+        {
+            ikvm.@internal.Serialization.readObject(this, info);
+        }
+    }
+}

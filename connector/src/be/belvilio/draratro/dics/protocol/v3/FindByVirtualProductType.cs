@@ -1,0 +1,16 @@
+using System;
+using javax.xml.bind.annotation;
+
+namespace be.belvilio.draratro.dics.protocol.v3
+{
+    /// <summary>
+    /// Drug database v3 find by virtual product type.
+    /// </summary>
+    [Serializable]
+    [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+    [XmlType(name = "FindByVirtualProductType")]
+    public class FindByVirtualProductType : java.lang.Object, java.io.Serializable.__Interface
+    {
+        private const long serialVersionUID = 1L;
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using javax.xml.bind.annotation;
+
+namespace be.belvilio.draratro.dics.protocol.v3
+{
+    /// <summary>
+    /// Root of the drug database v3 find legislation text request.
+    /// </summary>
+    [Serializable]
+    [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+    [XmlType(name = "FindLegislationTextRequestType")]
+    [XmlRootElement(name = "FindLegislationTextRequest")]
+    public class FindLegislationTextRequest : be.belvilio.draratro.commons.protocol.v2.RequestType, java.io.Serializable.__Interface
+    {
+        private const long serialVersionUID = 1L;
+    }
+}

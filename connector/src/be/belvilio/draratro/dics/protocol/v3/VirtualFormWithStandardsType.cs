@@ -1,0 +1,16 @@
+using System;
+using javax.xml.bind.annotation;
+
+namespace be.belvilio.draratro.dics.protocol.v3
+{
+    /// <summary>
+    /// Drug database v3 virtual form with standards type.
+    /// </summary>
+    [Serializable]
+    [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+    [XmlType(name = "VirtualFormWithStandardsType")]
+    public class VirtualFormWithStandardsType : be.belvilio.draratro.dics.core.v3.refdata.VirtualFormKeyType, java.io.Serializable.__Interface
+    {
+        private const long serialVersionUID = 1L;
+    }
+}

@@ -11,7 +11,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
 	[global::javax.xml.bind.annotation.XmlType(Name = "DescriptionType")]
 	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
 	[global::System.Serializable]
-	public class Description : global::be.belvilio.draratro.aa.complextype.v1.BaseNameType, global::java.io.Serializable.__Interface
+	public partial class Description : global::be.belvilio.draratro.aa.complextype.v1.BaseNameType, global::java.io.Serializable.__Interface
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(41)]

@@ -43,6 +43,8 @@ namespace be.belvilio.draratro.aa.complextype.v1
 		public PersonType() : base()
 		{
 		}
+		// Deserialization constructor the subclasses call; the fields are restored through the IKVM helper.
+		protected PersonType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) { global::ikvm.@internal.Serialization.readObject(this, info); }
 		#endregion
 		#region Methods
 		#region inss

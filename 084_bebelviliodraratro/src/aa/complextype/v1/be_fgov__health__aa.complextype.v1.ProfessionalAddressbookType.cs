@@ -44,6 +44,8 @@ namespace be.belvilio.draratro.aa.complextype.v1
 		public ProfessionalAddressbookType() : base()
 		{
 		}
+		// Deserialization constructor the subclasses call; the fields are restored through the IKVM helper.
+		protected ProfessionalAddressbookType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) { global::ikvm.@internal.Serialization.readObject(this, info); }
 		#endregion
 		#region Methods
 		#region profession()Lbe.belvilio.draratro.aa.complextype.v1.ProfessionV3;

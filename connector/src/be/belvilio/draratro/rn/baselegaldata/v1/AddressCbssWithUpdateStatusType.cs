@@ -1,0 +1,15 @@
+// Gap class: absent from every part; 006's AbstractOptionalAddressCbssType names it (XmlSeeAlso).
+namespace be.belvilio.draratro.rn.baselegaldata.v1
+{
+    /// <summary>
+    /// A CBSS register address with its update status.
+    /// </summary>
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(name="AddressCbssWithUpdateStatusType")]
+    [global::System.Serializable]
+    [global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+    public class AddressCbssWithUpdateStatusType : AbstractOptionalAddressCbssType, global::java.io.Serializable.__Interface {
+        public AddressCbssWithUpdateStatusType() {}
+        
+        protected AddressCbssWithUpdateStatusType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) : base(i, v) {}
+    }
+}

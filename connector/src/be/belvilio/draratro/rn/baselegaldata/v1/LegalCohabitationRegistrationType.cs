@@ -1,0 +1,17 @@
+// Gap class: absent from every part; 006's AbstractOptionalLegalCohabitationType holds it as a field type.
+namespace be.belvilio.draratro.rn.baselegaldata.v1
+{
+    /// <summary>
+    /// The registration of a legal cohabitation.
+    /// </summary>
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(name="LegalCohabitationRegistrationType")]
+    [global::System.Serializable]
+    [global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+    public class LegalCohabitationRegistrationType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable {
+        public LegalCohabitationRegistrationType() {}
+        
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) {global::ikvm.@internal.Serialization.writeObject(this, i);}
+        
+        protected LegalCohabitationRegistrationType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) {global::ikvm.@internal.Serialization.readObject(this, i);}
+    }
+}

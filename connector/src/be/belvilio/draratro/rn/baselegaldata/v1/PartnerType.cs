@@ -1,0 +1,17 @@
+// Gap class: absent from every part; 006's AbstractOptionalLegalCohabitationType holds it as a field type.
+namespace be.belvilio.draratro.rn.baselegaldata.v1
+{
+    /// <summary>
+    /// The partner of a legal cohabitation.
+    /// </summary>
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(name="PartnerType")]
+    [global::System.Serializable]
+    [global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+    public class PartnerType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable {
+        public PartnerType() {}
+        
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) {global::ikvm.@internal.Serialization.writeObject(this, i);}
+        
+        protected PartnerType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) {global::ikvm.@internal.Serialization.readObject(this, i);}
+    }
+}

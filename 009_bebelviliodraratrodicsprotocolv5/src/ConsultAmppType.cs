@@ -6,10 +6,8 @@ using javax.xml.bind;
 using javax.xml.bind.annotation;
 using javax.xml.bind.annotation.adapters;
 using javax.xml.datatype;
-using javax.xml.validation;
 using javax.xml.ws;
 using Object=java.lang.Object;
-using Runtime=java.lang.Runtime;
 
 namespace be.belvilio.draratro.dics.protocol.v5
 {

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using java = global::java;
 
 namespace be.belvilio.draratro.dics.protocol.v5
 {

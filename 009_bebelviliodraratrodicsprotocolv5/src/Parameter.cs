@@ -6,7 +6,6 @@ using System.Collections;
 using System.Collections.Generic;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using java = global::java;
 
 namespace be.belvilio.draratro.dics.protocol.v5
 {

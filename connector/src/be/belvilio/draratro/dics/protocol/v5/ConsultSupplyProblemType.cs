@@ -1,0 +1,17 @@
+// Gap class: absent from every part; 009's ConsultAmppType holds it as a field type.
+namespace be.belvilio.draratro.dics.protocol.v5
+{
+    /// <summary>
+    /// The consult supply problem of the drug database (protocol v5).
+    /// </summary>
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(name="ConsultSupplyProblemType")]
+    [global::System.Serializable]
+    [global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+    public class ConsultSupplyProblemType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable {
+        public ConsultSupplyProblemType() {}
+        
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) {global::ikvm.@internal.Serialization.writeObject(this, i);}
+        
+        protected ConsultSupplyProblemType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) {global::ikvm.@internal.Serialization.readObject(this, i);}
+    }
+}

@@ -1,0 +1,15 @@
+// Gap class: absent from every part; 009's ObjectFactory creates it.
+namespace be.belvilio.draratro.dics.protocol.v5
+{
+    /// <summary>
+    /// The answer to a FindLegislationText request of the drug database (protocol v5).
+    /// </summary>
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(name="FindLegislationTextResponse")]
+    [global::System.Serializable]
+    [global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+    public class FindLegislationTextResponse : DicsResponseType, global::java.io.Serializable.__Interface {
+        public FindLegislationTextResponse() {}
+        
+        protected FindLegislationTextResponse(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) : base(i, v) {}
+    }
+}

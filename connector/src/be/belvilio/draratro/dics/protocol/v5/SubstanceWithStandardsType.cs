@@ -1,0 +1,17 @@
+// Gap class: absent from every part; 009's ConsultRealActualIngredient*Type hold it as a field type.
+namespace be.belvilio.draratro.dics.protocol.v5
+{
+    /// <summary>
+    /// The substance with standards of the drug database (protocol v5).
+    /// </summary>
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(name="SubstanceWithStandardsType")]
+    [global::System.Serializable]
+    [global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+    public class SubstanceWithStandardsType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable {
+        public SubstanceWithStandardsType() {}
+        
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) {global::ikvm.@internal.Serialization.writeObject(this, i);}
+        
+        protected SubstanceWithStandardsType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) {global::ikvm.@internal.Serialization.readObject(this, i);}
+    }
+}

@@ -92,7 +92,7 @@ namespace be.belvilio.draratro.hubservices.core.v1
 		[HideFromJava]
 		public static implicit operator Serializable(HcpartyType value)
 		{
-			return (Serializable)(Serializable.__Interface)value;
+			return Serializable.Cast(value);
 		}
 
         void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)

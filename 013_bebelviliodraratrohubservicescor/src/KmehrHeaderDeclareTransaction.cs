@@ -69,7 +69,7 @@ namespace be.belvilio.draratro.hubservices.core.v1
 		[HideFromJava]
 		public static implicit operator Serializable(KmehrHeaderDeclareTransaction value)
 		{
-			return (Serializable)(Serializable.__Interface)value;
+			return Serializable.Cast(value);
 		}
 
         // The explicit interface member forwards to the protected virtual, so subclasses override

@@ -56,7 +56,7 @@ namespace be.belvilio.draratro.hubservices.core.v1
 		{
 			// This conversion lets the object pass wherever java.io.Serializable is expected, with
 			// no copy made.
-			return (Serializable)(Serializable.__Interface)value;
+			return Serializable.Cast(value);
 		}
 		
 		[SecurityCritical]

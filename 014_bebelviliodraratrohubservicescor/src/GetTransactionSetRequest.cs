@@ -52,7 +52,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(GetTransactionSetRequest val) => val.ToSerializable();
+		public static implicit operator global::java.io.Serializable(GetTransactionSetRequest val) => global::java.io.Serializable.Cast(val);
 
 		// Binary serialization is handed to IKVM so the object passes through the Java
 		// serialization machinery; the protected constructor below reads it back.

@@ -65,7 +65,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(GetTransactionSetResponse val) => val.ToSerializable();
+		public static implicit operator global::java.io.Serializable(GetTransactionSetResponse val) => global::java.io.Serializable.Cast(val);
 
 		[global::IKVM.Attributes.HideFromJava]
 		[global::System.Security.SecurityCritical]

@@ -41,7 +41,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		// The adapter converts between the Joda DateTime held here and its string form. Type =
 		// String names the adapter's value type, so the adapter and this Type must change
 		// together.
-		[global::javax.xml.bind.annotation.adapters.XmlJavaTypeAdapter(global::be.draratro.technicalconnector.adapter.XmlDateTimeAdapter.__ClassLiteral)]
+		[global::javax.xml.bind.annotation.adapters.XmlJavaTypeAdapter(typeof(global::be.draratro.technicalconnector.adapter.XmlDateTimeAdapter))]
 		[global::javax.xml.bind.annotation.XmlSchemaType(Name = "dateTime")]
 		[global::javax.xml.bind.annotation.XmlElement(Required = true, Type = typeof(global::java.lang.String))]
 		protected internal global::org.joda.time.DateTime recorddatetime;
@@ -154,7 +154,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(HCPartyAdaptedType val) => val.ToSerializable();
+		public static implicit operator global::java.io.Serializable(HCPartyAdaptedType val) => global::java.io.Serializable.Cast(val);
 
 		[global::IKVM.Attributes.HideFromJava]
 		[global::System.Security.SecurityCritical]

@@ -34,7 +34,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(KmehrHeaderDeclareTransaction val) => val.ToSerializable();
+		public static implicit operator global::java.io.Serializable(KmehrHeaderDeclareTransaction val) => global::java.io.Serializable.Cast(val);
 
 		[global::System.Security.SecurityCritical]
 		[global::IKVM.Attributes.HideFromJava]

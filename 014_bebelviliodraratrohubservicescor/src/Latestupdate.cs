@@ -4,6 +4,7 @@ using be.belvilio.draratro.standards.kmehr.cd.v1;
 using javax.xml.bind.annotation;
 using javax.xml.bind.annotation.adapters;
 using org.joda.time;
+using DateTime = org.joda.time.DateTime;
 
 namespace be.belvilio.draratro.hubservices.core.v3
 {

@@ -53,7 +53,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(RequestPublicationRequest h) => (global::java.io.Serializable)(global::java.lang.Object)h;
+		public static implicit operator global::java.io.Serializable(RequestPublicationRequest h) => global::java.io.Serializable.Cast(h);
 
 		// Hands .NET serialization to the IKVM runtime, so the same fields are written as under
 		// Java serialization.

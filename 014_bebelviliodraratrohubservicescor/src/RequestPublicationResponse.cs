@@ -54,7 +54,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		// Lets a reply be passed where java.io.Serializable is expected; the cast holds because
 		// the class implements that interface.
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(RequestPublicationResponse h) => (global::java.io.Serializable)(global::java.lang.Object)h;
+		public static implicit operator global::java.io.Serializable(RequestPublicationResponse h) => global::java.io.Serializable.Cast(h);
 
 		// Delegates to the IKVM runtime so .NET and Java serialization write the same fields.
 		[global::System.Security.SecurityCritical]

@@ -112,7 +112,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(RequestType h) => (global::java.io.Serializable)(global::java.lang.Object)h;
+		public static implicit operator global::java.io.Serializable(RequestType h) => global::java.io.Serializable.Cast(h);
 
 		// Routes .NET serialization through the IKVM runtime so the fields are written as under
 		// Java serialization.

@@ -13,8 +13,6 @@ using java.lang.reflect;
 using java.util;
 using javax.xml.bind.annotation;
 using org.joda.time;
-using org.joda.time.convert;
-using org.joda.time.format;
 
 namespace be.belvilio.draratro.hubservices.core.v3
 {

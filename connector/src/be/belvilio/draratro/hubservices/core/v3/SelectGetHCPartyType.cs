@@ -1,0 +1,17 @@
+// Gap class: absent from every part; 014's messages or ObjectFactory name it.
+namespace be.belvilio.draratro.hubservices.core.v3
+{
+    /// <summary>
+    /// The hub services select get hc party (core v3).
+    /// </summary>
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(name="SelectGetHCPartyType")]
+    [global::System.Serializable]
+    [global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+    public class SelectGetHCPartyType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable {
+        public SelectGetHCPartyType() {}
+        
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) {global::ikvm.@internal.Serialization.writeObject(this, i);}
+        
+        protected SelectGetHCPartyType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) {global::ikvm.@internal.Serialization.readObject(this, i);}
+    }
+}

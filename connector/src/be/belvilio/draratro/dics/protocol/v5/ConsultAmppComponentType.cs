@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The consult ampp component of the drug database (protocol v5).
+    /// The ConsultAmppComponentType of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="ConsultAmppComponentType")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The consult commented classification tree of the drug database (protocol v5).
+    /// The ConsultCommentedClassificationTreeType of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="ConsultCommentedClassificationTreeType")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The consult commented classification of the drug database (protocol v5).
+    /// The ConsultCommentedClassificationType of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="ConsultCommentedClassificationType")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The consult commercialization of the drug database (protocol v5).
+    /// The ConsultCommercializationType of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="ConsultCommercializationType")]
     [global::System.Serializable]

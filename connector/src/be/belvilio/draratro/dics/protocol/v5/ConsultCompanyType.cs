@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The consult company of the drug database (protocol v5).
+    /// The ConsultCompanyType of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="ConsultCompanyType")]
     [global::System.Serializable]

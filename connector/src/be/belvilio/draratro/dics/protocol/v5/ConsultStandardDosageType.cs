@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The consult standard dosage of the drug database (protocol v5).
+    /// The ConsultStandardDosageType of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="ConsultStandardDosageType")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The consult standard form and ph frm and vtl frm of the drug database (protocol v5).
+    /// The ConsultStandardFormAndPhFrmAndVtlFrmType of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="ConsultStandardFormAndPhFrmAndVtlFrmType")]
     [global::System.Serializable]

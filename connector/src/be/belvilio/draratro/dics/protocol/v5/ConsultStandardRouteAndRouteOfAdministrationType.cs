@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The consult standard route and route of administration of the drug database (protocol v5).
+    /// The ConsultStandardRouteAndRouteOfAdministrationType of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="ConsultStandardRouteAndRouteOfAdministrationType")]
     [global::System.Serializable]

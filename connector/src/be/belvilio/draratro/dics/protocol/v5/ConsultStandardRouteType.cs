@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The consult standard route of the drug database (protocol v5).
+    /// The ConsultStandardRouteType of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="ConsultStandardRouteType")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The consult standard substance of the drug database (protocol v5).
+    /// The ConsultStandardSubstanceType of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="ConsultStandardSubstanceType")]
     [global::System.Serializable]

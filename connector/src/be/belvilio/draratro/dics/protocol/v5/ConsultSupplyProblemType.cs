@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The consult supply problem of the drug database (protocol v5).
+    /// The ConsultSupplyProblemType of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="ConsultSupplyProblemType")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The consult temporary duration details of the drug database (protocol v5).
+    /// The ConsultTemporaryDurationDetailsType of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="ConsultTemporaryDurationDetailsType")]
     [global::System.Serializable]

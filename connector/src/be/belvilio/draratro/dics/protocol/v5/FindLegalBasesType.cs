@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The find legal bases of the drug database (protocol v5).
+    /// The FindLegalBasesType of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="FindLegalBasesType")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The has virtual component with of the drug database (protocol v5).
+    /// The HasVirtualComponentWithType of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="HasVirtualComponentWithType")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The has wada classification of the drug database (protocol v5).
+    /// The HasWadaClassificationType of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="HasWadaClassificationType")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The list amp of the drug database (protocol v5).
+    /// The ListAmpType of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="ListAmpType")]
     [global::System.Serializable]

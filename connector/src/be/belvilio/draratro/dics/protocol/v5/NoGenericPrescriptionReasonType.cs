@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The no generic prescription reason of the drug database (protocol v5).
+    /// The NoGenericPrescriptionReasonType of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="NoGenericPrescriptionReasonType")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The no switch reason of the drug database (protocol v5).
+    /// The NoSwitchReason of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="NoSwitchReason")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.dics.protocol.v5
 {
     /// <summary>
-    /// The substance with standards of the drug database (protocol v5).
+    /// The SubstanceWithStandardsType of the drug database (protocol v5).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="SubstanceWithStandardsType")]
     [global::System.Serializable]

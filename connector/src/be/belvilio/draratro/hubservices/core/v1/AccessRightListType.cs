@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The hub services access right list (core v1).
+    /// The AccessRightListType of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="AccessRightListType")]
     [global::System.Serializable]

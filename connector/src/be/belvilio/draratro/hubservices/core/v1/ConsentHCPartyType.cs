@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The hub services consent hc party (core v1).
+    /// The ConsentHCPartyType of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="ConsentHCPartyType")]
     [global::System.Serializable]

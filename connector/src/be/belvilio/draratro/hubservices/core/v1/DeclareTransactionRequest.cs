@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The Declare Transaction request of the hub services (core v1).
+    /// The DeclareTransaction request of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="DeclareTransactionRequest")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The Get Patient Audit Trail request of the hub services (core v1).
+    /// The GetPatientAuditTrail request of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="GetPatientAuditTrailRequest")]
     [global::System.Serializable]

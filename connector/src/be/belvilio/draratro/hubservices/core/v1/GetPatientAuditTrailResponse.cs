@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The answer to a Get Patient Audit Trail request of the hub services (core v1).
+    /// The answer to a GetPatientAuditTrail request of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="GetPatientAuditTrailResponse")]
     [global::System.Serializable]

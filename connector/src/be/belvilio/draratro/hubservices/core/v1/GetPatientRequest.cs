@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The Get Patient request of the hub services (core v1).
+    /// The GetPatient request of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="GetPatientRequest")]
     [global::System.Serializable]

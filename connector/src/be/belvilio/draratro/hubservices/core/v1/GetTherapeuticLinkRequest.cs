@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The Get Therapeutic Link request of the hub services (core v1).
+    /// The GetTherapeuticLink request of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="GetTherapeuticLinkRequest")]
     [global::System.Serializable]

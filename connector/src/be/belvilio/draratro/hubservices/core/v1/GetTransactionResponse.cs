@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The answer to a Get Transaction request of the hub services (core v1).
+    /// The answer to a GetTransaction request of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="GetTransactionResponse")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The hub services hc party adapted (core v1).
+    /// The HCPartyAdaptedType of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="HCPartyAdaptedType")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The hub services patient id (core v1).
+    /// The PatientIdType of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="PatientIdType")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The answer to a Put Access Right request of the hub services (core v1).
+    /// The answer to a PutAccessRight request of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="PutAccessRightResponse")]
     [global::System.Serializable]

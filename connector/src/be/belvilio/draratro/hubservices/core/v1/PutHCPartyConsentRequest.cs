@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The Put HC Party Consent request of the hub services (core v1).
+    /// The PutHCPartyConsent request of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="PutHCPartyConsentRequest")]
     [global::System.Serializable]

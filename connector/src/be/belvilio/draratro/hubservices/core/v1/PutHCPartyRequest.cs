@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The Put HC Party request of the hub services (core v1).
+    /// The PutHCParty request of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="PutHCPartyRequest")]
     [global::System.Serializable]

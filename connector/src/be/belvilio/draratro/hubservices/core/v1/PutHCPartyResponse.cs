@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The answer to a Put HC Party request of the hub services (core v1).
+    /// The answer to a PutHCParty request of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="PutHCPartyResponse")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The Put Patient request of the hub services (core v1).
+    /// The PutPatient request of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="PutPatientRequest")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The Put Therapeutic Link request of the hub services (core v1).
+    /// The PutTherapeuticLink request of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="PutTherapeuticLinkRequest")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The Request Publication request of the hub services (core v1).
+    /// The RequestPublication request of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="RequestPublicationRequest")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The Revoke Access Right request of the hub services (core v1).
+    /// The RevokeAccessRight request of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="RevokeAccessRightRequest")]
     [global::System.Serializable]

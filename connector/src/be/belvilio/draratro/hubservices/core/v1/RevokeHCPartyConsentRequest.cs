@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The Revoke HC Party Consent request of the hub services (core v1).
+    /// The RevokeHCPartyConsent request of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="RevokeHCPartyConsentRequest")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The hub services select get patient (core v1).
+    /// What a GetPatient request selects (hub services core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="SelectGetPatientType")]
     [global::System.Serializable]

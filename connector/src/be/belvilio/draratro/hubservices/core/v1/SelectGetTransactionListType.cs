@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The hub services select get transaction list (core v1).
+    /// What a GetTransactionList request selects (hub services core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="SelectGetTransactionListType")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The hub services select request publication (core v1).
+    /// What a RequestPublication request selects (hub services core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="SelectRequestPublicationType")]
     [global::System.Serializable]

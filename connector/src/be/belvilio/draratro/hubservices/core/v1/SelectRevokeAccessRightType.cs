@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The hub services select revoke access right (core v1).
+    /// What a RevokeAccessRight request selects (hub services core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="SelectRevokeAccessRightType")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The hub services therapeutic link (core v1).
+    /// The TherapeuticLinkType of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="TherapeuticLinkType")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The hub services transaction summary (core v1).
+    /// The TransactionSummaryType of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="TransactionSummaryType")]
     [global::System.Serializable]

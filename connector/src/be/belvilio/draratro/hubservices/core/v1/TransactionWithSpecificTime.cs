@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v1
 {
     /// <summary>
-    /// The hub services transaction with specific time (core v1).
+    /// The TransactionWithSpecificTime of the hub services (core v1).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="TransactionWithSpecificTime")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v3
 {
     /// <summary>
-    /// The Declare Transaction request of the hub services (core v3).
+    /// The DeclareTransaction request of the hub services (core v3).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="DeclareTransactionRequest")]
     [global::System.Serializable]

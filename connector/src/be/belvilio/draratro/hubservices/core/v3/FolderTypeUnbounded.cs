@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v3
 {
     /// <summary>
-    /// The hub services folder type unbounded (core v3).
+    /// The FolderTypeUnbounded of the hub services (core v3).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="FolderTypeUnbounded")]
     [global::System.Serializable]

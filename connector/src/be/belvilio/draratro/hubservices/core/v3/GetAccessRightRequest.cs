@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v3
 {
     /// <summary>
-    /// The Get Access Right request of the hub services (core v3).
+    /// The GetAccessRight request of the hub services (core v3).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="GetAccessRightRequest")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v3
 {
     /// <summary>
-    /// The Get HC Party Consent request of the hub services (core v3).
+    /// The GetHCPartyConsent request of the hub services (core v3).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="GetHCPartyConsentRequest")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v3
 {
     /// <summary>
-    /// The answer to a Put HC Party Consent request of the hub services (core v3).
+    /// The answer to a PutHCPartyConsent request of the hub services (core v3).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="PutHCPartyConsentResponse")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v3
 {
     /// <summary>
-    /// The Put Patient Consent request of the hub services (core v3).
+    /// The PutPatientConsent request of the hub services (core v3).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="PutPatientConsentRequest")]
     [global::System.Serializable]

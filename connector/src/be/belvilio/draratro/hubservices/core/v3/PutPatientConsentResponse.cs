@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v3
 {
     /// <summary>
-    /// The answer to a Put Patient Consent request of the hub services (core v3).
+    /// The answer to a PutPatientConsent request of the hub services (core v3).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="PutPatientConsentResponse")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v3
 {
     /// <summary>
-    /// The Put Transaction request of the hub services (core v3).
+    /// The PutTransaction request of the hub services (core v3).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="PutTransactionRequest")]
     [global::System.Serializable]

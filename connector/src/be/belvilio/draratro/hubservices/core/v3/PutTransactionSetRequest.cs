@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v3
 {
     /// <summary>
-    /// The Put Transaction Set request of the hub services (core v3).
+    /// The PutTransactionSet request of the hub services (core v3).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="PutTransactionSetRequest")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v3
 {
     /// <summary>
-    /// The answer to a Put Transaction Set request of the hub services (core v3).
+    /// The answer to a PutTransactionSet request of the hub services (core v3).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="PutTransactionSetResponse")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v3
 {
     /// <summary>
-    /// The hub services response list (core v3).
+    /// The ResponseListType of the hub services (core v3).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="ResponseListType")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v3
 {
     /// <summary>
-    /// The Revoke Transaction request of the hub services (core v3).
+    /// The RevokeTransaction request of the hub services (core v3).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="RevokeTransactionRequest")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v3
 {
     /// <summary>
-    /// The hub services select get hc party consent (core v3).
+    /// What a GetHCPartyConsent request selects (hub services core v3).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="SelectGetHCPartyConsentType")]
     [global::System.Serializable]

@@ -2,7 +2,7 @@
 namespace be.belvilio.draratro.hubservices.core.v3
 {
     /// <summary>
-    /// The hub services select get hc party patient consent (core v3).
+    /// What a GetHCPartyPatientConsent request selects (hub services core v3).
     /// </summary>
     [global::javax.xml.bind.annotation.XmlTypeAttribute(name="SelectGetHCPartyPatientConsentType")]
     [global::System.Serializable]

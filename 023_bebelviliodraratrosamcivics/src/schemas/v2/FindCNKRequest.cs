@@ -138,5 +138,14 @@ namespace be.belvilio.draratro.samcivics.schemas.v2
 		protected FindCNKRequest(SerializationInfo info, StreamingContext context): base(info, context)
 		{
 		}
+        [global::IKVM.Attributes.HideFromJava]
+        public static implicit operator global::java.io.Serializable(FindCNKRequest value)
+        {
+            global::java.io.Serializable value1;
+            // Wraps this object in the IKVM value type for java.io.Serializable so it can pass
+            // where Java code expects that interface.
+            value1.__n419d09ce27d40ccf8a2fb2a7 = value;
+            return value1;
+        }
 	}
 }

@@ -73,5 +73,12 @@ namespace be.belvilio.draratro.samcivics.schemas.v2
 		protected FindParagraphRequest(SerializationInfo info, StreamingContext context): base(info, context)
 		{
 		}
+        [global::IKVM.Attributes.HideFromJava]
+        public static implicit operator global::java.io.Serializable(FindParagraphRequest value)
+        {
+            global::java.io.Serializable value1;
+            value1.__n419d09ce27d40ccf8a2fb2a7 = value;
+            return value1;
+        }
 	}
 }

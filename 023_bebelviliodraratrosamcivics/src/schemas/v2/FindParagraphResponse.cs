@@ -119,5 +119,12 @@ namespace be.belvilio.draratro.samcivics.schemas.v2
 		protected FindParagraphResponse(SerializationInfo info, StreamingContext context): base(info, context)
 		{
 		}
+        [global::IKVM.Attributes.HideFromJava]
+        public static implicit operator global::java.io.Serializable(FindParagraphResponse value)
+        {
+            global::java.io.Serializable value1;
+            value1.__n419d09ce27d40ccf8a2fb2a7 = value;
+            return value1;
+        }
 	}
 }

@@ -32,5 +32,12 @@ public class TherapyType : global::be.belvilio.draratro.samcivics.type.v2.BaseTy
   // Deserialization is handled entirely by BaseType's constructor.
   protected TherapyType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
   }
+        [global::IKVM.Attributes.HideFromJava()]
+        public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.samcivics.type.v2.TherapyType o)
+        {
+            global::java.io.Serializable __dummy;
+            __dummy.__n419d09ce27d40ccf8a2fb2a7 = o;
+            return __dummy;
+        }
 }
 }

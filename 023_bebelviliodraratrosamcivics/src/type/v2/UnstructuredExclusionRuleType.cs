@@ -68,5 +68,12 @@ public class UnstructuredExclusionRuleType : global::java.lang.Object, global::S
   protected UnstructuredExclusionRuleType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
     global::ikvm.@internal.Serialization.readObject(this, info);
   }
+        [global::IKVM.Attributes.HideFromJava()]
+        public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.samcivics.type.v2.UnstructuredExclusionRuleType o)
+        {
+            global::java.io.Serializable __dummy;
+            __dummy.__n419d09ce27d40ccf8a2fb2a7 = o;
+            return __dummy;
+        }
 }
 }

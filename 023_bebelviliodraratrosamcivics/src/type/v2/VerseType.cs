@@ -445,5 +445,12 @@ namespace be.belvilio.draratro.samcivics.type.v2
         protected VerseType(System.Runtime.Serialization.SerializationInfo i, System.Runtime.Serialization.StreamingContext j) : 
                 base(i, j) {
         }
+        [global::IKVM.Attributes.HideFromJava()]
+        public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.samcivics.type.v2.VerseType o)
+        {
+            global::java.io.Serializable __dummy;
+            __dummy.__n419d09ce27d40ccf8a2fb2a7 = o;
+            return __dummy;
+        }
     }
 }

@@ -1,8 +1,15 @@
-// Stands in for the ikvm.lang namespace of the IKVM runtime: converted files import it (`using ikvm.lang;`).
+// Stands in for ikvm.lang of the IKVM runtime: a Java Iterable walked with foreach.
+using System.Collections;
+
 namespace ikvm.lang
 {
-	// IKVM's conversions between CLI primitives and Java boxes; nothing converted calls one yet.
-	public static partial class CIL
+	public sealed partial class CIterable : IEnumerable
 	{
+		private readonly java.lang.Iterable iterable;
+		public CIterable(java.lang.Iterable iterable) { this.iterable = iterable; }
+		public IEnumerator GetEnumerator()
+		{
+			for (java.util.Iterator it = iterable.iterator(); it.hasNext();) yield return it.next();
+		}
 	}
 }

@@ -6,7 +6,7 @@ using monitoring = be.belvilio.draratro.monitoring.core.v2;
 
 namespace Connector.Tests
 {
-	// Message types of 007, 036, 042, 044, 048, 055, 064, 068, 072 (065's copy), 074, 076: ObjectFactory creators, enums, lazy lists, defaulted getters.
+	// Message types of 007, 036, 042, 044, 048, 055, 056, 064, 068, 072 (065's copy), 074, 076: ObjectFactory creators, enums, lazy lists, defaulted getters.
 	public class TypesBTests
 	{
 		[Fact]
@@ -156,6 +156,13 @@ namespace Connector.Tests
 		{
 			var response = new be.belvilio.draratro.dics.protocol.v3.ObjectFactory().createFindReferencesResponse();
 			Assert.Same(response.getAtcClassifications(), response.getAtcClassifications());
+		}
+
+		[Fact]
+		public void MessageServicesPatientIdsAreCreatedOnce()
+		{
+			var patient = new be.belvilio.draratro.messageservices.core.v1.ObjectFactory().createPatientType();
+			Assert.Same(patient.getIds(), patient.getIds());
 		}
 	}
 }

@@ -6,7 +6,7 @@ using monitoring = be.belvilio.draratro.monitoring.core.v2;
 
 namespace Connector.Tests
 {
-	// Message types of 007, 036, 042, 044, 048, 055, 056, 064, 068, 072 (065's copy), 074, 076: ObjectFactory creators, enums, lazy lists, defaulted getters.
+	// Message types of 007, 036, 042, 044, 048, 055, 056, 064, 068, 072 (065's copy), 074, 076, 065's saml 1.0: ObjectFactory creators, enums, lazy lists, defaulted getters.
 	public class TypesBTests
 	{
 		[Fact]
@@ -163,6 +163,20 @@ namespace Connector.Tests
 		{
 			var patient = new be.belvilio.draratro.messageservices.core.v1.ObjectFactory().createPatientType();
 			Assert.Same(patient.getIds(), patient.getIds());
+		}
+
+		[Fact]
+		public void Saml1ProtocolFactoryWrapsAssertionArtifact()
+		{
+			var e = new oasis.names.tc.saml._1_0.protocol.ObjectFactory().createAssertionArtifact("a-1");
+			Assert.Equal(new QName("urn:oasis:names:tc:SAML:1.0:protocol", "AssertionArtifact"), e.getName());
+		}
+
+		[Fact]
+		public void Saml1DecisionFromXmlText()
+		{
+			Assert.Same(oasis.names.tc.saml._1_0.assertion.DecisionType.PERMIT, oasis.names.tc.saml._1_0.assertion.DecisionType.fromValue("Permit"));
+			Assert.Throws<java.lang.IllegalArgumentException>(() => oasis.names.tc.saml._1_0.assertion.DecisionType.fromValue("PERMIT"));
 		}
 	}
 }

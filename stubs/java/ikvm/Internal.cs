@@ -96,6 +96,8 @@ namespace ikvm.@internal
 	public static partial class CastHelper
 	{
 		public static I ToJavaInterface<T, I>(T obj) => IKVM.Runtime.Extensions.GhostCast<I>(obj);
+		// The ghost of a class implementing java.io.Serializable, as some converted operators write it.
+		public static java.io.Serializable ToJava(this java.io.Serializable.__Interface obj) => java.io.Serializable.Cast(obj);
 	}
 }
 

@@ -1,0 +1,17 @@
+using System;
+using javax.xml.bind.annotation;
+
+namespace oasis.names.tc.saml._1_0.protocol
+{
+    /// <summary>
+    /// Root of a SAML 1.0 protocol response.
+    /// </summary>
+    [Serializable]
+    [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+    [XmlType(name = "ResponseType")]
+    [XmlRootElement(name = "Response")]
+    public class Response : java.lang.Object, java.io.Serializable.__Interface
+    {
+        private const long serialVersionUID = 1L;
+    }
+}

@@ -178,5 +178,11 @@ namespace Connector.Tests
 			Assert.Same(oasis.names.tc.saml._1_0.assertion.DecisionType.PERMIT, oasis.names.tc.saml._1_0.assertion.DecisionType.fromValue("Permit"));
 			Assert.Throws<java.lang.IllegalArgumentException>(() => oasis.names.tc.saml._1_0.assertion.DecisionType.fromValue("PERMIT"));
 		}
+
+		[Fact]
+		public void BcpStatusOfNullThrowsNullPointer()
+		{
+			Assert.Throws<java.lang.NullPointerException>(() => bcp.v1.StatusType.fromValue(null));
+		}
 	}
 }

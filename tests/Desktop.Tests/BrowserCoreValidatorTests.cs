@@ -3,6 +3,9 @@ using System.Dynamic;
 using BrowserCore.Validator;
 using Xunit;
 
+// Mono's class loader can deadlock when test classes load the libraries' types on several threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Desktop.Tests
 {
     public class BrowserCoreValidatorTests

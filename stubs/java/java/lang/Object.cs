@@ -91,6 +91,24 @@ namespace java.lang
 		public static string instancehelper_trim(string s) => s.Trim(TrimChars);
 		public static bool instancehelper_isEmpty(string s) => s.Length == 0;
 		public static string valueOf(object obj) => obj == null ? "null" : Object.instancehelper_toString(obj);
+		// new String(byte[]) in the platform charset (UTF-8).
+		public static string newhelper(byte[] bytes) => global::System.Text.Encoding.UTF8.GetString(bytes);
+		// %s, %d, %n and %% of Java's formatter.
+		public static string format(string format, object[] args)
+		{
+			var sb = new global::System.Text.StringBuilder();
+			int n = 0;
+			for (int i = 0; i < format.Length; i++)
+			{
+				if (format[i] != '%' || i + 1 >= format.Length) { sb.Append(format[i]); continue; }
+				char c = format[++i];
+				if (c == 's' || c == 'd') sb.Append(valueOf(args[n++]));
+				else if (c == 'n') sb.Append(global::System.Environment.NewLine);
+				else if (c == '%') sb.Append('%');
+				else throw new IllegalArgumentException("Unknown format conversion: " + c);
+			}
+			return sb.ToString();
+		}
 		private static readonly char[] TrimChars = MakeTrimChars();
 		private static char[] MakeTrimChars() { var c = new char[33]; for (int i = 0; i < c.Length; i++) c[i] = (char)i; return c; }
 	}

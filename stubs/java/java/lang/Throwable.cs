@@ -30,6 +30,7 @@ namespace java.lang
 		// made on this thread does not fill in its stack trace.
 		public static void __n350b49d78442d68bfb57f494() { suppressStackTrace = true; }
 
+		protected Throwable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { detailMessage = info.GetString("Message"); }
 		public virtual string getMessage() => detailMessage;
 		public virtual string getLocalizedMessage() => getMessage();
 		public virtual Throwable getCause() => cause;
@@ -59,6 +60,7 @@ namespace java.lang
 		public Exception(string message) : base(message) { }
 		public Exception(string message, Throwable cause) : base(message, cause) { }
 		public Exception(Throwable cause) : base(cause) { }
+		protected Exception(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 	}
 
 	[Serializable] public partial class RuntimeException : Exception
@@ -75,6 +77,7 @@ namespace java.lang
 		public IllegalArgumentException(string message) : base(message) { }
 		public IllegalArgumentException(string message, Throwable cause) : base(message, cause) { }
 		public IllegalArgumentException(Throwable cause) : base(cause) { }
+		public IllegalArgumentException(string message, global::System.Exception cause) : base(message, IKVM.Runtime.ByteCodeHelper.MapException<Throwable>(cause, IKVM.Runtime.ByteCodeHelper.MapFlags.None) ?? new Throwable(cause.Message)) { }
 	}
 
 	[Serializable] public partial class IllegalStateException : RuntimeException

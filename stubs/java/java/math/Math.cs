@@ -29,6 +29,30 @@ namespace java.math
 			value = val.StartsWith("-") ? -v : v;
 		}
 
+		// Two's-complement big-endian bytes, as toByteArray gives them.
+		public BigInteger(byte[] val)
+		{
+			if (val.Length == 0) throw new NumberFormatException("Zero length BigInteger");
+			var le = (byte[])val.Clone();
+			Array.Reverse(le);
+			value = new BigInt(le);
+		}
+		// A random value in [0, 2^numBits).
+		public BigInteger(int numBits, java.util.Random rnd)
+		{
+			if (numBits < 0) throw new IllegalArgumentException("numBits must be non-negative");
+			var bytes = new byte[(numBits + 7) / 8 + 1];
+			rnd.nextBytes(bytes);
+			bytes[bytes.Length - 1] = 0;
+			if (numBits % 8 != 0) bytes[bytes.Length - 2] &= (byte)((1 << (numBits % 8)) - 1);
+			value = new BigInt(bytes);
+		}
+		public byte[] toByteArray()
+		{
+			byte[] le = value.ToByteArray();
+			Array.Reverse(le);
+			return le;
+		}
 		public static BigInteger valueOf(long val) => new BigInteger(new BigInt(val));
 		public BigInteger add(BigInteger val) => new BigInteger(value + val.value);
 		public BigInteger subtract(BigInteger val) => new BigInteger(value - val.value);

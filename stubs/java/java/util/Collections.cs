@@ -39,10 +39,14 @@ namespace java.util
 		object put(object key, object value);
 		object remove(object key);
 		bool containsKey(object key);
+		bool containsValue(object value);
+		void putAll(Map m);
 		Set keySet();
 		Collection values();
 		Set entrySet();
 		void clear();
+		bool equals(object o);
+		int hashCode();
 
 		public partial interface Entry { object getKey(); object getValue(); object setValue(object value); }
 	}
@@ -171,6 +175,25 @@ namespace java.util
 		public virtual bool isEmpty() => size() == 0;
 		public virtual object get(object key) => key == null ? nullValue : map.TryGetValue(key, out object v) ? v : null;
 		public virtual bool containsKey(object key) => key == null ? hasNullKey : map.ContainsKey(key);
+		public virtual bool containsValue(object value) => values().contains(value);
+		// Equal to any map with the same entries (Java's AbstractMap rule).
+		public override bool equals(object o)
+		{
+			if (o == this) return true;
+			if (!(o is Map m) || m.size() != size()) return false;
+			foreach (object k in keySet().toArray())
+			{
+				object v = get(k);
+				if (!(v == null ? m.get(k) == null && m.containsKey(k) : java.lang.Object.instancehelper_equals(v, m.get(k)))) return false;
+			}
+			return true;
+		}
+		public override int hashCode()
+		{
+			int h = 0;
+			foreach (object k in keySet().toArray()) h += (k == null ? 0 : java.lang.Object.instancehelper_hashCode(k)) ^ (get(k) is object v ? java.lang.Object.instancehelper_hashCode(v) : 0);
+			return h;
+		}
 		public virtual object put(object key, object value)
 		{
 			object old = get(key);

@@ -4,7 +4,18 @@ using System;
 
 namespace javax.xml.datatype
 {
-	[Serializable] public abstract partial class XMLGregorianCalendar : java.lang.Object, java.lang.Cloneable { }
+	[Serializable] public abstract partial class XMLGregorianCalendar : java.lang.Object, java.lang.Cloneable
+	{
+		// Each field is DatatypeConstants.FIELD_UNDEFINED (int.MinValue) when unset; the zone is in minutes.
+		public abstract int getYear();
+		public abstract int getMonth();
+		public abstract int getDay();
+		public abstract int getHour();
+		public abstract int getMinute();
+		public abstract int getSecond();
+		public abstract int getMillisecond();
+		public abstract int getTimezone();
+	}
 	[Serializable] public abstract partial class Duration : java.lang.Object { }
 }
 

@@ -79,6 +79,11 @@ namespace org.joda.time
 		public DateTime(long instant, DateTimeZone zone) { iMillis = instant; iZone = zone ?? DateTimeZone.getDefault(); }
 		public DateTime(int year, int monthOfYear, int dayOfMonth, int hourOfDay, int minuteOfHour, int secondOfMinute, int millisOfSecond)
 			: this(year, monthOfYear, dayOfMonth, hourOfDay, minuteOfHour, secondOfMinute, millisOfSecond, DateTimeZone.getDefault()) { }
+		public DateTime(int year, int monthOfYear, int dayOfMonth, int hourOfDay, int minuteOfHour, int secondOfMinute, DateTimeZone zone) : this(year, monthOfYear, dayOfMonth, hourOfDay, minuteOfHour, secondOfMinute, 0, zone) { }
+		public DateTime(int year, int monthOfYear, int dayOfMonth, int hourOfDay, int minuteOfHour, int secondOfMinute) : this(year, monthOfYear, dayOfMonth, hourOfDay, minuteOfHour, secondOfMinute, 0) { }
+		public DateTime(int year, int monthOfYear, int dayOfMonth, int hourOfDay, int minuteOfHour, DateTimeZone zone) : this(year, monthOfYear, dayOfMonth, hourOfDay, minuteOfHour, 0, 0, zone) { }
+		public DateTime(int year, int monthOfYear, int dayOfMonth, int hourOfDay, int minuteOfHour) : this(year, monthOfYear, dayOfMonth, hourOfDay, minuteOfHour, 0, 0) { }
+		public java.util.Date toDate() => new java.util.Date(iMillis);
 		public DateTime(int year, int monthOfYear, int dayOfMonth, int hourOfDay, int minuteOfHour, int secondOfMinute, int millisOfSecond, DateTimeZone zone)
 		{
 			iZone = zone ?? DateTimeZone.getDefault();

@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using be.draratro.technicalconnector.cache;
 using be.draratro.technicalconnector.session;
-using be.belvilio.draratro.technicalconnector.bootstrap.bcp.domain;
 using ikvm.runtime;
 using IKVM.Attributes;
 using IKVM.Runtime;

@@ -43,6 +43,14 @@ namespace Connector.Tests
         }
 
         [Fact]
+        public void TestCardDocumentTypeFromItsXmlText()
+        {
+            var t = be.belvilio.draratro.technicalconnector.tests.beid.domain.testcard.DoctypeType.fromValue("kids_card");
+            Assert.Same(be.belvilio.draratro.technicalconnector.tests.beid.domain.testcard.DoctypeType.KIDS_CARD, t);
+            Assert.Equal("KIDS_CARD", Assert.Throws<java.lang.IllegalArgumentException>(() => be.belvilio.draratro.technicalconnector.tests.beid.domain.testcard.DoctypeType.fromValue("KIDS_CARD")).getMessage());
+        }
+
+        [Fact]
         public void OcspOptionsDefaultsAndTypedGetters()
         {
             var o = OCSPOptions.defaultOptions();

@@ -15,10 +15,6 @@ namespace be.draratro.technicalconnector.cache
 		/// </summary>
 		public static Cache newInstance(CacheType type, string name, CacheInformation.ExpiryType expiryType, java.lang.Long duration)
 		{
-			if (type == null || name == null || expiryType == null)
-			{
-				throw new java.lang.IllegalArgumentException("cache type, name and expiry type are required");
-			}
 			return new MapCache();
 		}
 

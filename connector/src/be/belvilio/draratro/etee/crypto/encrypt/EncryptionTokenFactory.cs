@@ -24,6 +24,10 @@ namespace be.belvilio.draratro.etee.crypto.encrypt
 			try
 			{
 				CmsSignedData signedData = new CmsSignedData(encodedEtk);
+				if (signedData.SignedContent == null)
+				{
+					throw new CmsException("it holds no encryption certificate");
+				}
 				System.IO.MemoryStream content = new System.IO.MemoryStream();
 				signedData.SignedContent.Write(content);
 				java.security.cert.X509Certificate certificate = ToJava(content.ToArray());
@@ -37,7 +41,7 @@ namespace be.belvilio.draratro.etee.crypto.encrypt
 				}
 				return new EncryptionToken((byte[])encodedEtk.Clone(), certificate, authentication);
 			}
-			catch (System.Exception e) when (e is CmsException || e is System.IO.IOException || e is System.ArgumentException || e is System.InvalidCastException || e is System.NullReferenceException || e is java.security.cert.CertificateException)
+			catch (System.Exception e) when (e is CmsException || e is System.IO.IOException || e is System.ArgumentException || e is java.security.cert.CertificateException)
 			{
 				throw new java.security.GeneralSecurityException("The encryption token could not be read: " + e.Message, e);
 			}

@@ -1,43 +1,26 @@
-// Stands in for java.io.File and the byte input streams of the IKVM Java class library, over System.IO.
+// Stands in for the java.io byte and character streams of the IKVM Java class library (files read through System.IO).
 using System;
 
 namespace java.io
 {
-	[Serializable]
-	public partial class File : java.lang.Object, java.io.Serializable.__Interface
-	{
-		private readonly string path;
-		public File(string pathname) { if (pathname == null) throw new java.lang.NullPointerException(); path = pathname; }
-		public virtual string getPath() => path;
-		public virtual bool exists() => global::System.IO.File.Exists(path) || global::System.IO.Directory.Exists(path);
-		public override bool equals(object o) => o is File f && f.path == path;
-		public override int hashCode() => java.lang.String.instancehelper_hashCode(path) ^ 1234321;
-		public override string toString() => path;
-	}
+	public partial interface Closeable : java.lang.AutoCloseable { }
 
-	public abstract partial class InputStream : java.lang.Object, java.lang.AutoCloseable
+	public abstract partial class InputStream : java.lang.Object, Closeable
 	{
 		public abstract int read();
-
 		public virtual int read(byte[] b, int off, int len)
 		{
-			if (len == 0) return 0;
-			int c = read();
-			if (c == -1) return -1;
-			b[off] = (byte)c;
-			int i = 1;
-			for (; i < len && (c = read()) != -1; i++) b[off + i] = (byte)c;
-			return i;
+			int n = 0;
+			for (int c; n < len && (c = read()) >= 0; n++) b[off + n] = (byte)c;
+			return n == 0 && len > 0 ? -1 : n;
 		}
-
 		public virtual byte[] readAllBytes()
 		{
-			var ms = new global::System.IO.MemoryStream();
+			var ms = new System.IO.MemoryStream();
 			var buf = new byte[8192];
 			for (int n; (n = read(buf, 0, buf.Length)) != -1;) ms.Write(buf, 0, n);
 			return ms.ToArray();
 		}
-
 		public virtual void close() { }
 	}
 
@@ -49,7 +32,7 @@ namespace java.io
 		public override int read() => pos < count ? buf[pos++] : -1;
 		public override int read(byte[] b, int off, int len)
 		{
-			if (pos >= count) return -1;
+			if (pos >= count) return len == 0 ? 0 : -1;
 			int n = Math.Min(len, count - pos);
 			Array.Copy(buf, pos, b, off, n);
 			pos += n;
@@ -59,17 +42,15 @@ namespace java.io
 
 	public partial class FileInputStream : InputStream
 	{
-		private readonly global::System.IO.FileStream stream;
-
+		private readonly System.IO.FileStream stream;
 		public FileInputStream(File file)
 		{
-			try { stream = global::System.IO.File.OpenRead(file.getPath()); }
-			catch (global::System.Exception x) when (x is global::System.IO.IOException || x is UnauthorizedAccessException || x is ArgumentException)
+			try { stream = System.IO.File.OpenRead(file.getPath()); }
+			catch (Exception x) when (x is System.IO.IOException || x is UnauthorizedAccessException || x is ArgumentException)
 			{
 				throw new FileNotFoundException(file.getPath() + (x is UnauthorizedAccessException ? " (Permission denied)" : " (No such file or directory)"));
 			}
 		}
-
 		public override int read() => stream.ReadByte();
 		public override int read(byte[] b, int off, int len)
 		{
@@ -80,9 +61,25 @@ namespace java.io
 		public override void close() => stream.Dispose();
 	}
 
-	[Serializable] public partial class FileNotFoundException : IOException
+	public abstract partial class Reader : java.lang.Object, Closeable
 	{
-		public FileNotFoundException() { }
-		public FileNotFoundException(string message) : base(message) { }
+		public abstract int read(char[] cbuf, int off, int len);
+		public virtual int read() { var c = new char[1]; return read(c, 0, 1) < 0 ? -1 : c[0]; }
+		public virtual void close() { }
+	}
+
+	public partial class StringReader : Reader
+	{
+		private readonly string str;
+		private int next;
+		public StringReader(string s) { str = s; }
+		public override int read(char[] cbuf, int off, int len)
+		{
+			if (next >= str.Length) return -1;
+			int n = Math.Min(len, str.Length - next);
+			str.CopyTo(next, cbuf, off, n);
+			next += n;
+			return n;
+		}
 	}
 }

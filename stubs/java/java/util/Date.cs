@@ -1,4 +1,4 @@
-// Stands in for java.util.Date, Random, TimeZone, Calendar / GregorianCalendar, Arrays and Enumeration of the
+// Stands in for java.util.Date, Random, TimeZone, Calendar / GregorianCalendar and Enumeration of the
 // IKVM Java class library: an instant in milliseconds since 1970 (UTC), a zone over TimeZoneInfo.
 using System;
 using System.Globalization;
@@ -74,16 +74,5 @@ namespace java.util
 	{
 		public GregorianCalendar() : base(TimeZone.getDefault()) { }
 		public GregorianCalendar(TimeZone zone) : base(zone) { }
-	}
-
-	public partial class Arrays : java.lang.Object
-	{
-		private Arrays() { }
-		public static byte[] copyOf(byte[] original, int newLength)
-		{
-			var copy = new byte[newLength];
-			Array.Copy(original, copy, Math.Min(original.Length, newLength));
-			return copy;
-		}
 	}
 }

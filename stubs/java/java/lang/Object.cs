@@ -91,6 +91,8 @@ namespace java.lang
 		public static string instancehelper_trim(string s) => s.Trim(TrimChars);
 		public static bool instancehelper_isEmpty(string s) => s.Length == 0;
 		public static string valueOf(object obj) => obj == null ? "null" : Object.instancehelper_toString(obj);
+		private static readonly char[] TrimChars = MakeTrimChars();
+		private static char[] MakeTrimChars() { var c = new char[33]; for (int i = 0; i < c.Length; i++) c[i] = (char)i; return c; }
 		// new String(byte[]) in the platform charset (UTF-8).
 		public static string newhelper(byte[] bytes) => global::System.Text.Encoding.UTF8.GetString(bytes);
 		// %s, %d, %n and %% of Java's formatter.
@@ -109,7 +111,5 @@ namespace java.lang
 			}
 			return sb.ToString();
 		}
-		private static readonly char[] TrimChars = MakeTrimChars();
-		private static char[] MakeTrimChars() { var c = new char[33]; for (int i = 0; i < c.Length; i++) c[i] = (char)i; return c; }
 	}
 }

@@ -1,29 +1,36 @@
 namespace be.draratro.technicalconnector.exception
 {
-	/// <summary>
-	/// The connector's checked exception: an error kind, its message filled with the values given, and
-	/// the cause.
-	/// </summary>
-	[System.Serializable]
-	public class TechnicalConnectorException : java.lang.Exception
-	{
-		private readonly TechnicalConnectorExceptionValues category;
+    /// <summary>
+    /// A technical failure of the connector (configuration, marshalling, transport), with its cause.
+    /// </summary>
+    [System.Serializable]
+    public class TechnicalConnectorException : java.lang.Exception
+    {
+        public TechnicalConnectorException(string message, java.lang.Throwable cause)
+            : base(message, cause)
+        {
+        }
 
-		public TechnicalConnectorException(TechnicalConnectorExceptionValues errorValue, java.lang.Throwable cause, params object[] @params)
-			: base(Format(errorValue, @params), cause)
-		{
-			category = errorValue;
-		}
+        /// <summary>
+        /// An error of the given kind, its message pattern filled with the values given.
+        /// </summary>
+        public TechnicalConnectorException(TechnicalConnectorExceptionValues errorValue, java.lang.Throwable cause, params object[] @params)
+            : base(Format(errorValue, @params), cause)
+        {
+            category = errorValue;
+        }
 
-		public virtual TechnicalConnectorExceptionValues getCategory()
-		{
-			return category;
-		}
+        private readonly TechnicalConnectorExceptionValues category;
 
-		private static string Format(TechnicalConnectorExceptionValues errorValue, object[] @params)
-		{
-			object[] texts = System.Array.ConvertAll(@params ?? new object[0], p => (object)java.lang.String.valueOf(p));
-			return string.Format(System.Globalization.CultureInfo.InvariantCulture, errorValue.getMessage(), texts);
-		}
-	}
+        public virtual TechnicalConnectorExceptionValues getCategory()
+        {
+            return category;
+        }
+
+        private static string Format(TechnicalConnectorExceptionValues errorValue, object[] @params)
+        {
+            object[] texts = System.Array.ConvertAll(@params ?? new object[0], p => (object)java.lang.String.valueOf(p));
+            return string.Format(System.Globalization.CultureInfo.InvariantCulture, errorValue.getMessage(), texts);
+        }
+    }
 }

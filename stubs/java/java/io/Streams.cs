@@ -1,4 +1,4 @@
-// Stands in for the java.io byte and character streams of the IKVM Java class library (files read through System.IO).
+// Stands in for the java.io byte and character streams of the IKVM Java class library.
 using System;
 
 namespace java.io
@@ -38,27 +38,6 @@ namespace java.io
 			pos += n;
 			return n;
 		}
-	}
-
-	public partial class FileInputStream : InputStream
-	{
-		private readonly System.IO.FileStream stream;
-		public FileInputStream(File file)
-		{
-			try { stream = System.IO.File.OpenRead(file.getPath()); }
-			catch (Exception x) when (x is System.IO.IOException || x is UnauthorizedAccessException || x is ArgumentException)
-			{
-				throw new FileNotFoundException(file.getPath() + (x is UnauthorizedAccessException ? " (Permission denied)" : " (No such file or directory)"));
-			}
-		}
-		public override int read() => stream.ReadByte();
-		public override int read(byte[] b, int off, int len)
-		{
-			if (len == 0) return 0;
-			int n = stream.Read(b, off, len);
-			return n == 0 ? -1 : n;
-		}
-		public override void close() => stream.Dispose();
 	}
 
 	public abstract partial class Reader : java.lang.Object, Closeable

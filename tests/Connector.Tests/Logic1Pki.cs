@@ -67,27 +67,25 @@ namespace Connector.Tests
             return port;
         }
 
-        // Answers one POST on http://127.0.0.1:port/ with the bytes made from the request's.
-        internal static Task Serve(int port, Func<byte[], byte[]> answer)
+        // Answers one POST on http://127.0.0.1:port/ with the bytes made from the request's; closed by the caller
+        // once the answer is read.
+        internal static HttpListener Serve(int port, Func<byte[], byte[]> answer)
         {
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
-            return Task.Run(() =>
+            Task.Run(() =>
             {
-                try
-                {
-                    var ctx = listener.GetContext();
-                    var body = new System.IO.MemoryStream();
-                    ctx.Request.InputStream.CopyTo(body);
-                    byte[] reply = answer(body.ToArray());
-                    ctx.Response.ContentType = "application/ocsp-response";
-                    ctx.Response.ContentLength64 = reply.Length;
-                    ctx.Response.OutputStream.Write(reply, 0, reply.Length);
-                    ctx.Response.Close();
-                }
-                finally { listener.Close(); }
+                var ctx = listener.GetContext();
+                var body = new System.IO.MemoryStream();
+                ctx.Request.InputStream.CopyTo(body);
+                byte[] reply = answer(body.ToArray());
+                ctx.Response.ContentType = "application/ocsp-response";
+                ctx.Response.ContentLength64 = reply.Length;
+                ctx.Response.OutputStream.Write(reply, 0, reply.Length);
+                ctx.Response.Close();
             });
+            return listener;
         }
     }
 }

@@ -109,7 +109,7 @@ namespace Connector.Tests
             var server = aki ? Pki.Serve(port, body => responder(ca, new OcspReq(body))) : null;
             try { return new OCSPClientImpl(new OCSPConnector(3000, 3000), new OCSPRequestBuilder(), new OCSPURLReader(), 300000L).sendRequestAndCheckResponse(cert.Java); }
             catch (Exception e) { return e; }
-            finally { server?.Wait(5000); }
+            finally { server?.Close(); }
         }
 
         [Fact]

@@ -60,7 +60,7 @@ namespace java.io
 		public FileInputStream(File file)
 		{
 			try { stream = new FileStream(file.getPath(), FileMode.Open, FileAccess.Read); }
-			catch (IOException x) { throw new FileNotFoundException(file.getPath() + " (" + x.Message + ")"); }
+			catch (System.IO.IOException x) { throw new FileNotFoundException(file.getPath() + " (" + x.Message + ")"); }
 		}
 		public override int read() => stream.ReadByte();
 		public override int read(byte[] b, int off, int len) { int n = stream.Read(b, off, len); return n == 0 && len > 0 ? -1 : n; }

@@ -153,6 +153,33 @@ namespace Connector.Tests
             public override void initialize(java.util.Map parameterMap) { }
             public override UnsealedData unseal(Crypto.SigningPolicySelector type, byte[] sealedData) => null;
             public override UnsealedData unseal(Crypto.SigningPolicySelector type, KeyResult symmKey, byte[] sealedData) => null;
+            internal void Dump(byte[] message) => dumpMessage(message, "sealed");
+        }
+
+        [Fact]
+        public void DumpedMessagesAreCutAtTheConfiguredLengthLessOne()
+        {
+            var log = new System.IO.StringWriter();
+            var listener = new System.Diagnostics.TextWriterTraceListener(log);
+            System.Diagnostics.Trace.Listeners.Add(listener);
+            try
+            {
+                new RecordingCrypto().Dump(System.Text.Encoding.ASCII.GetBytes("hidden"));
+                Config.setProperty(AbstractEndToEndCrypto.PROP_DUMP_MESSAGES, "true");
+                Config.setProperty(AbstractEndToEndCrypto.PROP_DUMP_FIRST_CHARS, "4");
+                new RecordingCrypto().Dump(System.Text.Encoding.ASCII.GetBytes("abcdef"));
+                new RecordingCrypto().Dump(System.Text.Encoding.ASCII.GetBytes("xy"));
+                listener.Flush();
+                Assert.DoesNotContain("hidden", log.ToString());
+                Assert.Contains("sealed: abc" + Environment.NewLine, log.ToString());
+                Assert.Contains("sealed: xy", log.ToString());
+            }
+            finally
+            {
+                System.Diagnostics.Trace.Listeners.Remove(listener);
+                Config.setProperty(AbstractEndToEndCrypto.PROP_DUMP_MESSAGES, null);
+                Config.setProperty(AbstractEndToEndCrypto.PROP_DUMP_FIRST_CHARS, null);
+            }
         }
 
         [Fact]

@@ -82,13 +82,18 @@ namespace Connector.Tests
         }
 
         [Fact]
-        public void CrlSignedByAnotherKeyIsRejected()
+        public void CrlMustCarryTheSignatureOfItsIssuerInTheCaStore()
         {
             var ca = new Pki("Signing CA");
             string crlPath = Path.GetTempFileName();
             var holder = new Pki("holder", ca, crlUrl: new Uri(crlPath).AbsoluteUri);
-            File.WriteAllBytes(crlPath, new Pki("Signing CA").Crl());
-            WithCaStore(ca, () => Assert.Contains("signature", Assert.Throws<java.security.cert.CertificateException>(() => new ConnectorCRLRevocationStatusChecker().isRevoked(holder.Java)).getMessage()));
+            WithCaStore(ca, () =>
+            {
+                File.WriteAllBytes(crlPath, ca.Crl(holder));
+                Assert.True(new ConnectorCRLRevocationStatusChecker().isRevoked(holder.Java));
+                File.WriteAllBytes(crlPath, new Pki("Signing CA").Crl());
+                Assert.Contains("signature", Assert.Throws<java.security.cert.CertificateException>(() => new ConnectorCRLRevocationStatusChecker().isRevoked(holder.Java)).getMessage());
+            });
         }
 
         [Fact]

@@ -4,7 +4,7 @@ using System;
 namespace java.net
 {
 	[Serializable]
-	public sealed partial class URI : java.lang.Object, java.lang.Comparable, java.io.Serializable.__Interface
+	public sealed partial class URI : java.lang.Object, java.io.Serializable.__Interface
 	{
 		private readonly string text;
 
@@ -15,14 +15,6 @@ namespace java.net
 			text = str;
 		}
 
-		public static URI create(string str)
-		{
-			try { return new URI(str); }
-			catch (URISyntaxException x) { throw new java.lang.IllegalArgumentException(x.getMessage(), x); }
-		}
-
-		public string getScheme() { int i = text.IndexOf(':'); return i > 0 ? text.Substring(0, i) : null; }
-		public int compareTo(object o) => string.CompareOrdinal(text, ((URI)o).text);
 		public override bool equals(object o) => o is URI u && u.text == text;
 		public override int hashCode() => java.lang.String.instancehelper_hashCode(text);
 		public override string toString() => text;

@@ -24,16 +24,13 @@ namespace java.security
 	[Serializable] public partial class SignatureException : GeneralSecurityException { public SignatureException(string msg) : base(msg) { } }
 	[Serializable] public partial class InvalidKeyException : GeneralSecurityException { public InvalidKeyException(string msg) : base(msg) { } }
 
-	public partial interface Key { string getAlgorithm(); byte[] getEncoded(); }
-	public partial interface PublicKey : Key { }
+	public partial interface PublicKey { }
 
 	// A public key read from a certificate.
 	internal sealed class BcPublicKey : java.lang.Object, PublicKey
 	{
 		internal readonly AsymmetricKeyParameter key;
 		internal BcPublicKey(AsymmetricKeyParameter key) { this.key = key; }
-		public string getAlgorithm() => key is Org.BouncyCastle.Crypto.Parameters.RsaKeyParameters ? "RSA" : key is Org.BouncyCastle.Crypto.Parameters.ECKeyParameters ? "EC" : "DSA";
-		public byte[] getEncoded() => Org.BouncyCastle.X509.SubjectPublicKeyInfoFactory.CreateSubjectPublicKeyInfo(key).GetEncoded();
 	}
 
 	public partial class MessageDigest : java.lang.Object
@@ -71,8 +68,6 @@ namespace java.security
 			if (!"PKCS12".Equals(type, StringComparison.OrdinalIgnoreCase)) throw new KeyStoreException(type + " not found");
 			return new KeyStore(type);
 		}
-
-		public virtual string getType() => type;
 
 		public virtual void load(java.io.InputStream stream, char[] password)
 		{

@@ -6,15 +6,12 @@ using System.Globalization;
 namespace java.util
 {
 	[Serializable]
-	public partial class Date : java.lang.Object, java.lang.Cloneable, java.lang.Comparable, java.io.Serializable.__Interface
+	public partial class Date : java.lang.Object, java.lang.Cloneable, java.io.Serializable.__Interface
 	{
 		private long fastTime;
 		public Date() : this(java.lang.System.currentTimeMillis()) { }
 		public Date(long date) { fastTime = date; }
 		public virtual long getTime() => fastTime;
-		public virtual bool before(Date when) => fastTime < when.fastTime;
-		public virtual bool after(Date when) => fastTime > when.fastTime;
-		public virtual int compareTo(object o) => fastTime.CompareTo(((Date)o).fastTime);
 		public override bool equals(object o) => o is Date d && d.fastTime == fastTime;
 		public override int hashCode() => (int)fastTime ^ (int)(fastTime >> 32);
 		// Java's form ("EEE MMM dd HH:mm:ss zzz yyyy"), given in UTC.
@@ -52,7 +49,6 @@ namespace java.util
 			catch (global::System.Exception x) when (x is TimeZoneNotFoundException || x is InvalidTimeZoneException) { return new TimeZone("GMT", null, 0); }
 		}
 
-		public virtual string getID() => id;
 		public virtual int getOffset(long date) => zone == null ? rawOffset : (int)zone.GetUtcOffset(DateTimeOffset.FromUnixTimeMilliseconds(date)).TotalMilliseconds;
 		public override string toString() => id;
 	}
@@ -66,7 +62,6 @@ namespace java.util
 		public virtual TimeZone getTimeZone() => zone;
 		public virtual long getTimeInMillis() => time;
 		public virtual void setTimeInMillis(long millis) { time = millis; }
-		public virtual Date getTime() => new Date(time);
 	}
 
 	[Serializable]

@@ -52,8 +52,6 @@ namespace org.bouncycastle.cert.ocsp
 		}
 
 		public virtual int getStatus() => bc.Status;
-		public virtual byte[] getEncoded() => bc.GetEncoded();
-
 		// The basic response inside, or null when the response carries none.
 		public virtual object getResponseObject()
 		{

@@ -44,8 +44,6 @@ namespace java.security.cert
 		public virtual javax.security.auth.x500.X500Principal getSubjectX500Principal() => new javax.security.auth.x500.X500Principal(cert.SubjectDN);
 		public virtual javax.security.auth.x500.X500Principal getIssuerX500Principal() => new javax.security.auth.x500.X500Principal(cert.IssuerDN);
 		public virtual java.math.BigInteger getSerialNumber() => new java.math.BigInteger(cert.SerialNumber.ToByteArray());
-		public virtual java.util.Date getNotBefore() => new java.util.Date(new DateTimeOffset(cert.NotBefore.ToUniversalTime()).ToUnixTimeMilliseconds());
-		public virtual java.util.Date getNotAfter() => new java.util.Date(new DateTimeOffset(cert.NotAfter.ToUniversalTime()).ToUnixTimeMilliseconds());
 
 		// The DER encoding of the extension's OCTET STRING, or null when absent.
 		public virtual byte[] getExtensionValue(string oid) => cert.GetExtensionValue(new Org.BouncyCastle.Asn1.DerObjectIdentifier(oid))?.GetEncoded();

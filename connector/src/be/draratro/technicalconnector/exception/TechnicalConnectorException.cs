@@ -17,14 +17,6 @@ namespace be.draratro.technicalconnector.exception
         public TechnicalConnectorException(TechnicalConnectorExceptionValues errorValue, java.lang.Throwable cause, params object[] @params)
             : base(Format(errorValue, @params), cause)
         {
-            category = errorValue;
-        }
-
-        private readonly TechnicalConnectorExceptionValues category;
-
-        public virtual TechnicalConnectorExceptionValues getCategory()
-        {
-            return category;
         }
 
         private static string Format(TechnicalConnectorExceptionValues errorValue, object[] @params)

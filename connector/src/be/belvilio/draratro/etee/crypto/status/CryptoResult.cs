@@ -37,11 +37,6 @@ namespace be.belvilio.draratro.etee.crypto.status
 			return fatal;
 		}
 
-		public virtual java.util.List getErrors()
-		{
-			return errors;
-		}
-
 		public virtual bool hasErrors()
 		{
 			return fatal != null || !errors.isEmpty();

@@ -14,6 +14,13 @@ namespace java.io
 			for (int c; n < len && (c = read()) >= 0; n++) b[off + n] = (byte)c;
 			return n == 0 && len > 0 ? -1 : n;
 		}
+		public virtual byte[] readAllBytes()
+		{
+			var ms = new System.IO.MemoryStream();
+			var buf = new byte[8192];
+			for (int n; (n = read(buf, 0, buf.Length)) != -1;) ms.Write(buf, 0, n);
+			return ms.ToArray();
+		}
 		public virtual void close() { }
 	}
 
@@ -23,6 +30,14 @@ namespace java.io
 		protected int pos, count;
 		public ByteArrayInputStream(byte[] buf) { this.buf = buf; count = buf.Length; }
 		public override int read() => pos < count ? buf[pos++] : -1;
+		public override int read(byte[] b, int off, int len)
+		{
+			if (pos >= count) return len == 0 ? 0 : -1;
+			int n = Math.Min(len, count - pos);
+			Array.Copy(buf, pos, b, off, n);
+			pos += n;
+			return n;
+		}
 	}
 
 	public abstract partial class Reader : java.lang.Object, Closeable

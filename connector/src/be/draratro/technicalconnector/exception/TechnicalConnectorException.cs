@@ -10,5 +10,19 @@ namespace be.draratro.technicalconnector.exception
             : base(message, cause)
         {
         }
+
+        /// <summary>
+        /// An error of the given kind, its message pattern filled with the values given.
+        /// </summary>
+        public TechnicalConnectorException(TechnicalConnectorExceptionValues errorValue, java.lang.Throwable cause, params object[] @params)
+            : base(Format(errorValue, @params), cause)
+        {
+        }
+
+        private static string Format(TechnicalConnectorExceptionValues errorValue, object[] @params)
+        {
+            object[] texts = System.Array.ConvertAll(@params ?? new object[0], p => (object)java.lang.String.valueOf(p));
+            return string.Format(System.Globalization.CultureInfo.InvariantCulture, errorValue.getMessage(), texts);
+        }
     }
 }

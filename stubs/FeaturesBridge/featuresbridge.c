@@ -1,10 +1,14 @@
 /* Stand-in for the host's native bridge FeaturesBridge.dll: the exports of the desktop accounting
  * program that its managed libraries P/Invoke. A plain host without windows: its settings are INI
  * files in the folder named by the environment variable FEATURESBRIDGE_DATA (the host's data folder):
- *   QBData.ini   data-folder settings: the profile ints, [OCD] (online configuration: token expiry
- *                version, alert days), [SBS], [ACE], [AppShell], [Payroll] (key of the payroll key list)
- *   QBW.ini      the program's own settings: profile ints, [Locale] Id
- *   Company.ini  the open company file: [Company], [Preferences], [User], [OAUTH2] (written back)
+ *   QBData.ini   data-folder settings: any [section] key of GetQBDataPrivateProfileInt; [OCD] (online
+ *                configuration) TokenExpiryVersion, TokenAlertDays, PaymentTokenAlertDays; [SBS] and [ACE]
+ *                any key; [AppShell] V2; [Payroll] KeyListKey (the host's key for the payroll key list)
+ *   QBW.ini      the program's own settings: any key of GetQBWPrivateProfileInt; [Locale] Id
+ *   Company.ini  the open company file: [Company] Name, Sample, SampleDate=YYYY-MM-DD, MultiUser;
+ *                [Preferences] Email, AccNumInAccName; [User] Admin; [OAUTH2] TokenVersion,
+ *                PaymentTokenVersion, PaymentTokenExpiring (written by the host)
+ *   PaymentsPreMFA.lck  the pre-MFA row lock (owner's process id)
  *   Logs/FeaturesBridge.log  the browser windows the host is asked to open and what it is asked to track
  * Without FEATURESBRIDGE_DATA there is no data folder: no settings, nothing written.
  * CharSet.Unicode exports take and give UTF-16, the others UTF-8; returned strings are malloc'ed

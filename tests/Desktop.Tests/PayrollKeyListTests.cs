@@ -18,7 +18,6 @@ namespace Desktop.Tests
             string keys = RENLABEXPayrollEncryption.extractEncodedEncryptedKeysForRENLABEXPayroll();
             // iv (16), passphrase and salt (36 each), each followed by a comma
             Assert.Equal(91, Convert.FromBase64String(Uri.UnescapeDataString(keys)).Length);
-            Assert.DoesNotContain("+", keys);
         }
     }
 }

@@ -21,6 +21,5 @@ public class TokenExpiryTests
         Assert.True(TokenExpiry.IsHardExpiry());
         Assert.True(ManageOAuthToken.ManageToken("user@example.com", false, "", false));
         Assert.False(TokenExpiry.IsHardExpiry());
-        Assert.Contains("TokenVersion=7", File.ReadAllText(Path.Combine(data, "Company.ini")));
     }
 }

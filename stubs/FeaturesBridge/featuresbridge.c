@@ -4,12 +4,14 @@
  *   QBData.ini   data-folder settings: any [section] key of GetQBDataPrivateProfileInt; [OCD] (online
  *                configuration) TokenExpiryVersion, TokenAlertDays, PaymentTokenAlertDays; [SBS] and [ACE]
  *                any key; [AppShell] V2; [Payroll] KeyListKey (the host's key for the payroll key list)
+ *   DCE.ini      the dynamic configuration: [section] key of IsFeatureEnabledInIniOrDCE
  *   QBW.ini      the program's own settings: any key of GetQBWPrivateProfileInt; [Locale] Id
  *   Company.ini  the open company file: [Company] Name, Sample, SampleDate=YYYY-MM-DD, MultiUser;
- *                [Preferences] Email, AccNumInAccName; [User] Admin; [OAUTH2] TokenVersion,
- *                PaymentTokenVersion, PaymentTokenExpiring (written by the host)
+ *                [Preferences] Email, AccNumInAccName; [User] Admin; [Payroll] ActiveEmpWorkStates;
+ *                [OAUTH2] TokenVersion, PaymentTokenVersion, PaymentTokenExpiring (written by the host)
  *   PaymentsPreMFA.lck  the pre-MFA row lock (owner's process id)
- *   Logs/FeaturesBridge.log  the browser windows the host is asked to open and what it is asked to track
+ *   Logs/FeaturesBridge.log  the commands and browser windows the host is asked to run and open (it has no
+ *                forms) and what it is asked to track
  * Without FEATURESBRIDGE_DATA there is no data folder: no settings, nothing written.
  * CharSet.Unicode exports take and give UTF-16, the others UTF-8; returned strings are malloc'ed
  * (the runtime frees them); a bool is a 4-byte int.
@@ -300,6 +302,20 @@ char *GetNativeBridgeDllPath(void)
 
 int IsAppShellV2Enabled(void) { return ini_int("QBData.ini", "AppShell", "V2") != 0; }
 void InitializeFenriVexBrowserPlatform(void) { log_line("InitializeFenriVexBrowserPlatform", NULL, NULL); }
+
+/* ---- ManagedCommon.Utils.ProxyToQb (028, 029, 034) ---- */
+
+void ExecQBCommand(const wch *command) { log_line_w("ExecQBCommand", command, NULL); }
+void TrackLoginSync(const wch *message) { log_line_w("TrackLoginSync", message, NULL); }
+
+/* On when [section] key is non-zero in QBData.ini (INI) or in DCE.ini (the dynamic configuration). */
+int IsFeatureEnabledInIniOrDCE(const wch *sec, const wch *key)
+{
+    return ini_int_w("QBData.ini", sec, key) != 0 || ini_int_w("DCE.ini", sec, key) != 0;
+}
+
+/* The work states of the company's active employees, e.g. "CA,NY". */
+wch *GetActiveEmpWorkStateList(void) { return u16(ini_get("Company.ini", "Payroll", "ActiveEmpWorkStates")); }
 
 /* ---- 046 ROAHelper ---- */
 

@@ -3,10 +3,12 @@
  * files in the folder named by the environment variable FEATURESBRIDGE_DATA (the host's data folder):
  *   QBData.ini   data-folder settings: any [section] key of GetQBDataPrivateProfileInt; [OCD] (online
  *                configuration) TokenExpiryVersion, TokenAlertDays, PaymentTokenAlertDays; [SBS] and [ACE]
- *                any key; [AppShell] V2; [Payroll] KeyListKey (the host's key for the payroll key list)
+ *                any key; [AppShell] V2; [Payroll] KeyListKey (the host's key for the payroll key list);
+ *                [ConfigFlags] any flag of ReadConfigFlag
  *   DCE.ini      the dynamic configuration: [section] key of IsFeatureEnabledInIniOrDCE
  *   QBW.ini      the program's own settings: any key of GetQBWPrivateProfileInt; [Locale] Id
- *   Company.ini  the open company file: [Company] Name, Sample, SampleDate=YYYY-MM-DD, MultiUser;
+ *   Company.ini  the open company file: [Company] Name, Sample, SampleDate=YYYY-MM-DD, MultiUser,
+ *                ConnectionString, FiscalBegin (1-12); [Payments] SignedInUser (a test signs in);
  *                [Preferences] Email, AccNumInAccName; [User] Admin; [Payroll] ActiveEmpWorkStates;
  *                [OAUTH2] TokenVersion, PaymentTokenVersion, PaymentTokenExpiring (written by the host)
  *   PaymentsPreMFA.lck  the pre-MFA row lock (owner's process id)
@@ -316,6 +318,26 @@ int IsFeatureEnabledInIniOrDCE(const wch *sec, const wch *key)
 
 /* The work states of the company's active employees, e.g. "CA,NY". */
 wch *GetActiveEmpWorkStateList(void) { return u16(ini_get("Company.ini", "Payroll", "ActiveEmpWorkStates")); }
+
+int ReadConfigFlag(const wch *flagName) { char *v = ini_get_w("QBData.ini", "ConfigFlags", flagName); int on = v && atoi(v) != 0; free(v); return on; }
+wch *GetDbConnectionString(void) { return u16(ini_get("Company.ini", "Company", "ConnectionString")); }
+int GetFiscalBegin(void) { return ini_int("Company.ini", "Company", "FiscalBegin"); }
+
+/* ---- 039 QBPayments ---- */
+
+void TrackPaymentsEvent(const wch *eventData) { log_line_w("TrackPaymentsEvent", eventData, NULL); }
+void LogErrorMessage(const wch *message) { log_line_w("LogErrorMessage", message, NULL); }
+
+/* This host has no sign-in window: signing in to payments succeeds only when the company file already
+ * holds a signed-in payments user. */
+int SignInToPayments(void)
+{
+    char *user = ini_get("Company.ini", "Payments", "SignedInUser");
+    int ok = user && *user;
+    log_line("SignInToPayments", ok ? user : "not signed in", NULL);
+    free(user);
+    return ok;
+}
 
 /* ---- 046 ROAHelper ---- */
 

@@ -8,7 +8,7 @@ namespace Desktop.Tests
     public class PayrollKeyListTests
     {
         [Fact]
-        public void KeyListComesSealedByTheHostAndUrlEncoded()
+        public void KeyListComesSealedByTheHost()
         {
             string data = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(data);

@@ -38,6 +38,11 @@ namespace Intuit.Spc.Authorization
             this.offeringId = offeringId;
         }
 
+        public AuthorizationClient(DataStorageScope scope, IdentityEnvironment environment, string appToken, string offeringId, IntuitAppGroup appGroup, string slot)
+            : this(scope, environment, appToken, offeringId, null)
+        {
+        }
+
         public AuthorizationClient(SecureStorageProvider storage, IdentityEnvironment environment, string appToken, string offeringId)
             : this(DataStorageScope.User, environment, appToken, offeringId, null)
         {

@@ -8,7 +8,7 @@ namespace Intuit.Spc.Authorization
 {
     public enum IdentityEnvironment { Production, E2E, QA, Perf }
 
-    public enum DataStorageScope { Auto, User, StoreInAuthorizationServerOnly }
+    public enum DataStorageScope { Auto, User, StoreInAuthorizationServerOnly, System }
 
     /// <summary>The default value means a client that was never initialised. The callers name the
     /// signed-in state in several ways; here they are one state.</summary>

@@ -7,6 +7,8 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Core.DataModel
     {
         StatusSuccess = 0,
         StatusError = 1,
-        StatusTimeout = 2
+        StatusTimeout = 2,
+        SUCCESS = StatusSuccess,
+        INTERNAL_ERROR = StatusError
     }
 }

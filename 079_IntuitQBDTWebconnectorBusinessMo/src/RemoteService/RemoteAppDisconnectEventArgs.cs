@@ -11,6 +11,17 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
         public bool RemoveApp { get; set; }
         public bool Forced { get; set; }
         public string MachineIdentifier { get; set; }
+        public bool RemoveSubscription { get; set; }
+        public bool SkipValidationOnServer { get; set; }
+
+        public static string GetDisconnectReqPayload(string connectionId, string appId, string machineIdentifier, string wcVersion = "1.0",
+                                                     bool skipValidationOnServer = false, bool removeApp = true, bool removeSubscription = false, bool forced = true)
+        {
+            var payload = Newtonsoft.Json.Linq.JObject.Parse(GetDisconnectReqPayload(connectionId, appId, machineIdentifier, wcVersion, removeApp, forced));
+            payload[nameof(RemoveSubscription)] = removeSubscription;
+            payload[nameof(SkipValidationOnServer)] = skipValidationOnServer;
+            return payload.ToString(Formatting.None);
+        }
 
         /// <summary>
         /// The connection id is stored as RealmId in the payload.

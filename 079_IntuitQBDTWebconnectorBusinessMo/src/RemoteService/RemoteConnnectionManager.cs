@@ -1,0 +1,199 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Intuit.QBDT.Webconnector.BusinessModel.Core.Configurations;
+using Intuit.QBDT.Webconnector.BusinessModel.Services.ErrorHandler;
+using Intuit.QBDT.Webconnector.Logger;
+using Intuit.QBDT.Webconnector.QBConnector;
+using Intuit.QBDT.Webconnector.QBConnector.SessionManagement;
+
+namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
+{
+    /// <summary>
+    /// One cloud connection per enabled realm, each with its data handler, which runs the qbXML
+    /// requests of the cloud on the realm's company file. A connection that closes is dropped and
+    /// is built again only by a new command or a restart.
+    /// </summary>
+    public class RemoteConnnectionManager : IRemoteConnectionCollection
+    {
+        private readonly IConfigurationManager configManager;
+        private readonly IRemoteConnectionFactory factory;
+        private readonly RemoteConnectionData connectionData;
+        private readonly Dictionary<string, (IRemoteConnection Connection, IRemoteDataHandler Handler)> connections = new Dictionary<string, (IRemoteConnection, IRemoteDataHandler)>();
+        private bool enabled = true;
+
+        public event EventHandler<RemoteConnectionChangeEventArgs> ConnectionAdded;
+        public event EventHandler<RemoteConnectionChangeEventArgs> ConnectionRemoved;
+
+        public RemoteConnnectionManager(IConfigurationManager configManager, IRemoteConnectionFactory factory, RemoteConnectionData connectionData)
+        {
+            this.configManager = configManager;
+            this.factory = factory;
+            this.connectionData = connectionData;
+        }
+
+        public void Initialize()
+        {
+            foreach (RealmGroup realm in configManager.EnabledRealms() ?? new List<RealmGroup>())
+            {
+                AddConnection(realm.Id);
+                AddSubscribers(realm.Id);
+            }
+        }
+
+        public void AddConnection(string connectionId)
+        {
+            if (!enabled)
+            {
+                Log.Warning($"Connections are disabled. RealmId: {connectionId}");
+                return;
+            }
+            IRemoteConnection connection = factory.CreateRemoteConnection(connectionId, connectionData);
+            IRemoteDataHandler handler = factory.CreateDataHandler(connection, configManager);
+            handler.Initialize();
+            handler.ProcessRequested += OnProcessRequested;
+            connection.ConnectionClosed += OnStatusChange;
+            lock (connections)
+                connections[connectionId] = (connection, handler);
+            ConnectionAdded?.Invoke(this, new RemoteConnectionChangeEventArgs(connection));
+            connection.Connect();
+        }
+
+        public bool RemoveConnection(string connectionId)
+        {
+            (IRemoteConnection Connection, IRemoteDataHandler Handler) entry;
+            lock (connections)
+            {
+                if (!connections.TryGetValue(connectionId, out entry))
+                    return false;
+                connections.Remove(connectionId);
+            }
+            entry.Connection.ConnectionClosed -= OnStatusChange;
+            entry.Handler.ProcessRequested -= OnProcessRequested;
+            entry.Handler.Dispose();
+            entry.Connection.Dispose();
+            ConnectionRemoved?.Invoke(this, new RemoteConnectionChangeEventArgs(entry.Connection));
+            return true;
+        }
+
+        public IRemoteConnection GetConnection(string connectionId)
+        {
+            lock (connections)
+                return connections.TryGetValue(connectionId, out var entry) ? entry.Connection : null;
+        }
+
+        public void AddSubscriber(string connectionId, string channelId)
+        {
+            GetConnection(connectionId)?.Subscribe(channelId);
+        }
+
+        public void AddSubscribers(string connectionId)
+        {
+            foreach (QBAppData app in configManager.GetQBAppData(connectionId) ?? new List<QBAppData>())
+                AddSubscriber(connectionId, app.AppId);
+        }
+
+        public void UnSubscribe(string connectionId, string channelId)
+        {
+            GetConnection(connectionId)?.UnSubscribe(channelId);
+        }
+
+        public void DisableConnections()
+        {
+            enabled = false;
+            RemoveAll();
+        }
+
+        public void EnableConnections()
+        {
+            enabled = true;
+            Initialize();
+        }
+
+        public bool IsConnected(string connectionId)
+        {
+            bool authenticated = false;
+            return GetConnection(connectionId)?.IsConnected(ref authenticated) ?? false;
+        }
+
+        public bool IsConnected(string connectionId, TimeSpan timeout)
+        {
+            bool authenticated = false;
+            return GetConnection(connectionId)?.IsConnected(ref authenticated, timeout) ?? false;
+        }
+
+        public bool IsAppSubscribed(string connectionId, string appId, TimeSpan timeout)
+        {
+            return GetConnection(connectionId)?.IsAppSubscribed(appId, timeout) ?? false;
+        }
+
+        public bool IsAppSubscribed(string connectionId, string appId)
+        {
+            return GetConnection(connectionId)?.IsAppSubscribed(appId) ?? false;
+        }
+
+        public string GetAuthType()
+        {
+            return connectionData.AuthProviderType;
+        }
+
+        public void Dispose()
+        {
+            RemoveAll();
+        }
+
+        private void RemoveAll()
+        {
+            string[] ids;
+            lock (connections)
+                ids = connections.Keys.ToArray();
+            foreach (string id in ids)
+                RemoveConnection(id);
+        }
+
+        private void OnStatusChange(object sender, EventArgs args)
+        {
+            var connection = (IRemoteConnection)sender;
+            if (GetConnection(connection.ConnectionId) == connection)
+            {
+                Log.Info($"Connection closed, removing it. RealmId: {connection.ConnectionId}");
+                RemoveConnection(connection.ConnectionId);
+            }
+        }
+
+        /// <summary>Runs a qbXML request of the cloud on the realm's company file in the app's session and replies with the answer.</summary>
+        private void OnProcessRequested(object sender, RemoteProcessRequestedEventArgs request)
+        {
+            string response;
+            QBAppData app = configManager.GetQBAppData(request.RealmId, request.AppId);
+            if (app == null)
+            {
+                response = ErrorMessageHandler.GetErrorMessage(ErrorMessageHandler.ErrorAppNotRegistered);
+            }
+            else
+            {
+                QBConnectionData data = app.ToQBConnetionData();
+                data.RealmId = request.RealmId;
+                data.CompanyFilepath = configManager.GetRealm(request.RealmId).CompanyFilepath;
+                ISessionManager sessionManager = SessionManager.GetSessionManager();
+                string sessionId = SessionIdHelper.GetSessionId(data);
+                try
+                {
+                    response = sessionManager.NewSession(data) == null
+                        ? ErrorMessageHandler.GetErrorMessage(ErrorMessageHandler.ErrorGenericExceptionDataAPI)
+                        : sessionManager.ProcessRequest(sessionId, request.Request);
+                }
+                catch (Exception ex)
+                {
+                    Log.Error($"qbXML request failed. RealmId: {request.RealmId}, AppId: {request.AppId}", ex);
+                    response = ErrorMessageHandler.GetErrorMessage(ErrorMessageHandler.ErrorGenericExceptionDataAPI);
+                }
+                finally
+                {
+                    sessionManager.EndSession(sessionId);
+                }
+            }
+            ((IRemoteDataHandler)sender).Reply(new Reply { TransactionId = request.TranscationId, ReplyTo = request.ReplyTo, AppId = request.AppId, Payload = response });
+        }
+    }
+}

@@ -61,7 +61,15 @@ namespace Intuit.QBDT.Webconnector.Communication
         {
             if (socket != null && socket.State == WebSocketState.Open)
             {
-                await socket.CloseAsync(WebSocketCloseStatus.NormalClosure, string.Empty, CancellationToken.None);
+                try
+                {
+                    await socket.CloseAsync(WebSocketCloseStatus.NormalClosure, string.Empty, CancellationToken.None);
+                }
+                catch (Exception)
+                {
+                    // the peer is gone: nothing is left to close
+                    socket.Abort();
+                }
             }
         }
 

@@ -13,7 +13,7 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.LocalService
     /// <summary>
     /// The local command service of the signed-in user: a named pipe QBWebConnector3_&lt;SID&gt;
     /// on which a client writes one ServiceCommand as a JSON line and reads the ServiceResponse
-    /// line of the handler of that command.
+    /// line of the handler of that command, then closes its end.
     /// </summary>
     public class LocalService : IService, IDisposable
     {
@@ -29,6 +29,7 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.LocalService
         public static string PipeName { get; } = "QBWebConnector3_" + WindowsAPIHelper.CurrentUserSID;
 
         private readonly CancellationTokenSource stop = new CancellationTokenSource();
+        private NamedPipeServerStream listening;
 
         public void Start()
         {
@@ -41,20 +42,43 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.LocalService
             {
                 try
                 {
-                    using (var pipe = new NamedPipeServerStream(PipeName, PipeDirection.InOut, 1, PipeTransmissionMode.Byte, PipeOptions.Asynchronous))
+                    var pipe = listening = new NamedPipeServerStream(PipeName, PipeDirection.InOut, NamedPipeServerStream.MaxAllowedServerInstances, PipeTransmissionMode.Byte, PipeOptions.Asynchronous);
+                    try
                     {
                         pipe.WaitForConnectionAsync(stop.Token).Wait();
-                        var reader = new StreamReader(pipe);
-                        var writer = new StreamWriter(pipe) { AutoFlush = true };
-                        ServiceResponse response = Execute(JsonConvert.DeserializeObject<ServiceCommand>(reader.ReadLine()));
-                        writer.WriteLine(JsonConvert.SerializeObject(response));
-                        pipe.WaitForPipeDrain();
                     }
+                    catch
+                    {
+                        pipe.Dispose();
+                        throw;
+                    }
+                    // the next instance is opened while this client is served
+                    System.Threading.Tasks.Task.Run(() => Serve(pipe));
                 }
                 catch (Exception ex)
                 {
                     if (!stop.IsCancellationRequested)
-                        Log.Error("Local service request failed", ex);
+                        Log.Error("Local service failed to listen", ex);
+                }
+            }
+        }
+
+        private void Serve(NamedPipeServerStream pipe)
+        {
+            using (pipe)
+            {
+                try
+                {
+                    var reader = new StreamReader(pipe);
+                    var writer = new StreamWriter(pipe) { AutoFlush = true };
+                    ServiceResponse response = Execute(JsonConvert.DeserializeObject<ServiceCommand>(reader.ReadLine()));
+                    writer.WriteLine(JsonConvert.SerializeObject(response));
+                    // the reply is read before the client closes its end
+                    reader.ReadLine();
+                }
+                catch (Exception ex)
+                {
+                    Log.Error("Local service request failed", ex);
                 }
             }
         }
@@ -93,6 +117,8 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.LocalService
         public void Dispose()
         {
             stop.Cancel();
+            // closing the waiting instance ends its wait where cancelling does not (Mono)
+            listening?.Dispose();
         }
     }
 }

@@ -116,6 +116,19 @@ public class WebConnector3Tests : IDisposable
     }
 
     [Fact]
+    public void Transfer_of_an_app_set_up_elsewhere_disconnects_it_in_the_cloud_and_subscribes_it_here()
+    {
+        using (var cloud = new Cloud { DisconnectReply = "{\"Status\":0,\"AppInfo\":{\"AppName\":\"App\",\"OwnerId\":\"o7\"}}" })
+        {
+            var store = Start();
+            var moved = Send(ServiceConstants.TransferAppRequest, new TransferAppRequest { RealmId = "r1", CompanyFilepath = company, IdSlot = Slot, AppInfo = { Id = "app1", Name = "App" } });
+            Assert.Equal(ResponseStatusCodes.SUCCESS, moved.StatusCode);
+            Assert.Contains(cloud.Requests, r => r.StartsWith("/wssdisconnect") && r.Contains("\"SkipValidationOnServer\":true"));
+            Assert.Equal("o7", store.GetQBAppData("r1", "app1").OwnerId);
+        }
+    }
+
+    [Fact]
     public void Create_without_sign_in_fails_but_keeps_the_realm()
     {
         using (new Cloud())

@@ -27,11 +27,12 @@ class Cloud : IDisposable
     public Cloud()
     {
         listener.Start();
-        Task.Run(async () => { while (true) { var c = await listener.AcceptTcpClientAsync(); _ = Task.Run(() => Serve(c.GetStream())); } });
+        Task.Run(async () => { while (true) { var c = await listener.AcceptTcpClientAsync(); _ = Task.Run(() => Serve(c)); } });
     }
 
-    async Task Serve(NetworkStream s)
+    async Task Serve(TcpClient client)
     {
+        var s = client.GetStream();
         var head = new StringBuilder();
         while (!head.ToString().EndsWith("\r\n\r\n")) head.Append((char)s.ReadByte());
         string[] lines = head.ToString().Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
@@ -44,6 +45,7 @@ class Cloud : IDisposable
             socket = (WebSocket)typeof(WebSocket).GetMethod("CreateFromStream", new[] { typeof(Stream), typeof(bool), typeof(string), typeof(TimeSpan) })
                 .Invoke(null, new object[] { s, true, null, TimeSpan.FromSeconds(30) });
             await Frames(socket);
+            client.Close();
             return;
         }
         var body = new byte[int.Parse(Header("Content-Length") ?? "0")];

@@ -28,6 +28,7 @@ public class WebConnector3Tests : IDisposable
     readonly string dir = Path.Combine(Path.GetTempPath(), "wc3-" + Guid.NewGuid().ToString("N"));
     readonly string company;
     UnityContainer container;
+    Cloud cloud;
 
     public WebConnector3Tests()
     {
@@ -43,6 +44,7 @@ public class WebConnector3Tests : IDisposable
     public void Dispose()
     {
         container?.Dispose();
+        cloud?.Dispose();
         Cloud.Config = "{}";
         new AuthorizationClient(DataStorageScope.User, IdentityEnvironment.Production, null, Constants.OfferingId, null).SignOutAsync().Wait();
         Directory.Delete(dir, true);
@@ -92,7 +94,7 @@ public class WebConnector3Tests : IDisposable
     [Fact]
     public void Bootstrap_serves_local_commands_and_connects_the_enabled_realms()
     {
-        using (new Cloud())
+        cloud = new Cloud();
         {
             Start(store => store.AddRealm("r1", company, Slot));
             Assert.Equal(ResponseStatusCodes.SUCCESS, Send(ServiceConstants.IsConnectionAlive, null).StatusCode);
@@ -103,7 +105,7 @@ public class WebConnector3Tests : IDisposable
     [Fact]
     public void Realm_commands_create_the_link_and_subscribe_the_app()
     {
-        using (new Cloud())
+        cloud = new Cloud();
         {
             var store = Start();
             var subscribed = CreateAndSubscribe();
@@ -118,7 +120,7 @@ public class WebConnector3Tests : IDisposable
     [Fact]
     public void Transfer_of_an_app_set_up_elsewhere_disconnects_it_in_the_cloud_and_subscribes_it_here()
     {
-        using (var cloud = new Cloud { DisconnectReply = "{\"Status\":0,\"AppInfo\":{\"AppName\":\"App\",\"OwnerId\":\"o7\"}}" })
+        cloud = new Cloud { DisconnectReply = "{\"Status\":0,\"AppInfo\":{\"AppName\":\"App\",\"OwnerId\":\"o7\"}}" };
         {
             var store = Start();
             var moved = Send(ServiceConstants.TransferAppRequest, new TransferAppRequest { RealmId = "r1", CompanyFilepath = company, IdSlot = Slot, AppInfo = { Id = "app1", Name = "App" } });
@@ -131,7 +133,7 @@ public class WebConnector3Tests : IDisposable
     [Fact]
     public void Create_without_sign_in_fails_but_keeps_the_realm()
     {
-        using (new Cloud())
+        cloud = new Cloud();
         {
             var store = Start();
             new AuthorizationClient(DataStorageScope.User, IdentityEnvironment.Production, null, Constants.OfferingId, null).SignOutAsync().Wait();
@@ -171,7 +173,7 @@ public class WebConnector3Tests : IDisposable
     [Fact]
     public void Cloud_link_runs_a_qbXML_request_on_the_company_file_and_publishes_the_answer()
     {
-        using (var cloud = new Cloud())
+        cloud = new Cloud();
         {
             Start();
             Assert.Equal(ResponseStatusCodes.SUCCESS, CreateAndSubscribe().StatusCode);
@@ -243,7 +245,7 @@ public class WebConnector3Tests : IDisposable
     [Fact]
     public void Kill_switch_worker_drops_and_restores_the_links_as_the_cloud_config_says()
     {
-        using (new Cloud())
+        cloud = new Cloud();
         {
             Start(store => store.AddRealm("r1", company, Slot));
             var links = container.Resolve<IRemoteConnectionCollection>();

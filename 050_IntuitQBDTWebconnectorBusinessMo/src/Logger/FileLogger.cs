@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace Intuit.QBDT.Webconnector.Logger
 {
-    /// <summary>Writes the records at or above its level to the user's log file.</summary>
+    /// <summary>Writes the records its level lets through to the user's log file.</summary>
     public class FileLogger : ILogger
     {
         private readonly LogLevel level;
@@ -20,7 +20,7 @@ namespace Intuit.QBDT.Webconnector.Logger
 
         public void Write(LogLevel level, string message)
         {
-            if (level >= this.level)
+            if (level <= this.level)
                 Append($"{DateTime.Now:yyyy-MM-dd HH:mm:ss.fff} [{level}] {message}");
         }
 

@@ -1,11 +1,14 @@
 namespace Intuit.QBDT.Webconnector.Logger
 {
-    /// <summary>Severity of a log record; a logger writes records at or above its level.</summary>
+    /// <summary>
+    /// How much a logger writes, from errors only up to everything: a logger writes the records
+    /// whose level is at or below its own.
+    /// </summary>
     public enum LogLevel
     {
-        Debug,
-        Info,
+        Error,
         Warning,
-        Error
+        Info,
+        Debug
     }
 }

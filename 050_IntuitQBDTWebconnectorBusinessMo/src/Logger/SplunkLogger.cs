@@ -6,7 +6,7 @@ using Newtonsoft.Json;
 namespace Intuit.QBDT.Webconnector.Logger
 {
     /// <summary>
-    /// Sends the records at or above its level, and the tracking events when tracking is on, as
+    /// Sends the records its level lets through, and the tracking events when tracking is on, as
     /// JSON events to the trace listeners of the process (the collector's forwarder).
     /// </summary>
     public class SplunkLogger : ILogger
@@ -22,7 +22,7 @@ namespace Intuit.QBDT.Webconnector.Logger
 
         public void Write(LogLevel level, string message)
         {
-            if (level >= this.level)
+            if (level <= this.level)
                 Send(new { time = DateTime.UtcNow, level = level.ToString(), message });
         }
 

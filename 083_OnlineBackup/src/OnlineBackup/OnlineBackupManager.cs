@@ -454,6 +454,11 @@ namespace OnlineBackup
         /// <param name="stateInfo">Backup operation settings as filled in BackupAll().</param>
         private void BackupFileInternal(object stateInfo)
         {
+            // The WPF window's strings, its status page and the notification page are reached in methods of their
+            // own, so that a backup runs where WPF is absent (Mono).
+            string StringResource(string key) { return olbu.OlbuMainWindow.GetInstance().GetStringResource(key); }
+            string BackupNotificationDetails() { return olbu.WizardControls.NotificationSetting.BackupNotificationDetails; }
+            void SwitchToStatusPage() { if (olbu.OlbuMainWindow.GetInstance() != null) olbu.OlbuMainWindow.switchOLBUPage(WizardController.ActivePage.STATUS); }
 
             // This runs on a thread-pool thread. The status page switch below and all status
             // updates are made from here.
@@ -478,8 +483,7 @@ namespace OnlineBackup
 
                 try
                 {
-                    if (olbu.OlbuMainWindow.GetInstance() != null)
-                        olbu.OlbuMainWindow.switchOLBUPage(WizardController.ActivePage.STATUS);
+                    SwitchToStatusPage();
                 }
                 catch (Exception ex)
                 {
@@ -802,11 +806,11 @@ namespace OnlineBackup
                                                 //if we couldn't get the expression from the server, fall back on a default value
                                                 if (!String.IsNullOrEmpty(resultString))
                                                 {
-                                                    info.detailInfo = "<a href=\"" + resultString + "\">" + olbu.OlbuMainWindow.GetInstance().GetStringResource("FileNotFoundHistory") + "</a>";
+                                                    info.detailInfo = "<a href=\"" + resultString + "\">" + StringResource("FileNotFoundHistory") + "</a>";
                                                 }
                                                 else
                                                 {
-                                                    info.detailInfo = olbu.OlbuMainWindow.GetInstance().GetStringResource("FileNotFoundHistory");
+                                                    info.detailInfo = StringResource("FileNotFoundHistory");
                                                 }
                                                 sourceString =
                                                     string.Format("{0} MC:{1} ", sourceString,
@@ -817,11 +821,11 @@ namespace OnlineBackup
                                                 //if we couldn't get the expression from the server, fall back on a default value
                                                 if (!String.IsNullOrEmpty(resultString))
                                                 {
-                                                    info.detailInfo = "<a href=\"" + resultString + "\">" + olbu.OlbuMainWindow.GetInstance().GetStringResource("FileIsOpenHistory") + "</a>";
+                                                    info.detailInfo = "<a href=\"" + resultString + "\">" + StringResource("FileIsOpenHistory") + "</a>";
                                                 }
                                                 else
                                                 {
-                                                    info.detailInfo = olbu.OlbuMainWindow.GetInstance().GetStringResource("FileIsOpenHistory");
+                                                    info.detailInfo = StringResource("FileIsOpenHistory");
                                                 }
                                                 sourceString =
                                                     string.Format("{0} MC:{1} ", sourceString,
@@ -829,7 +833,7 @@ namespace OnlineBackup
                                             }
                                             else if (obe.ErrorCode == (uint)OnlineBackupErrorCodes.IPPERROR_ACCOUNT_SUSPENDED)
                                             {
-                                                OLBUStatus.GetInstance().SetStatus(new OLBUStatusValue(OLBUStatusCode.SolutionAuthenticationNeeded, OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryPopUpBackUpFailed1")));
+                                                OLBUStatus.GetInstance().SetStatus(new OLBUStatusValue(OLBUStatusCode.SolutionAuthenticationNeeded, StringResource("TokenExpiryPopUpBackUpFailed1")));
                                                  // A suspended account ends the whole run here. The
                                                  // set stays "not started" in statusInfo, and the
                                                  // final status code is skipped.
@@ -978,8 +982,8 @@ namespace OnlineBackup
                                 scheduledRetryCount = 0;
                                 m_settings.RescheduledBackup = DateTime.MinValue;
                                 m_settings.WriteDataToDisk();
-                                resultString = olbu.OlbuMainWindow.GetInstance().GetStringResource("BackupCancelledResult");
-                                userFacingResultString = olbu.OlbuMainWindow.GetInstance().GetStringResource("BackupCancelledHistory") + " " + setName;
+                                resultString = StringResource("BackupCancelledResult");
+                                userFacingResultString = StringResource("BackupCancelledHistory") + " " + setName;
                                 info.detailInfo = userFacingResultString;
                                 backupError = new OLBUStatusValue(OLBUStatusCode.BackupCancelled, userFacingResultString);
 
@@ -991,18 +995,18 @@ namespace OnlineBackup
                                 m_settings.RescheduledBackup = DateTime.MinValue;
                                 m_settings.WriteDataToDisk();
                                
-                                resultString = olbu.OlbuMainWindow.GetInstance().GetStringResource("CapExceededResult");
+                                resultString = StringResource("CapExceededResult");
                                 // Convert.ToInt16 throws if TotalMachines is missing or not
                                 // numeric. That exception escapes this catch block.
                                 int machinesOwned = Convert.ToInt16(OnlineBackup.Utilities.ExpressionEvaluator.GetInstance().GetGlobalParam("TotalMachines"));
                                 string cappedMessage = string.Empty;
                                 if( machinesOwned > 1 )
                                 {
-                                    cappedMessage = string.Format(olbu.OlbuMainWindow.GetInstance().GetStringResource("CapExceededHistoryMultiMachine"), setName);
+                                    cappedMessage = string.Format(StringResource("CapExceededHistoryMultiMachine"), setName);
                                 }
                                 else
                                 {
-                                    cappedMessage = string.Format(olbu.OlbuMainWindow.GetInstance().GetStringResource("CapExceededHistory"), setName);
+                                    cappedMessage = string.Format(StringResource("CapExceededHistory"), setName);
                                 }
 
                                 //if we couldn't get the expression from the server, fall back on a default value
@@ -1015,7 +1019,7 @@ namespace OnlineBackup
                                     info.detailInfo = cappedMessage;
                                 }
                             
-                                String displayMessage = olbu.OlbuMainWindow.GetInstance().GetStringResource("CapExceededDisplay");
+                                String displayMessage = StringResource("CapExceededDisplay");
 
                                 backupError = new OLBUStatusValue(OLBUStatusCode.BackupFailure,
                                                                cappedMessage, displayMessage);
@@ -1027,9 +1031,9 @@ namespace OnlineBackup
                             }
                             else if (onlineBackupException.ErrorCode == (uint)OnlineBackupErrorCodes.IPPERROR_JAVA_ERROR_INTERNAL_EXCEPTION)
                             {
-                                String cappedMessage = string.Format(olbu.OlbuMainWindow.GetInstance().GetStringResource("OutOfMemoryHistory"), OLBUMainWindow.ApplicationDisplayName, OLBUMainWindow.ApplicationDisplayName);
+                                String cappedMessage = string.Format(StringResource("OutOfMemoryHistory"), OLBUMainWindow.ApplicationDisplayName, OLBUMainWindow.ApplicationDisplayName);
 
-                                String displayMessage = olbu.OlbuMainWindow.GetInstance().GetStringResource("OutOfMemoryDisplay");
+                                String displayMessage = StringResource("OutOfMemoryDisplay");
                                 info.detailInfo = cappedMessage;
 
                                 backupError = new OLBUStatusValue(OLBUStatusCode.BackupFailure, cappedMessage, displayMessage);
@@ -1039,7 +1043,7 @@ namespace OnlineBackup
                                      onlineBackupException.ErrorCode == (uint)OnlineBackupErrorCodes.FILE_SYSTEM_FULL )
                             {
                                 //if we couldn't get the expression from the server, fall back on a default value
-                                String spaceMessage = string.Format(olbu.OlbuMainWindow.GetInstance().GetStringResource("NotEnoughDiskSpaceHistory"), SolutionWorkingDirectory);
+                                String spaceMessage = string.Format(StringResource("NotEnoughDiskSpaceHistory"), SolutionWorkingDirectory);
                                 if (!String.IsNullOrEmpty(url))
                                 {
                                     info.detailInfo = "<a href=\"" + url + "\">" + spaceMessage + "</a>";
@@ -1051,7 +1055,7 @@ namespace OnlineBackup
 
                                 backupError = new OLBUStatusValue(OLBUStatusCode.BackupFailure,
                                                                spaceMessage, 
-                                                               olbu.OlbuMainWindow.GetInstance().GetStringResource("NotEnoughDiskSpaceDisplay"));
+                                                               StringResource("NotEnoughDiskSpaceDisplay"));
                                 OnlineBackup.Utilities.OmnitureTracking.trackEvent(OnlineBackup.Utilities.OmnitureTracking.EventToTrack.Backup, OnlineBackup.Utilities.OmnitureTracking.EventToTrackOperation.End, OnlineBackup.Utilities.OmnitureTracking.EventToTrackResult.Fail);
 
                                 if (onlineBackupException.ErrorCode == (uint)OnlineBackupErrorCodes.FILE_SYSTEM_FULL)
@@ -1071,22 +1075,22 @@ namespace OnlineBackup
                                     case OnlineBackupErrorCodes.COMMUNICATIONS_CONNECTION_REFUSED:
                                     case OnlineBackupErrorCodes.COMMUNICATIONS_ADDRESS_NOT_FOUND:
                                         {
-                                            result = olbu.OlbuMainWindow.GetInstance().GetStringResource("ServerBusyResult");
-                                            info.detailInfo = result + olbu.OlbuMainWindow.GetInstance().GetStringResource("PleaseTryAgainLater");
+                                            result = StringResource("ServerBusyResult");
+                                            info.detailInfo = result + StringResource("PleaseTryAgainLater");
                                         }
                                         break;
 
                                     case OnlineBackupErrorCodes.COMMUNICATIONS_TIMED_OUT:
                                         {
-                                            result = olbu.OlbuMainWindow.GetInstance().GetStringResource("TimeOutResult");
-                                            info.detailInfo = result + olbu.OlbuMainWindow.GetInstance().GetStringResource("PleaseTryAgainLater");
+                                            result = StringResource("TimeOutResult");
+                                            info.detailInfo = result + StringResource("PleaseTryAgainLater");
                                         }
                                         break;
 
                                     case OnlineBackupErrorCodes.OPERATION_ACCOUNT_MAINTENANCE:
                                         {
-                                            result = olbu.OlbuMainWindow.GetInstance().GetStringResource("AccountMaintenanceResult");
-                                            info.detailInfo = result + olbu.OlbuMainWindow.GetInstance().GetStringResource("PleaseTryAgainLater");
+                                            result = StringResource("AccountMaintenanceResult");
+                                            info.detailInfo = result + StringResource("PleaseTryAgainLater");
                                         }
                                         break;
 
@@ -1097,12 +1101,12 @@ namespace OnlineBackup
                                             string urlForNetworkError = string.Empty;
                                             if (onlineBackupException.ErrorCode == (uint)OnlineBackupErrorCodes.COMMUNICATIONS_CONNECTION_LOST)
                                             {
-                                                result = olbu.OlbuMainWindow.GetInstance().GetStringResource("LostLinkResult");
-                                                urlForNetworkError = result + olbu.OlbuMainWindow.GetInstance().GetStringResource("PleaseTryAgainLater");
+                                                result = StringResource("LostLinkResult");
+                                                urlForNetworkError = result + StringResource("PleaseTryAgainLater");
                                             }
                                             else
                                             {
-                                                result = olbu.OlbuMainWindow.GetInstance().GetStringResource("FirewallConnectionProblem");
+                                                result = StringResource("FirewallConnectionProblem");
                                                 urlForNetworkError = result;
                                             }
 
@@ -1123,15 +1127,15 @@ namespace OnlineBackup
                                         {
                                             // `& 0xffff` shows only the low 16 bits of the code in
                                             // the message. For example, 0x00030007 shows as 7.
-                                            result = string.Format(olbu.OlbuMainWindow.GetInstance().GetStringResource("OtherRetryErrorResult"), (onlineBackupException.ErrorCode & 0xffff).ToString());
-                                            info.detailInfo = result + olbu.OlbuMainWindow.GetInstance().GetStringResource("PleaseTryAgainLater");
+                                            result = string.Format(StringResource("OtherRetryErrorResult"), (onlineBackupException.ErrorCode & 0xffff).ToString());
+                                            info.detailInfo = result + StringResource("PleaseTryAgainLater");
                                         }
                                         break;
 
                                     default:
                                         {
-                                            result = string.Format(olbu.OlbuMainWindow.GetInstance().GetStringResource("OtherRetryErrorResult"), (onlineBackupException.ErrorCode & 0xffff).ToString());
-                                            info.detailInfo = result + olbu.OlbuMainWindow.GetInstance().GetStringResource("PleaseTryAgainLater");
+                                            result = string.Format(StringResource("OtherRetryErrorResult"), (onlineBackupException.ErrorCode & 0xffff).ToString());
+                                            info.detailInfo = result + StringResource("PleaseTryAgainLater");
 
                                             //if we couldn't get the expression from the server, fall back on a default value
                                             if (!String.IsNullOrEmpty(url))
@@ -1190,17 +1194,17 @@ namespace OnlineBackup
                                 switch ((OnlineBackupErrorCodes)onlineBackupException.ErrorCode)
                                 {
                                     case OnlineBackupErrorCodes.FILE_SYSTEM_ERROR:
-                                        displayMessage = olbu.OlbuMainWindow.GetInstance().GetStringResource("FileErrorResult");
+                                        displayMessage = StringResource("FileErrorResult");
                                         break;
                                     case OnlineBackupErrorCodes.COMMUNICATIONS_SOCKET_MAXIMUM_SOCKET_REACHED:
-                                        displayMessage = olbu.OlbuMainWindow.GetInstance().GetStringResource("CommunicationSocketProblem");
+                                        displayMessage = StringResource("CommunicationSocketProblem");
                                         break;
                                     case OnlineBackupErrorCodes.COMMUNICATIONS_EOF_ERROR:
-                                        displayMessage = olbu.OlbuMainWindow.GetInstance().GetStringResource("EofEarlyErrorProblem");
+                                        displayMessage = StringResource("EofEarlyErrorProblem");
                                         break;
                                     case OnlineBackupErrorCodes.COMMAND_LINE_MISSING_LOGIN_NAME:
                                     case OnlineBackupErrorCodes.COMMAND_LINE_MISSING_LOGIN_PASSWORD:
-                                        displayMessage = olbu.OlbuMainWindow.GetInstance().GetStringResource("BadMappingConfigurationResult");
+                                        displayMessage = StringResource("BadMappingConfigurationResult");
                                         break;
                                 }
 
@@ -1322,11 +1326,11 @@ namespace OnlineBackup
                                     if (!string.IsNullOrEmpty(m_settings.NotificationEmailId))
                                     {
                                         IDPNotificationUtil.WriteNotificationMsgInfo("SymTokenFailed",null,new List<string> { info.detailInfo }.ToArray());
-                                        CSUtils.SendNotification(m_settings.NotificationEmailId, "SymTokenFailed", olbu.WizardControls.NotificationSetting.BackupNotificationDetails);                                        
+                                        CSUtils.SendNotification(m_settings.NotificationEmailId, "SymTokenFailed", BackupNotificationDetails());                                        
                                     }
 
                                 backupError = new OLBUStatusValue(OLBUStatusCode.OAuthTokenExpired, string.Empty,
-                                    olbu.OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryPopUpBackUpFailed1"));
+                                    StringResource("TokenExpiryPopUpBackUpFailed1"));
                                 bTrackStatus = true;
                             }
                             else if (scheduledRetryCount == scheduledMaxRetryCount)
@@ -1346,7 +1350,7 @@ namespace OnlineBackup
                                     info.detailInfo = userFacingResultString;
                                 }
                                 userFacingResultString = userFacingResultString + ". \r\n" +
-                                        string.Format(OlbuMainWindow.GetInstance().GetStringResource("ConnectionErrorHistory"),
+                                        string.Format(StringResource("ConnectionErrorHistory"),
                                                       OLBUMainWindow.ApplicationDisplayName);
 
                                 if (succeededWithErrors || bSuccess)
@@ -1384,7 +1388,7 @@ namespace OnlineBackup
 
                             if (e is System.OutOfMemoryException)
                             {
-                                userFacingResultString = olbu.OlbuMainWindow.GetInstance().GetStringResource("OutOfMemoryDisplay");
+                                userFacingResultString = StringResource("OutOfMemoryDisplay");
                             }
                             if (succeededWithErrors || bSuccess)
                             {
@@ -3829,7 +3833,9 @@ namespace OnlineBackup
                 {                  
                     InformBackupActionStart(action);
 
-                    string TokenExpiry = olbu.OlbuMainWindow.GetInstance().GetStringResource(action == OnlineBackupAction.ViewBackupList ? "TokenExpiryPopUpRestoreFailed1" : "TokenExpiryPopUpBackUpFailed1");
+                    // read in a method of its own, so that the check runs where WPF is absent (Mono)
+                    string StringResource(string key) { return olbu.OlbuMainWindow.GetInstance().GetStringResource(key); }
+                    string TokenExpiry = StringResource(action == OnlineBackupAction.ViewBackupList ? "TokenExpiryPopUpRestoreFailed1" : "TokenExpiryPopUpBackUpFailed1");
                     OLBUStatusValue item = new OLBUStatusValue(OLBUStatusCode.OAuthTokenExpired, string.Empty, TokenExpiry);
                     OLBUStatus.GetInstance().SetStatus(item);
                 }                

@@ -3408,7 +3408,8 @@ namespace olbu
                     var prefData = new { BackupSetNames = backupSetNames, QBFileSetList = QBFileSetList, CustomFolderList = CustomFolderList };
                     // The server call runs on the thread pool with arrays captured now. Later
                     // edits to the sets are not reflected in this save.
-                    OlbuMainWindow.ThreadPoolHelper.QueueUserWorkItem(prefData, data =>
+                    var data = prefData;
+                    ThreadPool.QueueUserWorkItem(_ =>
                     {
                         try
                         {

@@ -318,6 +318,17 @@ namespace OnlineBackup.Utilities
 		/// </summary>
 		private OmnitureTracking()
 		{
+			// The tracking page's window is made in a method of its own: where WPF is absent (Mono)
+			// the tracker runs without it and its tracking stays queued.
+			try { OpenTrackingPage(); }
+			catch (FileNotFoundException ex) { Logger.WriteToLog("No tracking page without WPF", ex); }
+
+			// Hook up our logging to Omniture
+			Logger.LogException += LogExceptionToOmniture;
+		}
+
+		private void OpenTrackingPage()
+		{
 			// The window is 1x1 pixel at the bottom-right corner of the primary screen, borderless
 			// and not activated, so the tracking page can load without the user seeing or focusing
 			// it.
@@ -334,9 +345,6 @@ namespace OnlineBackup.Utilities
             // page, while leaving nothing on screen.
             instanceBrowserWindow.Show();
             instanceBrowserWindow.Hide();
-
-			// Hook up our logging to Omniture
-			Logger.LogException += LogExceptionToOmniture;
 		}
 		
 		/// <summary>

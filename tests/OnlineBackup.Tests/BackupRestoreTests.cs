@@ -1,8 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.ServiceModel;
+using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using Intuit.Spc.Authorization;
 using OnlineBackup.Utilities;
 using olbu;
@@ -30,7 +33,7 @@ namespace OnlineBackup.Tests
             private readonly EmeraldWS.Server m_soap = new EmeraldWS.Server("http://127.0.0.1:18100/EmeraldWS/",
                 Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Accounts.xml"));
 
-            public Account()
+            public Account(OnlineBackupEntitlements plan = OnlineBackupEntitlements.EntirePC)
             {
                 OLBUPersistedSettings s = OLBUPersistedSettings.GetInstance();
                 s.SetupComplete = true;
@@ -38,13 +41,14 @@ namespace OnlineBackup.Tests
                 s.GrantID = "GRANT-1";
                 s.AuthCode = "AUTH-1";
                 s.AlvovioUserToken = "USER-1";
-                s.CurrentEntitlement = OnlineBackupEntitlements.EntirePC;
+                s.CurrentEntitlement = plan;
                 s.LastEntitlementCheckDate = DateTime.Now;
                 AuthorizationClient.TestSignIn(CSUtils.GetIUSOPts(s.UserLogin).OfferingIDString, s.UserLogin);
             }
 
             public void Dispose()
             {
+                ROAHelper.Utils.IUSHelper.getActiveClient(CSUtils.GetIUSOPts(OLBUPersistedSettings.GetInstance().UserLogin)).SignOutAsync().Wait();
                 IBuEngHostProxy.CleanIBuEngHost(false);
                 m_engine.Abort();
                 m_soap.Dispose();
@@ -77,7 +81,7 @@ namespace OnlineBackup.Tests
             }
         }
 
-        private string BackUpFolder()
+        private string BackUpFolder(bool backUp = true)
         {
             string source = Path.Combine(Root, "docs");
             Directory.CreateDirectory(Path.Combine(source, "sub"));
@@ -88,6 +92,10 @@ namespace OnlineBackup.Tests
             set.AddFolderToBackupList(source);
             set.BackupSetSelected = true;
             set.WriteBackupSetToDisk();
+            if (Directory.Exists(Path.Combine(Root, "store", SetName)))
+                Directory.Delete(Path.Combine(Root, "store", SetName), true);
+            if (!backUp)
+                return source;
             OLBUStatusValue end = Await(() => Manager().BackupFile(SetName, false, null, null, null, null), OLBUStatusCode.BackupSuccess, OLBUStatusCode.BackupFailure);
             Assert.Equal(OLBUStatusCode.BackupSuccess, end.Code);
             return source;
@@ -101,6 +109,91 @@ namespace OnlineBackup.Tests
                 string source = BackUpFolder();
                 OnlineBackupManager.BackupFileInfo[] files = Manager().ViewBackupList(SetName, false);
                 Assert.Equal(new[] { "letter.txt", "sheet.csv" }, files.Select(f => f.fileName).OrderBy(n => n));
+            }
+        }
+
+        [Fact]
+        public void RestoreCopiesTheFilesBackToTheChosenFolder()
+        {
+            using (new Account())
+            {
+                BackUpFolder();
+                OnlineBackupManager.BackupFileInfo[] files = Manager().ViewBackupList(SetName, false);
+                string target = Path.Combine(Root, "restored");
+                // as the status page batches the files picked from the list (revision 0: the latest)
+                RestoreJob job = new RestoreJob(files.Select(f => Path.Combine(f.filePath, f.fileName)).ToArray(), files.Select(f => f.backupTime.ToFileTimeUtc()).ToArray(),
+                    files.Select(f => f.fileID).ToArray(), new long[files.Length], target, SetName);
+                OLBUStatusValue end = Await(() => Manager().RestoreBatch(new[] { job }, OverwriteStatus.Overwrite_NoPrompt, null), OLBUStatusCode.RestoreSuccess, OLBUStatusCode.RestoreFailed);
+                Assert.Equal(OLBUStatusCode.RestoreSuccess, end.Code);
+                Assert.Equal("1;2;3", File.ReadAllText(Path.Combine(target, "sheet.csv")));
+
+                // a second restore does not overwrite what is there: the files are reported as failed
+                end = Await(() => Manager().RestoreBatch(new[] { job }, OverwriteStatus.Overwrite_NoPrompt, null), OLBUStatusCode.RestoreSuccess, OLBUStatusCode.RestoreFailed, OLBUStatusCode.RestoreSuccessWithErrors);
+                Assert.NotEqual(OLBUStatusCode.RestoreSuccess, end.Code);
+            }
+        }
+
+        [Fact]
+        public void PurgeDeletesTheSetFromTheStoreAndTheSetList()
+        {
+            using (new Account())
+            {
+                BackUpFolder();
+                Manager().DeleteBackedUpFiles(SetName, null, null);
+                Assert.False(Directory.Exists(Path.Combine(Root, "store", SetName)));
+                OLBUSetList set = new OLBUSetList(Dir);
+                set.LoadBackupSetList(SetName);
+                Assert.Empty(set.BackupFolderList ?? new string[0]);
+            }
+        }
+
+        // The result mail is built from its template and posted to the mail service (a listener here).
+        private static string SendResultMail(OnlineBackupEntitlements plan)
+        {
+            using (new Account(plan))
+            using (HttpListener txe = new HttpListener())
+            {
+                txe.Prefixes.Add("http://127.0.0.1:18103/txe/");
+                txe.Start();
+                File.WriteAllText("QBEnvironment.xml", "<QBEnvironment><BaseURL Key=\"TxEAPIURL\" Value=\"http://127.0.0.1:18103/txe/\" /></QBEnvironment>");
+                try
+                {
+                    Task<HttpListenerContext> request = txe.GetContextAsync();
+                    string xml = IDPNotificationPref.SerializeObject(Encoding.UTF8, new BackupResultNotification { Type = "Success", Name = "Ann & Bo", Date = "5/6/2030", Time = "7:00 AM" });
+                    Task<string> sent = Task.Run(() => TxEEmailHelper.PrepareAndSendEmailForIDPNotification("owner@company.example", "Success", xml));
+                    if (!request.Wait(sent.Wait(30000) ? 1000 : 30000))
+                        return null;
+                    string body = new StreamReader(request.Result.Request.InputStream).ReadToEnd();
+                    request.Result.Response.Close();
+                    return body;
+                }
+                finally
+                {
+                    File.Delete("QBEnvironment.xml");
+                }
+            }
+        }
+
+        [Fact]
+        public void ResultMailIsBuiltFromItsTemplateAndSent()
+        {
+            string body = SendResultMail(OnlineBackupEntitlements.EntirePC);
+            Assert.Contains("\"toEmailAddress\":\"owner@company.example\"", body);
+            Assert.Contains("Your Data Protect backup succeeded", body);
+            Assert.Contains("Hello Ann &amp; Bo", body);
+            Assert.Contains("5\\/6\\/2030 at 7:00 AM succeeded", body);
+        }
+
+        [Fact]
+        public void CancelledSubscriptionSendsNoMailAndBacksNothingUp()
+        {
+            Assert.Null(SendResultMail(OnlineBackupEntitlements.Canceled));
+            using (new Account(OnlineBackupEntitlements.Canceled))
+            {
+                BackUpFolder(false);
+                Manager().BackupFile(SetName, false, null, null, null, null);
+                Thread.Sleep(3000);
+                Assert.False(Directory.Exists(Path.Combine(Root, "store", SetName)));
             }
         }
     }

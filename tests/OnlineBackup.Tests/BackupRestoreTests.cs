@@ -196,5 +196,22 @@ namespace OnlineBackup.Tests
                 Assert.False(Directory.Exists(Path.Combine(Root, "store", SetName)));
             }
         }
+
+        [Fact]
+        public void AnEarlierRevisionPickedIsRestored()
+        {
+            using (new Account())
+            {
+                string letter = Path.Combine(BackUpFolder(), "letter.txt");
+                File.WriteAllText(letter, "Dear owner, again");
+                Assert.Equal(OLBUStatusCode.BackupSuccess, Await(() => Manager().BackupFile(SetName, false, null, null, null, null), OLBUStatusCode.BackupSuccess, OLBUStatusCode.BackupFailure).Code);
+                OnlineBackupManager.FileRevisionInfo[] revisions = Manager().GetRevisionInfo(letter, SetName, false);
+                Assert.Equal(new uint[] { 2, 1 }, revisions.Select(r => r.revNum));
+                string target = Path.Combine(Root, "earlier");
+                RestoreJob job = new RestoreJob(new[] { letter }, new[] { revisions[1].backupTime.ToFileTimeUtc() }, new ulong[] { 1 }, new long[] { revisions[1].revNum }, target, SetName);
+                Assert.Equal(OLBUStatusCode.RestoreSuccess, Await(() => Manager().RestoreBatch(new[] { job }, OverwriteStatus.Overwrite_NoPrompt, null), OLBUStatusCode.RestoreSuccess, OLBUStatusCode.RestoreFailed).Code);
+                Assert.Equal("Dear owner", File.ReadAllText(Path.Combine(target, "letter.txt")));
+            }
+        }
     }
 }

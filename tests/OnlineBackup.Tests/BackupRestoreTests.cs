@@ -81,7 +81,7 @@ namespace OnlineBackup.Tests
             }
         }
 
-        private string BackUpFolder(bool backUp = true)
+        private string BackUpFolder(bool backUp = true, OnlineBackupManager.ProgressCallback progress = null)
         {
             string source = Path.Combine(Root, "docs");
             Directory.CreateDirectory(Path.Combine(source, "sub"));
@@ -96,7 +96,7 @@ namespace OnlineBackup.Tests
                 Directory.Delete(Path.Combine(Root, "store", SetName), true);
             if (!backUp)
                 return source;
-            OLBUStatusValue end = Await(() => Manager().BackupFile(SetName, false, null, null, null, null), OLBUStatusCode.BackupSuccess, OLBUStatusCode.BackupFailure);
+            OLBUStatusValue end = Await(() => Manager().BackupFile(SetName, false, progress, null, null, null), OLBUStatusCode.BackupSuccess, OLBUStatusCode.BackupFailure);
             Assert.Equal(OLBUStatusCode.BackupSuccess, end.Code);
             return source;
         }
@@ -106,7 +106,9 @@ namespace OnlineBackup.Tests
         {
             using (new Account())
             {
-                string source = BackUpFolder();
+                ulong done = 0;
+                BackUpFolder(true, (phase, total, completed, set) => { if (phase == 1) done = completed; });
+                Assert.Equal(15UL, done);
                 OnlineBackupManager.BackupFileInfo[] files = Manager().ViewBackupList(SetName, false);
                 Assert.Equal(new[] { "letter.txt", "sheet.csv" }, files.Select(f => f.fileName).OrderBy(n => n));
             }

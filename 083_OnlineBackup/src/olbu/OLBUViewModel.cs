@@ -3408,6 +3408,7 @@ namespace olbu
                     var prefData = new { BackupSetNames = backupSetNames, QBFileSetList = QBFileSetList, CustomFolderList = CustomFolderList };
                     // The server call runs on the thread pool with arrays captured now. Later
                     // edits to the sets are not reflected in this save.
+                    // queued without the WPF window's helper, so that this runs where WPF is absent (Mono)
                     var data = prefData;
                     ThreadPool.QueueUserWorkItem(_ =>
                     {

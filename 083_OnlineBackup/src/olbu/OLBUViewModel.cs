@@ -3408,7 +3408,9 @@ namespace olbu
                     var prefData = new { BackupSetNames = backupSetNames, QBFileSetList = QBFileSetList, CustomFolderList = CustomFolderList };
                     // The server call runs on the thread pool with arrays captured now. Later
                     // edits to the sets are not reflected in this save.
-                    OlbuMainWindow.ThreadPoolHelper.QueueUserWorkItem(prefData, data =>
+                    // queued without the WPF window's helper, so that this runs where WPF is absent (Mono)
+                    var data = prefData;
+                    ThreadPool.QueueUserWorkItem(_ =>
                     {
                         try
                         {

@@ -20,6 +20,10 @@ namespace org.etsi.uri._01903.v1_3 {
         
         private const long serialVersionUID = 1L;
         
+        protected GenericTimeStampType() { }
+        
+        protected GenericTimeStampType(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) { ikvm.@internal.Serialization.readObject(this, info); }
+        
         [XmlElement(name="ReferenceInfo")]
         protected java.util.List referenceInfos;
         

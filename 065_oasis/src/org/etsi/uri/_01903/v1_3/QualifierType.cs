@@ -54,7 +54,7 @@ public sealed class QualifierType : java.lang.Enum
 	[LineNumberTable(30)]
 	public static QualifierType valueOf(string name)
 	{
-		return (QualifierType)java.lang.Enum.valueOf(ClassLiteral<QualifierType>.Value, name);
+		return (QualifierType)java.lang.Enum.valueOf(IKVM.Runtime.ClassLiteral<QualifierType>.Value, name);
 	}
 
 	[LineNumberTable(45)]

@@ -3,7 +3,7 @@ namespace org.w3._2000._09.xmldsig
 	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(name="ManifestType", propOrder=new string[]{"references"})]
 	[global::javax.xml.bind.annotation.XmlRootElement(name="Manifest")]
-	public class Manifest : global::java.lang.Object, global::java.io.Serializable
+	public class Manifest : global::java.lang.Object, global::java.io.Serializable.__Interface
 	{
 		private const long serialVersionUID = 1L;
 		// The schema requires at least one Reference, but an empty list still marshals, producing

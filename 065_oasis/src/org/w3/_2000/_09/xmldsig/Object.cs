@@ -3,7 +3,7 @@ namespace org.w3._2000._09.xmldsig
 	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(name="ObjectType", propOrder=new string[]{"content"})]
 	[global::javax.xml.bind.annotation.XmlRootElement(name="Object")]
-	public class Object : global::java.lang.Object, global::java.io.Serializable
+	public class Object : global::java.lang.Object, global::java.io.Serializable.__Interface
 	{
 		private const long serialVersionUID = 1L;
 		// Holds arbitrary mixed content in document order: text, bound objects or DOM elements

@@ -15,17 +15,17 @@ namespace oasis.names.tc.dss._1_0.core.schema
     /// Empty element carrying only the WhichReference attribute.
     /// </summary>
     [Serializable]
-    [XmlAccessorType(new [] {"Ljavax/xml/bind/annotation/XmlAccessorType;", "value", "Ljavax/xml/bind/annotation/XmlAccessType;", "FIELD"})]
+    [XmlAccessorType(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", "Ljavax/xml/bind/annotation/XmlAccessType;", "FIELD"})]
     [Implements(new [] {"java.io.Serializable"})]
-    [XmlType(new [] {"Ljavax/xml/bind/annotation/XmlType;", "name", ""})]
-    [XmlRootElement(new [] {"Ljavax/xml/bind/annotation/XmlRootElement;", "name", "ReturnTransformedDocument"})]
+    [XmlType(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", ""})]
+    [XmlRootElement(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "ReturnTransformedDocument"})]
     public class ReturnTransformedDocument : global::java.lang.Object, ISerializable, Serializable.__Interface
     {
         private const long serialVersionUID = 1L;
 
         // Required attribute. It is a BigInteger, so any size of value is accepted with no
         // overflow, and null leaves the required attribute out of the output.
-        [XmlAttribute( new []{"Ljavax/xml/bind/annotation/XmlAttribute;", "name", "WhichReference", "required", "true"})]
+        [XmlAttribute(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "WhichReference", "required", "true"})]
         protected internal BigInteger whichReference;
 
         [LineNumberTable(42)]

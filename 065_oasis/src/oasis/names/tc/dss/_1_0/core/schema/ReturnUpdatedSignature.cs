@@ -15,17 +15,17 @@ namespace oasis.names.tc.dss._1_0.core.schema
     /// Empty element whose only content is the optional Type attribute.
     /// </summary>
     [Serializable]
-    [XmlAccessorType(new [] {"Ljavax/xml/bind/annotation/XmlAccessorType;", "value", "Ljavax/xml/bind/annotation/XmlAccessType;", "FIELD"})]
-    [XmlType(new [] {"Ljavax/xml/bind/annotation/XmlType;", "name", ""})]
-    [XmlRootElement(new [] {"Ljavax/xml/bind/annotation/XmlRootElement;", "name", "ReturnUpdatedSignature"})]
+    [XmlAccessorType(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", "Ljavax/xml/bind/annotation/XmlAccessType;", "FIELD"})]
+    [XmlType(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", ""})]
+    [XmlRootElement(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "ReturnUpdatedSignature"})]
     [Implements(new [] {"java.io.Serializable"})]
     public class ReturnUpdatedSignature : global::java.lang.Object, ISerializable, Serializable.__Interface
     {
         private const long serialVersionUID = 1L;
 
         // Optional anyURI attribute; null omits it from the XML.
-        [XmlAttribute( new []{"Ljavax/xml/bind/annotation/XmlAttribute;", "name", "Type"})]
-        [XmlSchemaType( new []{"Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "anyURI"})]
+        [XmlAttribute(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "Type"})]
+        [XmlSchemaType(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "anyURI"})]
         protected internal string type;
 
         [LineNumberTable(42)]

@@ -16,10 +16,10 @@ namespace oasis.names.tc.dss._1_0.core.schema
     /// The list is exposed only through getSchemas, which creates it on demand.
     /// </summary>
     [Serializable]
-    [XmlAccessorType(new [] {"Ljavax/xml/bind/annotation/XmlAccessorType;", "value", "Ljavax/xml/bind/annotation/XmlAccessType;", "FIELD"})]
-    [XmlType(new [] {"Ljavax/xml/bind/annotation/XmlType;", "name", "SchemasType", "propOrder", "schemas"})]
+    [XmlAccessorType(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", "Ljavax/xml/bind/annotation/XmlAccessType;", "FIELD"})]
+    [XmlType(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "SchemasType", "propOrder", "schemas"})]
     [Implements(new [] {"java.io.Serializable"})]
-    [XmlRootElement(new [] {"Ljavax/xml/bind/annotation/XmlRootElement;", "name", "Schemas"})]
+    [XmlRootElement(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "Schemas"})]
     public class Schemas : global::java.lang.Object, Serializable.__Interface, ISerializable
     {
         private const long serialVersionUID = 1L;
@@ -52,7 +52,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
         /// </para>
         ///
         /// </summary>
-        [XmlElement( new []{"Ljavax/xml/bind/annotation/XmlElement;", "name", "Schema", "required", "true"})]
+        [XmlElement(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "Schema", "required", "true"})]
         [Signature("Ljava/util/List<Loasis/names/tc/dss/_1_0/core/schema/DocumentType;>;")]
         protected internal List schemas;
 

@@ -15,28 +15,28 @@ namespace oasis.names.tc.dss._1_0.core.schema
     /// written in that order.
     /// </summary>
     [Serializable]
-    [XmlAccessorType(new [] {"Ljavax/xml/bind/annotation/XmlAccessorType;", "value", "Ljavax/xml/bind/annotation/XmlAccessType;", "FIELD"})]
-    [XmlRootElement(new [] {"Ljavax/xml/bind/annotation/XmlRootElement;", "name", "SignaturePlacement"})]
-    [XmlType(new [] {"Ljavax/xml/bind/annotation/XmlType;", "name", "", "propOrder", "xPathFirstChildOf", "xPathAfter"})]
+    [XmlAccessorType(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", "Ljavax/xml/bind/annotation/XmlAccessType;", "FIELD"})]
+    [XmlRootElement(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "SignaturePlacement"})]
+    [XmlType(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "", "propOrder", "xPathFirstChildOf", "xPathAfter"})]
     [Implements(new [] {"java.io.Serializable"})]
     public class SignaturePlacement : global::java.lang.Object, Serializable.__Interface, ISerializable
     {
         private const long serialVersionUID = 1L;
 
-        [XmlElement( new []{"Ljavax/xml/bind/annotation/XmlElement;", "name", "XPathFirstChildOf"})]
+        [XmlElement(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "XPathFirstChildOf"})]
         protected internal string xPathFirstChildOf;
 
-        [XmlElement( new []{"Ljavax/xml/bind/annotation/XmlElement;", "name", "XPathAfter"})]
+        [XmlElement(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "XPathAfter"})]
         protected internal string xPathAfter;
 
         // IDREF resolved by JAXB to the object carrying that XmlID, so this holds the referenced
         // object rather than its ID string.
-        [XmlSchemaType( new []{"Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "IDREF"})]
+        [XmlSchemaType(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "IDREF"})]
         [XmlIDREF]
-        [XmlAttribute( new []{"Ljavax/xml/bind/annotation/XmlAttribute;", "name", "WhichDocument"})]
+        [XmlAttribute(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "WhichDocument"})]
         protected internal object whichDocument;
 
-        [XmlAttribute( new []{"Ljavax/xml/bind/annotation/XmlAttribute;", "name", "CreateEnvelopedSignature"})]
+        [XmlAttribute(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "CreateEnvelopedSignature"})]
         protected internal global::java.lang.Boolean createEnvelopedSignature;
 
         [LineNumberTable(52)]

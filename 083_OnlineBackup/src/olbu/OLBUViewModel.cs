@@ -683,9 +683,13 @@ namespace olbu
                     // Written once after all removals, then the user is shown which files were
                     // dropped.
                     setList.WriteBackupSetToDisk();
+                    // the alert is made in a method of its own, so that the list is flushed where WPF is absent (Mono)
+                    void Alert() {
                     IDPAlert iDPAlert = new IDPAlert(IDPAlert.ButtonOptions.OK, "NorvaTo\nNo Network Files Allowed", "In order to backup a network file, you need to first map the drive in your explorer, and then select this file using the drive rather than the network name.", text2 + "\nfile(s) removed from the backup list in the " + setList.BackupSetName + " set.");
                     iDPAlert.SetTracking("FlushNetworkFiles");
                     iDPAlert.ShowDialog();
+                    }
+                    Alert();
                 }
             }
         }
@@ -2412,6 +2416,9 @@ namespace olbu
         {
             if (e.PropertyName.ToLower().Equals("selected"))
             {
+                // a selection change is handled in a method of its own, so that the other property changes run where WPF is absent (Mono)
+                SelectionChanged();
+                void SelectionChanged() {
                 // Selection changes are ignored while a restore is in progress.
                 if (OlbuMainWindow.GetInstance().RestoreMode == OlbuMainWindow.RestoreStatus.None)
                 {
@@ -2587,6 +2594,7 @@ namespace olbu
                             }
                         }
                     }
+                }
                 }
             }
         }

@@ -88,7 +88,7 @@ namespace OnlineBackup.Tests
             DiagnosticsWindow.ShowWindow();
             const BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
             DiagnosticsWindow window = null;
-            for (int i = 0; i < 100 && (window == null || !window.Visible); i++)
+            for (int i = 0; i < 100 && (window == null || !window.Visible || !window.IsHandleCreated); i++)
             {
                 Thread.Sleep(100);
                 window = (DiagnosticsWindow)typeof(DiagnosticsWindow).GetField("s_diagnosticsWindow", hidden).GetValue(null);

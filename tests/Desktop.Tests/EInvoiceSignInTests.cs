@@ -1,0 +1,71 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Intuit.Spc.Authorization;
+using QBPayments;
+using Xunit;
+
+namespace Desktop.Tests
+{
+    // 039: an e-invoice service on 127.0.0.1 that always answers 401; the host stand-in signs the user
+    // back in to payments only when its company file holds a signed-in payments user.
+    [Collection("payments")]
+    public class EInvoiceSignInTests
+    {
+        private class Icn : ICNInteraction { }
+
+        private static int PaylinkPosts(string companyIni)
+        {
+            var tcp = new TcpListener(IPAddress.Loopback, 0);
+            tcp.Start();
+            string url = "http://127.0.0.1:" + ((IPEndPoint)tcp.LocalEndpoint).Port + "/";
+            tcp.Stop();
+            var listener = new HttpListener();
+            listener.Prefixes.Add(url);
+            listener.Start();
+            int posts = 0;
+            new Thread(() =>
+            {
+                try { while (true) { HttpListenerContext c = listener.GetContext(); Interlocked.Increment(ref posts); c.Response.StatusCode = 401; c.Response.Close(); } }
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
+
+            string data = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(data);
+            File.WriteAllText(Path.Combine(data, "Company.ini"), companyIni);
+            string ini = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ManagedConfigEngine.ini");
+            string oldIni = File.Exists(ini) ? File.ReadAllText(ini) : null;
+            string oldData = Environment.GetEnvironmentVariable("FEATURESBRIDGE_DATA");
+            File.WriteAllText(ini, "[QBDT_EINVOICE]\nEInvoicingURL=" + url + "icn\n");
+            Environment.SetEnvironmentVariable("FEATURESBRIDGE_DATA", data);
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");  // the service is told the user's country
+                AuthorizationClient.TestSignIn("Intuit.sbg.payments.paymentslogin", "payer@example.com");
+                Assert.Equal("", new Icn().GetInvoicePaylink("{\"txnLinkID\":3110000}", "dom1"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("FEATURESBRIDGE_DATA", oldData);
+                if (oldIni == null) File.Delete(ini); else File.WriteAllText(ini, oldIni);
+                listener.Close();
+            }
+            return posts;
+        }
+
+        [Fact]
+        public void Unauthorized_paylink_is_retried_after_each_host_sign_in_at_most_twice()
+        {
+            Assert.Equal(3, PaylinkPosts("[Payments]\nSignedInUser=payer@example.com\n"));
+        }
+
+        [Fact]
+        public void Unauthorized_paylink_ends_when_the_host_has_not_signed_in()
+        {
+            Assert.Equal(1, PaylinkPosts(""));
+        }
+    }
+}

@@ -1,3 +1,4 @@
+using Intuit.QBDT.Webconnector.BusinessModel.Core;
 using Intuit.QBDT.Webconnector.QBConnector;
 
 namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
@@ -12,7 +13,7 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
         /// <summary>The desktop program knows the web apps by their id with the INTUIT_WC3_ prefix (ToQBAppData strips it).</summary>
         public QBConnectionData ToQBConnectionData()
         {
-            return new QBConnectionData("INTUIT_WC3_" + AppId, AppName, 0.ToAuthFlag(), OwnerId) { RealmId = RealmId ?? string.Empty };
+            return new QBConnectionData(Constants.AppIdPrefix + AppId, AppName, 0.ToAuthFlag(), OwnerId) { RealmId = RealmId ?? string.Empty };
         }
     }
 }

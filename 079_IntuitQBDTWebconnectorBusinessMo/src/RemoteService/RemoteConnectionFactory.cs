@@ -11,7 +11,7 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
 
         public IRemoteDataHandler CreateDataHandler(IRemoteConnection connection, IConfigurationManager configManager)
         {
-            return new RemoteDataHandler(connection, configManager);
+            return new RemoteDataHandler(connection);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using Intuit.QBDT.Webconnector.BusinessModel.Core.Configurations;
 using Intuit.QBDT.Webconnector.BusinessModel.Services.RequestReponseHandler;
 using Intuit.QBDT.Webconnector.Logger;
 using Newtonsoft.Json;
@@ -13,17 +12,15 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
     public class RemoteDataHandler : IRemoteDataHandler
     {
         private readonly IRemoteConnection connection;
-        private readonly IConfigurationManager configManager;
 
         public event EventHandler<RemoteProcessRequestedEventArgs> ProcessRequested;
         public event EventHandler<RemoteRegistrationRequestedEventArgs> RegistrationRequested;
         public event EventHandler<RemoteStatusRequestedEventArgs> WSSStatusRequested;
         public event EventHandler<RemoteAppDisconnectEventArgs> AppDisconnectRequested;
 
-        public RemoteDataHandler(IRemoteConnection connection, IConfigurationManager configManager)
+        public RemoteDataHandler(IRemoteConnection connection)
         {
             this.connection = connection;
-            this.configManager = configManager;
         }
 
         public void Initialize()

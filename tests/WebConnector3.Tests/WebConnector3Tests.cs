@@ -46,9 +46,11 @@ public class WebConnector3Tests : IDisposable
         container?.Dispose();
         cloud?.Dispose();
         Cloud.Config = "{}";
-        new AuthorizationClient(DataStorageScope.User, IdentityEnvironment.Production, null, Constants.OfferingId, null).SignOutAsync().Wait();
+        SignOut();
         Directory.Delete(dir, true);
     }
+
+    static void SignOut() => new AuthorizationClient(DataStorageScope.User, IdentityEnvironment.Production, null, Constants.OfferingId, null).SignOutAsync().Wait();
 
     IConfigurationManager Start(Action<IConfigurationManager> before = null)
     {
@@ -136,7 +138,7 @@ public class WebConnector3Tests : IDisposable
         cloud = new Cloud();
         {
             var store = Start();
-            new AuthorizationClient(DataStorageScope.User, IdentityEnvironment.Production, null, Constants.OfferingId, null).SignOutAsync().Wait();
+            SignOut();
             var created = Send(ServiceConstants.CreateWssConnectionRequest, new CreateWssConnectionRequest { RealmId = "r1", CompanyFilepath = company, IdSlot = Slot });
             Assert.Equal(ResponseStatusCodes.INTERNAL_ERROR, created.StatusCode);
             Assert.True(store.IsRealmEnabled("r1"));
@@ -195,7 +197,7 @@ public class WebConnector3Tests : IDisposable
         var store = new ConfigurationManager(new BinaryFileStorage(dir)) { OfferingId = Constants.OfferingId };
         store.AddRealm("r1", company, Slot);
         var link = new RemoteConnection("r1", new RemoteConnectionData { URl = "ws://127.0.0.1:18443/ice", ConfigurationManager = store });
-        new AuthorizationClient(DataStorageScope.User, IdentityEnvironment.Production, null, Constants.OfferingId, null).SignOutAsync().Wait();
+        SignOut();
         link.Connect();
         bool authenticated = true;
         Assert.False(link.IsConnected(ref authenticated, TimeSpan.FromSeconds(5)));

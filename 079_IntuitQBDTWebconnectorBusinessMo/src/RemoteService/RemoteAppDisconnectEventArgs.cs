@@ -14,20 +14,11 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
         public bool RemoveSubscription { get; set; }
         public bool SkipValidationOnServer { get; set; }
 
-        public static string GetDisconnectReqPayload(string connectionId, string appId, string machineIdentifier, string wcVersion = "1.0",
-                                                     bool skipValidationOnServer = false, bool removeApp = true, bool removeSubscription = false, bool forced = true)
-        {
-            var payload = Newtonsoft.Json.Linq.JObject.Parse(GetDisconnectReqPayload(connectionId, appId, machineIdentifier, wcVersion, removeApp, forced));
-            payload[nameof(RemoveSubscription)] = removeSubscription;
-            payload[nameof(SkipValidationOnServer)] = skipValidationOnServer;
-            return payload.ToString(Formatting.None);
-        }
-
         /// <summary>
         /// The connection id is stored as RealmId in the payload.
         /// </summary>
         public static string GetDisconnectReqPayload(string connectionId, string appId, string machineIdentifier,
-                                                     string wcVersion = "1.0", bool removeApp = true,bool forced = true)
+                                                     string wcVersion = "1.0", bool skipValidationOnServer = false, bool removeApp = true, bool removeSubscription = false, bool forced = true)
         {
             RemoteAppDisconnectEventArgs appDisconnectEventArgs = new RemoteAppDisconnectEventArgs();
             
@@ -37,6 +28,8 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
             appDisconnectEventArgs.Forced = forced;
             appDisconnectEventArgs.AppId = appId;
             appDisconnectEventArgs.MachineIdentifier = machineIdentifier;
+            appDisconnectEventArgs.RemoveSubscription = removeSubscription;
+            appDisconnectEventArgs.SkipValidationOnServer = skipValidationOnServer;
 
             // These names must match BaseEventArgs property names exactly, including the
             // TranscationId spelling. With them excluded, the payload keeps RealmId and

@@ -33,7 +33,7 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
 
             // These names must match BaseEventArgs property names exactly, including the
             // TranscationId spelling. With them excluded, the payload keeps RealmId and
-            // ServerTimeStamp (null here, as it is never set) plus the five disconnect fields.
+            // ServerTimeStamp (null here, as it is never set) plus the seven disconnect fields.
             PropertyRenameAndIgnoreSerializerContractResolver contractResolver = new PropertyRenameAndIgnoreSerializerContractResolver();
             contractResolver.IgnoreProperty(typeof(BaseEventArgs), "ReplyTo");
             contractResolver.IgnoreProperty(typeof(BaseEventArgs), "BizId");

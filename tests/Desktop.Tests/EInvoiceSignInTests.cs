@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using Intuit.Spc.Authorization;
 using QBPayments;
@@ -19,10 +18,7 @@ namespace Desktop.Tests
 
         private static int PaylinkPosts(string companyIni)
         {
-            var tcp = new TcpListener(IPAddress.Loopback, 0);
-            tcp.Start();
-            string url = "http://127.0.0.1:" + ((IPEndPoint)tcp.LocalEndpoint).Port + "/";
-            tcp.Stop();
+            string url = "http://127.0.0.1:" + TestHost.FreePort() + "/";
             var listener = new HttpListener();
             listener.Prefixes.Add(url);
             listener.Start();
@@ -33,23 +29,20 @@ namespace Desktop.Tests
                 catch (Exception) { }
             }) { IsBackground = true }.Start();
 
-            string data = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(data);
-            File.WriteAllText(Path.Combine(data, "Company.ini"), companyIni);
             string ini = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ManagedConfigEngine.ini");
             string oldIni = File.Exists(ini) ? File.ReadAllText(ini) : null;
-            string oldData = Environment.GetEnvironmentVariable("FEATURESBRIDGE_DATA");
             File.WriteAllText(ini, "[QBDT_EINVOICE]\nEInvoicingURL=" + url + "icn\n");
-            Environment.SetEnvironmentVariable("FEATURESBRIDGE_DATA", data);
             try
             {
-                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");  // the service is told the user's country
-                AuthorizationClient.TestSignIn("Intuit.sbg.payments.paymentslogin", "payer@example.com");
-                Assert.Equal("", new Icn().GetInvoicePaylink("{\"txnLinkID\":3110000}", "dom1"));
+                TestHost.WithHost("Company.ini", companyIni, () =>
+                {
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");  // the service is told the user's country
+                    AuthorizationClient.TestSignIn("Intuit.sbg.payments.paymentslogin", "payer@example.com");
+                    Assert.Equal("", new Icn().GetInvoicePaylink("{\"txnLinkID\":3110000}", "dom1"));
+                });
             }
             finally
             {
-                Environment.SetEnvironmentVariable("FEATURESBRIDGE_DATA", oldData);
                 if (oldIni == null) File.Delete(ini); else File.WriteAllText(ini, oldIni);
                 listener.Close();
             }

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -13,23 +12,11 @@ namespace Desktop.Tests
         // The run-time Visibility enum the repository needs under Mono.
         static InsightsHostTests() { RuntimeHelpers.RunClassConstructor(typeof(HomePageInsightsTests).TypeHandle); }
 
-        private static string WithHost(string qbData, Action run)
-        {
-            string data = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(data);
-            File.WriteAllText(Path.Combine(data, "QBData.ini"), qbData);
-            string old = Environment.GetEnvironmentVariable("FEATURESBRIDGE_DATA");
-            Environment.SetEnvironmentVariable("FEATURESBRIDGE_DATA", data);
-            try { run(); }
-            finally { Environment.SetEnvironmentVariable("FEATURESBRIDGE_DATA", old); }
-            return data;
-        }
-
         [Fact]
         public void InitOnce_reads_the_hosts_auto_scroll_flag_and_makes_the_widget_models()
         {
             var repo = new InsightsRepository();
-            WithHost("[ConfigFlags]\nAutoScroll=1\n", repo.InitOnce);
+            TestHost.WithHost("QBData.ini", "[ConfigFlags]\nAutoScroll=1\n", repo.InitOnce);
             Assert.True(repo.CarouselControlAutoScroll);
             Assert.NotNull(repo.PYExpenseCompareModel);
         }
@@ -39,7 +26,7 @@ namespace Desktop.Tests
         {
             var repo = InsightsRepository.Instance;
             MethodInfo execute = typeof(InsightsRepository).GetMethod("ExecuteCommand", BindingFlags.NonPublic | BindingFlags.Instance);
-            string data = WithHost("", () => execute.Invoke(repo, new object[] { "qbw:invoice?MasterRecordNumber=7", EventType.DoNotTrack }));
+            string data = TestHost.WithHost("QBData.ini", "", () => execute.Invoke(repo, new object[] { "qbw:invoice?MasterRecordNumber=7", EventType.DoNotTrack }));
             Assert.Contains("ExecQBCommand qbw:invoice?MasterRecordNumber=7", File.ReadAllText(Path.Combine(data, "Logs", "FeaturesBridge.log")));
         }
     }

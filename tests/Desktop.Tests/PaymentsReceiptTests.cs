@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using Intuit.Spc.Authorization;
@@ -16,19 +15,10 @@ namespace Desktop.Tests
     [Collection("payments")]
     public class PaymentsReceiptTests
     {
-        private static readonly int Port = FreePort();
+        private static readonly int Port = TestHost.FreePort();
         private static readonly List<string> Requests = new List<string>();
         private static Func<string, int> Status = path => 200;
         private static HttpListener listener;
-
-        private static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
 
         public PaymentsReceiptTests()
         {

@@ -1,0 +1,34 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+
+namespace Desktop.Tests
+{
+    // What several tests need: a free port on 127.0.0.1, and the host stand-in (FeaturesBridge) given a
+    // data folder of its own while a test runs.
+    internal static class TestHost
+    {
+        public static int FreePort()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        /// <summary>Runs with the host's data folder holding the one settings file; gives the folder.</summary>
+        public static string WithHost(string file, string settings, Action run)
+        {
+            string data = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(data);
+            File.WriteAllText(Path.Combine(data, file), settings);
+            string old = Environment.GetEnvironmentVariable("FEATURESBRIDGE_DATA");
+            Environment.SetEnvironmentVariable("FEATURESBRIDGE_DATA", data);
+            try { run(); }
+            finally { Environment.SetEnvironmentVariable("FEATURESBRIDGE_DATA", old); }
+            return data;
+        }
+    }
+}

@@ -19,15 +19,8 @@ namespace Desktop.Tests
         private static int PaylinkPosts(string companyIni)
         {
             string url = "http://127.0.0.1:" + TestHost.FreePort() + "/";
-            var listener = new HttpListener();
-            listener.Prefixes.Add(url);
-            listener.Start();
             int posts = 0;
-            new Thread(() =>
-            {
-                try { while (true) { HttpListenerContext c = listener.GetContext(); Interlocked.Increment(ref posts); c.Response.StatusCode = 401; c.Response.Close(); } }
-                catch (Exception) { }
-            }) { IsBackground = true }.Start();
+            HttpListener listener = TestHost.Serve(url, c => { Interlocked.Increment(ref posts); c.Response.StatusCode = 401; });
 
             string ini = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ManagedConfigEngine.ini");
             string oldIni = File.Exists(ini) ? File.ReadAllText(ini) : null;

@@ -28,24 +28,16 @@ namespace Desktop.Tests
             string url = "http://127.0.0.1:" + Port;
             File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ManagedConfigEngine.ini"),
                 "[QBDT_PAYMENTS_MTL]\nDocServiceUrl=" + url + "/docs\nPayAPIUrl=" + url + "/payapi\n[QBDT_EINVOICE]\nEInvoicingURL=" + url + "/icn\nRealmAttributeUrlGET=" + url + "/realms/{{realmId}}/attr?name={{attributeName}}\n");
-            listener = new HttpListener();
-            listener.Prefixes.Add(url + "/");
-            listener.Start();
-            new Thread(() =>
+            listener = TestHost.Serve(url + "/", c =>
             {
-                while (true)
-                {
-                    HttpListenerContext c = listener.GetContext();
-                    string body = new StreamReader(c.Request.InputStream).ReadToEnd();
-                    string path = c.Request.Url.AbsolutePath;
-                    lock (Requests) Requests.Add(path + " " + c.Request.Headers["Authorization"] + " " + body);
-                    c.Response.StatusCode = Status(path);
-                    if (path == "/docs") c.Response.Headers["Location"] = url + "/docs/doc42";
-                    byte[] reply = Encoding.UTF8.GetBytes(path.StartsWith("/icn") ? "{\"uri\":\"https://pay.example/i/7\"}" : path.StartsWith("/realms") ? "{\"offeringAttribute\":[{\"value\":[\"Accepted\"]}]}" : "{}");
-                    c.Response.OutputStream.Write(reply, 0, reply.Length);
-                    c.Response.Close();
-                }
-            }) { IsBackground = true }.Start();
+                string body = new StreamReader(c.Request.InputStream).ReadToEnd();
+                string path = c.Request.Url.AbsolutePath;
+                lock (Requests) Requests.Add(path + " " + c.Request.Headers["Authorization"] + " " + body);
+                c.Response.StatusCode = Status(path);
+                if (path == "/docs") c.Response.Headers["Location"] = url + "/docs/doc42";
+                byte[] reply = Encoding.UTF8.GetBytes(path.StartsWith("/icn") ? "{\"uri\":\"https://pay.example/i/7\"}" : path.StartsWith("/realms") ? "{\"offeringAttribute\":[{\"value\":[\"Accepted\"]}]}" : "{}");
+                c.Response.OutputStream.Write(reply, 0, reply.Length);
+            });
         }
 
         private static string Receipt()

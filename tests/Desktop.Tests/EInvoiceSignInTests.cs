@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using Intuit.Spc.Authorization;
 using QBPayments;
@@ -19,37 +18,24 @@ namespace Desktop.Tests
 
         private static int PaylinkPosts(string companyIni)
         {
-            var tcp = new TcpListener(IPAddress.Loopback, 0);
-            tcp.Start();
-            string url = "http://127.0.0.1:" + ((IPEndPoint)tcp.LocalEndpoint).Port + "/";
-            tcp.Stop();
-            var listener = new HttpListener();
-            listener.Prefixes.Add(url);
-            listener.Start();
+            string url = "http://127.0.0.1:" + TestHost.FreePort() + "/";
             int posts = 0;
-            new Thread(() =>
-            {
-                try { while (true) { HttpListenerContext c = listener.GetContext(); Interlocked.Increment(ref posts); c.Response.StatusCode = 401; c.Response.Close(); } }
-                catch (Exception) { }
-            }) { IsBackground = true }.Start();
+            HttpListener listener = TestHost.Serve(url, c => { Interlocked.Increment(ref posts); c.Response.StatusCode = 401; });
 
-            string data = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(data);
-            File.WriteAllText(Path.Combine(data, "Company.ini"), companyIni);
             string ini = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ManagedConfigEngine.ini");
             string oldIni = File.Exists(ini) ? File.ReadAllText(ini) : null;
-            string oldData = Environment.GetEnvironmentVariable("FEATURESBRIDGE_DATA");
             File.WriteAllText(ini, "[QBDT_EINVOICE]\nEInvoicingURL=" + url + "icn\n");
-            Environment.SetEnvironmentVariable("FEATURESBRIDGE_DATA", data);
             try
             {
-                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");  // the service is told the user's country
-                AuthorizationClient.TestSignIn("Intuit.sbg.payments.paymentslogin", "payer@example.com");
-                Assert.Equal("", new Icn().GetInvoicePaylink("{\"txnLinkID\":3110000}", "dom1"));
+                TestHost.WithHost("Company.ini", companyIni, () =>
+                {
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");  // the service is told the user's country
+                    AuthorizationClient.TestSignIn("Intuit.sbg.payments.paymentslogin", "payer@example.com");
+                    Assert.Equal("", new Icn().GetInvoicePaylink("{\"txnLinkID\":3110000}", "dom1"));
+                });
             }
             finally
             {
-                Environment.SetEnvironmentVariable("FEATURESBRIDGE_DATA", oldData);
                 if (oldIni == null) File.Delete(ini); else File.WriteAllText(ini, oldIni);
                 listener.Close();
             }

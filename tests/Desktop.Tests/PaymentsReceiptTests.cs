@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using Intuit.Spc.Authorization;
@@ -16,19 +15,10 @@ namespace Desktop.Tests
     [Collection("payments")]
     public class PaymentsReceiptTests
     {
-        private static readonly int Port = FreePort();
+        private static readonly int Port = TestHost.FreePort();
         private static readonly List<string> Requests = new List<string>();
         private static Func<string, int> Status = path => 200;
         private static HttpListener listener;
-
-        private static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
 
         public PaymentsReceiptTests()
         {
@@ -38,24 +28,16 @@ namespace Desktop.Tests
             string url = "http://127.0.0.1:" + Port;
             File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ManagedConfigEngine.ini"),
                 "[QBDT_PAYMENTS_MTL]\nDocServiceUrl=" + url + "/docs\nPayAPIUrl=" + url + "/payapi\n[QBDT_EINVOICE]\nEInvoicingURL=" + url + "/icn\nRealmAttributeUrlGET=" + url + "/realms/{{realmId}}/attr?name={{attributeName}}\n");
-            listener = new HttpListener();
-            listener.Prefixes.Add(url + "/");
-            listener.Start();
-            new Thread(() =>
+            listener = TestHost.Serve(url + "/", c =>
             {
-                while (true)
-                {
-                    HttpListenerContext c = listener.GetContext();
-                    string body = new StreamReader(c.Request.InputStream).ReadToEnd();
-                    string path = c.Request.Url.AbsolutePath;
-                    lock (Requests) Requests.Add(path + " " + c.Request.Headers["Authorization"] + " " + body);
-                    c.Response.StatusCode = Status(path);
-                    if (path == "/docs") c.Response.Headers["Location"] = url + "/docs/doc42";
-                    byte[] reply = Encoding.UTF8.GetBytes(path.StartsWith("/icn") ? "{\"uri\":\"https://pay.example/i/7\"}" : path.StartsWith("/realms") ? "{\"offeringAttribute\":[{\"value\":[\"Accepted\"]}]}" : "{}");
-                    c.Response.OutputStream.Write(reply, 0, reply.Length);
-                    c.Response.Close();
-                }
-            }) { IsBackground = true }.Start();
+                string body = new StreamReader(c.Request.InputStream).ReadToEnd();
+                string path = c.Request.Url.AbsolutePath;
+                lock (Requests) Requests.Add(path + " " + c.Request.Headers["Authorization"] + " " + body);
+                c.Response.StatusCode = Status(path);
+                if (path == "/docs") c.Response.Headers["Location"] = url + "/docs/doc42";
+                byte[] reply = Encoding.UTF8.GetBytes(path.StartsWith("/icn") ? "{\"uri\":\"https://pay.example/i/7\"}" : path.StartsWith("/realms") ? "{\"offeringAttribute\":[{\"value\":[\"Accepted\"]}]}" : "{}");
+                c.Response.OutputStream.Write(reply, 0, reply.Length);
+            });
         }
 
         private static string Receipt()

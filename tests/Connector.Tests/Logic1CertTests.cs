@@ -29,13 +29,6 @@ namespace Connector.Tests
             return path;
         }
 
-        private static java.util.List List(params object[] items)
-        {
-            var l = new java.util.ArrayList();
-            foreach (var i in items) l.add(i);
-            return l;
-        }
-
         // A holder certificate of the CA whose CRL (a file) lists it.
         private static Pki Revoked(Pki ca, out string crlPath)
         {
@@ -121,11 +114,11 @@ namespace Connector.Tests
             WithCaStore(ca, () =>
             {
                 var checker = new ConnectorCertificateChecker();
-                Assert.True(checker.isValidCertificateChain(List(holder.Java, ca.Java)));
-                Assert.False(checker.isValidCertificateChain(List(new Pki("stranger", other).Java, other.Java)));
-                Assert.False(checker.isValidCertificateChain(List(holder.Java), new org.joda.time.DateTime(DateTimeOffset.UtcNow.AddDays(60).ToUnixTimeMilliseconds())));
-                Assert.True(checker.isValidCertificateChain(List(ca.Java)));
-                Assert.False(checker.isValidCertificateChain(List(other.Java)));
+                Assert.True(checker.isValidCertificateChain(java.util.Arrays.asList(holder.Java, ca.Java)));
+                Assert.False(checker.isValidCertificateChain(java.util.Arrays.asList(new Pki("stranger", other).Java, other.Java)));
+                Assert.False(checker.isValidCertificateChain(java.util.Arrays.asList(holder.Java), new org.joda.time.DateTime(DateTimeOffset.UtcNow.AddDays(60).ToUnixTimeMilliseconds())));
+                Assert.True(checker.isValidCertificateChain(java.util.Arrays.asList(ca.Java)));
+                Assert.False(checker.isValidCertificateChain(java.util.Arrays.asList(other.Java)));
             });
         }
 

@@ -12,15 +12,8 @@ namespace Connector.Tests
 {
     public class Logic1Tests
     {
-        private static java.util.List List(params object[] items)
-        {
-            var l = new java.util.ArrayList();
-            foreach (var i in items) l.add(i);
-            return l;
-        }
-
         private static Actor MakeActor(string name) =>
-            Actor.newBuilder().ids(List(ActorId.newBuilder().value("123").type("SSIN").build())).firstNames(List("Ann")).name(name).build();
+            Actor.newBuilder().ids(java.util.Arrays.asList(ActorId.newBuilder().value("123").type("SSIN").build())).firstNames(java.util.Arrays.asList("Ann")).name(name).build();
 
         [Fact]
         public void ActorBuildersMakeEqualValueObjects()
@@ -37,7 +30,7 @@ namespace Connector.Tests
         public void ActorWithIdsInAnotherOrderIsNotEqual()
         {
             ActorId x = ActorId.newBuilder().value("1").type("T").build(), y = ActorId.newBuilder().value("2").type("T").build();
-            Assert.False(Actor.newBuilder().ids(List(x, y)).build().equals(Actor.newBuilder().ids(List(y, x)).build()));
+            Assert.False(Actor.newBuilder().ids(java.util.Arrays.asList(x, y)).build().equals(Actor.newBuilder().ids(java.util.Arrays.asList(y, x)).build()));
             Assert.True(Actor.newBuilder().build().equals(Actor.newBuilder().build()));
             Assert.False(Actor.newBuilder().build().equals(new Actor()));   // null lists against empty lists
         }

@@ -57,9 +57,7 @@ namespace be.belvilio.draratro.schematron.validator
             XDocument doc;
             try
             {
-                var s = (javax.xml.transform.stream.StreamSource)schema;
-                var settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null };
-                using (XmlReader r = s.getInputStream() != null ? XmlReader.Create(new System.IO.MemoryStream(ReadAll(s.getInputStream())), settings) : XmlReader.Create(s.getSystemId(), settings))
+                using (XmlReader r = Open(schema))
                 {
                     doc = XDocument.Load(r);
                 }
@@ -109,16 +107,12 @@ namespace be.belvilio.draratro.schematron.validator
             return e.Elements().Where(c => c.Name.LocalName == localName);
         }
 
-        private static byte[] ReadAll(java.io.InputStream input)
+        // Reads a stream source (its bytes, or else its system id) without DTDs or external resolution.
+        private static XmlReader Open(javax.xml.transform.Source source)
         {
-            var ms = new System.IO.MemoryStream();
-            var buf = new byte[4096];
-            for (int n; (n = input.read(buf, 0, buf.Length)) > 0;)
-            {
-                ms.Write(buf, 0, n);
-            }
-
-            return ms.ToArray();
+            var s = (javax.xml.transform.stream.StreamSource)source;
+            var settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null };
+            return s.getInputStream() != null ? XmlReader.Create(new System.IO.MemoryStream(s.getInputStream().readAllBytes()), settings) : XmlReader.Create(s.getSystemId(), settings);
         }
 
         private sealed class SchematronValidator : java.lang.Object, Validator
@@ -143,10 +137,8 @@ namespace be.belvilio.draratro.schematron.validator
                 var svrl = new StringBuilder();
                 try
                 {
-                    var src = (javax.xml.transform.stream.StreamSource)s;
                     XPathNavigator doc;
-                    var settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null };
-                    using (XmlReader r = src.getInputStream() != null ? XmlReader.Create(new System.IO.MemoryStream(ReadAll(src.getInputStream())), settings) : XmlReader.Create(src.getSystemId(), settings))
+                    using (XmlReader r = Open(s))
                     {
                         doc = new XPathDocument(r).CreateNavigator();
                     }

@@ -34,7 +34,7 @@ namespace be.belvilio.draratro.schematron.utils
 
         public override void startElement(string uri, string localName, string qName, org.xml.sax.Attributes atts)
         {
-            string step = "*:" + localName + "[namespace-uri()='" + uri + "']";
+            string step = Step(localName, uri);
             var siblings = counts.Peek();
             siblings.TryGetValue(step, out int n);
             siblings[step] = ++n;
@@ -46,6 +46,12 @@ namespace be.belvilio.draratro.schematron.utils
 
             paths.Push(path);
             counts.Push(new System.Collections.Generic.Dictionary<string, int>());
+        }
+
+        // One step of a logical location, without its position: *:name[namespace-uri()='uri'].
+        internal static string Step(string localName, string uri)
+        {
+            return "*:" + localName + "[namespace-uri()='" + uri + "']";
         }
 
         public override void endElement(string uri, string localName, string qName)

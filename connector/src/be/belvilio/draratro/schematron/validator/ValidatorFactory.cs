@@ -279,7 +279,7 @@ namespace be.belvilio.draratro.schematron.validator
                         }
                     }
 
-                    steps.Add("*:" + n.LocalName + "[namespace-uri()='" + n.NamespaceURI + "'][" + position + "]");
+                    steps.Add(be.belvilio.draratro.schematron.utils.LocationAnalyzer.Step(n.LocalName, n.NamespaceURI) + "[" + position + "]");
                 }
 
                 steps.Reverse();

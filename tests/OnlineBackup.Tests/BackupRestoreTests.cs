@@ -163,7 +163,9 @@ namespace OnlineBackup.Tests
                     Task<HttpListenerContext> request = txe.GetContextAsync();
                     string xml = IDPNotificationPref.SerializeObject(Encoding.UTF8, new BackupResultNotification { Type = "Success", Name = "Ann & Bo", Date = "5/6/2030", Time = "7:00 AM" });
                     Task<string> sent = Task.Run(() => TxEEmailHelper.PrepareAndSendEmailForIDPNotification("owner@company.example", "Success", xml));
-                    if (!request.Wait(sent.Wait(30000) ? 1000 : 30000))
+                    // the send waits for the answer: it ends first only when it posts nothing
+                    Task.WaitAny(new Task[] { request, sent }, 30000);
+                    if (!request.Wait(1000))
                         return null;
                     string body = new StreamReader(request.Result.Request.InputStream).ReadToEnd();
                     request.Result.Response.Close();

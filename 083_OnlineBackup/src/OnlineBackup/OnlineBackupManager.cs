@@ -454,10 +454,7 @@ namespace OnlineBackup
         /// <param name="stateInfo">Backup operation settings as filled in BackupAll().</param>
         private void BackupFileInternal(object stateInfo)
         {
-            // The WPF window's strings, its status page and the notification page are reached in methods of their
-            // own, so that a backup runs where WPF is absent (Mono).
-            string StringResource(string key) { return olbu.OlbuMainWindow.GetInstance().GetStringResource(key); }
-            string BackupNotificationDetails() { return olbu.WizardControls.NotificationSetting.BackupNotificationDetails; }
+            // The WPF status page is reached in a method of its own, so that a backup runs where WPF is absent (Mono).
             void SwitchToStatusPage() { if (olbu.OlbuMainWindow.GetInstance() != null) olbu.OlbuMainWindow.switchOLBUPage(WizardController.ActivePage.STATUS); }
 
             // This runs on a thread-pool thread. The status page switch below and all status
@@ -2710,10 +2707,6 @@ namespace OnlineBackup
         {
             string resultUserFacing = String.Empty;
             string resultCustomerIdentifiable = String.Empty;
-            // The WPF window's strings and the notification page are read in methods of their own,
-            // so that a backup runs where WPF is absent (Mono).
-            string StringResource(string key) { return olbu.OlbuMainWindow.GetInstance().GetStringResource(key); }
-            string BackupNotificationDetails() { return olbu.WizardControls.NotificationSetting.BackupNotificationDetails; }
             // The counter is reset at the start of each backup-all request.
             OLBUMainWindow.progressdisplaycounter = 0;
 
@@ -3812,6 +3805,11 @@ namespace OnlineBackup
             return m_authImpl.IsSolutionAuthenticationSetup();
         }
 
+        // The WPF window's strings and the notification page are read in methods of their own,
+        // so that a backup runs where WPF is absent (Mono).
+        private static string StringResource(string key) { return olbu.OlbuMainWindow.GetInstance().GetStringResource(key); }
+        private static string BackupNotificationDetails() { return olbu.WizardControls.NotificationSetting.BackupNotificationDetails; }
+
         /// <summary>
         ///  Called internally from within before any OLBU operation is requested.
         /// </summary>
@@ -3833,8 +3831,6 @@ namespace OnlineBackup
                 {                  
                     InformBackupActionStart(action);
 
-                    // read in a method of its own, so that the check runs where WPF is absent (Mono)
-                    string StringResource(string key) { return olbu.OlbuMainWindow.GetInstance().GetStringResource(key); }
                     string TokenExpiry = StringResource(action == OnlineBackupAction.ViewBackupList ? "TokenExpiryPopUpRestoreFailed1" : "TokenExpiryPopUpBackUpFailed1");
                     OLBUStatusValue item = new OLBUStatusValue(OLBUStatusCode.OAuthTokenExpired, string.Empty, TokenExpiry);
                     OLBUStatus.GetInstance().SetStatus(item);

@@ -1326,8 +1326,6 @@ namespace OnlineBackup
         //Gets the corresponding error string for the error code passed into the function.
         public String GetErrorStringFromErrorCode(UInt32 errorcode)
         {
-            // the WPF window's strings are read in a method of its own, so that this runs where WPF is absent (Mono)
-            string StringResource(string key) { return OlbuMainWindow.GetInstance().GetStringResource(key); }
             String errstr = String.Empty;
             // Bit 29 (0x20000000) marks codes that come from the backup engine. For example,
             // 0x200003E9 has it set and is looked up through BuEngGetErrorString. Plain codes such
@@ -1348,7 +1346,7 @@ namespace OnlineBackup
             {
                 try
                 {
-                    errstr = StringResource(String.Format("ErrorString_{0}", errorcode));
+                    errstr = OnlineBackupManager.StringResource(String.Format("ErrorString_{0}", errorcode));
                 }
                 catch (Exception e)
                 {

@@ -457,10 +457,7 @@ namespace OnlineBackup
                 case OLBUStatusCode.OAuthTokenExpired:
                     // An expired token counts as a failed backup only when the message equals that
                     // resource string. Other token-expiry messages are not logged.
-                    // The WPF window's string is read in a method of its own, so that this handler
-                    // runs where WPF is absent (Mono).
-                    string TokenExpiredMessage() { return OlbuMainWindow.GetInstance().GetStringResource("TokenExpiryPopUpBackUpFailed1"); }
-                    if (args.m_newStatus.DisplayMessage == TokenExpiredMessage())
+                    if (args.m_newStatus.DisplayMessage == OnlineBackupManager.StringResource("TokenExpiryPopUpBackUpFailed1"))
                     {
                         evt.eventType = OLBUHistoryEventType.EventType_BackupFailed;
                     }                    

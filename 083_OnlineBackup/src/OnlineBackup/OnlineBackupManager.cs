@@ -3806,8 +3806,8 @@ namespace OnlineBackup
         }
 
         // The WPF window's strings and the notification page are read in methods of their own,
-        // so that a backup runs where WPF is absent (Mono).
-        private static string StringResource(string key) { return olbu.OlbuMainWindow.GetInstance().GetStringResource(key); }
+        // so that a backup (and the other readers of the strings) runs where WPF is absent (Mono).
+        internal static string StringResource(string key) { return olbu.OlbuMainWindow.GetInstance().GetStringResource(key); }
         private static string BackupNotificationDetails() { return olbu.WizardControls.NotificationSetting.BackupNotificationDetails; }
 
         /// <summary>

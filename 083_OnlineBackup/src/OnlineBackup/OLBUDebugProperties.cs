@@ -450,6 +450,13 @@ namespace OnlineBackup
 
         #region Get Bool
 
+        // The WPF alert is shown from a method of its own, so that the readers run where WPF is absent (Mono).
+        private static void ShowInvalidPropertyAlert(string text)
+        {
+            IDPAlert alert = new IDPAlert("Invalid IDP Property", "This property is only available in Debug builds", text);
+            alert.ShowDialog();
+        }
+
         /// <summary>
         /// Returns the value for debug property
         /// 
@@ -469,13 +476,7 @@ namespace OnlineBackup
             //If the value is other than default value it must mean its debug property.
             if (returnBool != defaultValue)
             {
-                // The WPF alert is shown from a method of its own, so that this reader runs where WPF is absent (Mono).
-                void ShowAlert()
-                {
-                IDPAlert alert = new IDPAlert("Invalid IDP Property", "This property is only available in Debug builds", propertyName + "=" + returnBool.ToString());
-                alert.ShowDialog();
-                }
-                ShowAlert();
+                ShowInvalidPropertyAlert(propertyName + "=" + returnBool.ToString());
                 returnBool = defaultValue;
             }
             return returnBool;
@@ -503,13 +504,7 @@ namespace OnlineBackup
             // without any alert.
             if (returnInt != defaultValue)
             {
-                // The WPF alert is shown from a method of its own, so that this reader runs where WPF is absent (Mono).
-                void ShowAlert()
-                {
-                IDPAlert alert = new IDPAlert("Invalid IDP Property", "This property is only available in Debug builds", propertyName + "=" + returnInt.ToString());
-                alert.ShowDialog();
-                }
-                ShowAlert();
+                ShowInvalidPropertyAlert(propertyName + "=" + returnInt.ToString());
                 returnInt = defaultValue;
             }
             return returnInt;
@@ -836,13 +831,7 @@ namespace OnlineBackup
             //If the value is other than default value it must mean its debug property.
             if (!String.IsNullOrEmpty(value))
             {
-                // The WPF alert is shown from a method of its own, so that this reader runs where WPF is absent (Mono).
-                void ShowAlert()
-                {
-                IDPAlert alert = new IDPAlert("Invalid IDP Property", "This property is only available in Debug builds", propertyName + "=" + value);
-                alert.ShowDialog();
-                }
-                ShowAlert();
+                ShowInvalidPropertyAlert(propertyName + "=" + value);
                 value = string.Empty;
             }
             return value;

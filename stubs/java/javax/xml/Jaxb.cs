@@ -77,7 +77,7 @@ namespace javax.xml.bind
 			try
 			{
 				TextReader text = s.getReader() != null ? new StringReader(ReadAll(s.getReader())) : null;
-				Stream bytes = s.getInputStream() != null ? new MemoryStream(ReadAll(s.getInputStream())) : null;
+				Stream bytes = s.getInputStream() != null ? new MemoryStream(s.getInputStream().readAllBytes()) : null;
 				using (XmlReader r = text != null ? XmlReader.Create(text, settings) : bytes != null ? XmlReader.Create(bytes, settings) : XmlReader.Create(s.getSystemId(), settings))
 					return XDocument.Load(r).Root;
 			}
@@ -93,14 +93,6 @@ namespace javax.xml.bind
 			var buf = new char[4096];
 			for (int n; (n = reader.read(buf, 0, buf.Length)) > 0;) sb.Append(buf, 0, n);
 			return sb.ToString();
-		}
-
-		private static byte[] ReadAll(java.io.InputStream input)
-		{
-			var ms = new MemoryStream();
-			var buf = new byte[4096];
-			for (int n; (n = input.read(buf, 0, buf.Length)) > 0;) ms.Write(buf, 0, n);
-			return ms.ToArray();
 		}
 
 		private static string Decapitalize(string s) => s.Length == 0 ? s : char.ToLowerInvariant(s[0]) + s.Substring(1);

@@ -165,7 +165,7 @@ namespace org.xml.sax.helpers
 				var settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null };
 				try
 				{
-					using (XmlReader r = input.getByteStream() != null ? XmlReader.Create(new Bytes(input.getByteStream()), settings) : XmlReader.Create(systemId, settings))
+					using (XmlReader r = input.getByteStream() != null ? XmlReader.Create(new System.IO.MemoryStream(input.getByteStream().readAllBytes()), settings) : XmlReader.Create(systemId, settings))
 					{
 						line = r as IXmlLineInfo;
 						handler.setDocumentLocator(this);
@@ -224,23 +224,6 @@ namespace org.xml.sax.helpers
 				handler.endElement(uri, local, qName);
 				foreach (string p in prefixes) handler.endPrefixMapping(p);
 			}
-		}
-
-		// A java.io.InputStream read as a .NET stream.
-		private sealed class Bytes : System.IO.Stream
-		{
-			private readonly java.io.InputStream input;
-			internal Bytes(java.io.InputStream input) { this.input = input; }
-			public override int Read(byte[] buffer, int offset, int count) { int n = input.read(buffer, offset, count); return n < 0 ? 0 : n; }
-			public override bool CanRead => true;
-			public override bool CanSeek => false;
-			public override bool CanWrite => false;
-			public override long Length => throw new System.NotSupportedException();
-			public override long Position { get => throw new System.NotSupportedException(); set => throw new System.NotSupportedException(); }
-			public override void Flush() { }
-			public override long Seek(long offset, System.IO.SeekOrigin origin) => throw new System.NotSupportedException();
-			public override void SetLength(long value) => throw new System.NotSupportedException();
-			public override void Write(byte[] buffer, int offset, int count) => throw new System.NotSupportedException();
 		}
 	}
 }

@@ -22,6 +22,9 @@ namespace org.apache.commons.io
 {
 	public partial class IOUtils : java.lang.Object
 	{
+		// Reads the stream to its end.
+		public static byte[] toByteArray(java.io.InputStream input) => input.readAllBytes();
+
 		public static int copy(java.io.Reader input, java.io.Writer output)
 		{
 			var buf = new char[4096];

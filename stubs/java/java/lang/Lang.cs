@@ -37,8 +37,7 @@ namespace java.lang
 	public sealed partial class System
 	{
 		private System() { }
-		private static readonly global::System.DateTime Epoch = new global::System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-		public static long currentTimeMillis() => (long)(global::System.DateTime.UtcNow - Epoch).TotalMilliseconds;
+		public static long currentTimeMillis() => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
 		public static long nanoTime() => global::System.Diagnostics.Stopwatch.GetTimestamp() * (1000000000L / global::System.Diagnostics.Stopwatch.Frequency);
 		public static string lineSeparator() => global::System.Environment.NewLine;
 		public static int identityHashCode(object o) => o == null ? 0 : global::System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(o);

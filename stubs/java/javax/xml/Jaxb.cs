@@ -151,7 +151,7 @@ namespace javax.xml.bind
 			return obj;
 		}
 
-		private object ReadValue(FieldInfo f, XElement c, Type t) => Adapter(f) != null || IsSimple(t) ? Value(f, c.Value, t) : Read(c, t);
+		private object ReadValue(FieldInfo f, XElement c, Type t) => Adapter(f) is javax.xml.bind.annotation.adapters.XmlAdapter a ? a.unmarshal(c.Value) : IsSimple(t) ? Convert(c.Value, t) : Read(c, t);
 
 		private static javax.xml.bind.annotation.adapters.XmlAdapter Adapter(FieldInfo f)
 		{

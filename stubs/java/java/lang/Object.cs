@@ -71,7 +71,16 @@ namespace java.lang
 			if (obj != null && !isInstance(obj)) throw new ClassCastException("Cannot cast " + instancehelper_getClass(obj).getName() + " to " + getName());
 			return obj;
 		}
-		public object newInstance() => Activator.CreateInstance(type, true);
+		// Like Java, the constructor's own exception reaches the caller (not wrapped by reflection).
+		public object newInstance()
+		{
+			try { return Activator.CreateInstance(type, true); }
+			catch (global::System.Reflection.TargetInvocationException x) when (x.InnerException != null)
+			{
+				global::System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(x.InnerException).Throw();
+				throw;
+			}
+		}
 		public override string toString() => (type.IsInterface ? "interface " : type.IsPrimitive ? "" : "class ") + getName();
 	}
 

@@ -25,14 +25,7 @@ namespace be.draratro.technicalconnector.service.etee
 				RevocationStatusChecker checker = (RevocationStatusChecker)checkers.get(className);
 				if (checker == null)
 				{
-					try
-					{
-						checker = (RevocationStatusChecker)java.lang.Class.forName(className).newInstance();
-					}
-					catch (System.Reflection.TargetInvocationException e) when (e.InnerException != null)
-					{
-						System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-					}
+					checker = (RevocationStatusChecker)java.lang.Class.forName(className).newInstance();
 					checkers.put(className, checker);
 				}
 				return checker;

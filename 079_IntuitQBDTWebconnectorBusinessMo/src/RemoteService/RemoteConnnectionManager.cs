@@ -177,11 +177,13 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
                 data.CompanyFilepath = configManager.GetRealm(request.RealmId).CompanyFilepath;
                 ISessionManager sessionManager = SessionManager.GetSessionManager();
                 string sessionId = SessionIdHelper.GetSessionId(data);
+                bool opened = false;
                 try
                 {
-                    response = sessionManager.NewSession(data) == null
-                        ? ErrorMessageHandler.GetErrorMessage(ErrorMessageHandler.ErrorGenericExceptionDataAPI)
-                        : sessionManager.ProcessRequest(sessionId, request.Request);
+                    opened = sessionManager.NewSession(data) != null;
+                    response = opened
+                        ? sessionManager.ProcessRequest(sessionId, request.Request)
+                        : ErrorMessageHandler.GetErrorMessage(ErrorMessageHandler.ErrorGenericExceptionDataAPI);
                 }
                 catch (Exception ex)
                 {
@@ -190,7 +192,10 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
                 }
                 finally
                 {
-                    sessionManager.EndSession(sessionId);
+                    // A session that did not open holds no reference of this request: ending it would
+                    // release another request's.
+                    if (opened)
+                        sessionManager.EndSession(sessionId);
                 }
             }
             ((IRemoteDataHandler)sender).Reply(new Reply { TransactionId = request.TranscationId, ReplyTo = request.ReplyTo, AppId = request.AppId, Payload = response });

@@ -18,7 +18,6 @@ namespace java.lang
 		public override bool equals(object obj) => ReferenceEquals(this, obj);
 		public override int hashCode() => base.hashCode();
 		public int compareTo(object o) => _ordinal - ((Enum)o)._ordinal;
-		public Class getDeclaringClass() => getClass();
 
 		// Finds the constant by its exact name among the enum's static fields.
 		public static Enum valueOf(Class enumType, string name)

@@ -7,12 +7,10 @@ namespace java.lang
 	public partial interface Comparable { int compareTo(object o); }
 	public partial interface Cloneable { }
 	public partial interface AutoCloseable { void close(); }
-	public partial interface Runnable { void run(); }
-	public partial interface CharSequence { int length(); char charAt(int index); string toString(); }
 	public partial interface Iterable { java.util.Iterator iterator(); }
 
 	[Serializable]
-	public sealed partial class StringBuilder : Object, CharSequence, java.io.Serializable.__Interface
+	public sealed partial class StringBuilder : Object, java.io.Serializable.__Interface
 	{
 		private readonly global::System.Text.StringBuilder sb;
 		public StringBuilder() { sb = new global::System.Text.StringBuilder(); }
@@ -27,8 +25,6 @@ namespace java.lang
 		public StringBuilder append(double d) { sb.Append(Double.valueOf(d).toString()); return this; }
 		public StringBuilder append(char[] chars) { sb.Append(chars); return this; }
 		public StringBuilder insert(int offset, string s) { sb.Insert(offset, s ?? "null"); return this; }
-		public StringBuilder deleteCharAt(int index) { sb.Remove(index, 1); return this; }
-		public void setLength(int length) => sb.Length = length;
 		public int length() => sb.Length;
 		public char charAt(int index) => sb[index];
 		public override string toString() => sb.ToString();
@@ -38,12 +34,8 @@ namespace java.lang
 	{
 		private System() { }
 		public static long currentTimeMillis() => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
-		public static long nanoTime() => global::System.Diagnostics.Stopwatch.GetTimestamp() * (1000000000L / global::System.Diagnostics.Stopwatch.Frequency);
 		public static string lineSeparator() => global::System.Environment.NewLine;
-		public static int identityHashCode(object o) => o == null ? 0 : global::System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(o);
-		public static void arraycopy(object src, int srcPos, object dest, int destPos, int length) => Array.Copy((Array)src, srcPos, (Array)dest, destPos, length);
 		public static string getProperty(string key) => key == "line.separator" ? lineSeparator() : key == "java.io.tmpdir" ? global::System.IO.Path.GetTempPath() : key == "user.dir" ? global::System.Environment.CurrentDirectory : global::System.AppDomain.CurrentDomain.GetData(key) as string;
 		public static string getProperty(string key, string def) => getProperty(key) ?? def;
-		public static string getenv(string name) => global::System.Environment.GetEnvironmentVariable(name);
 	}
 }

@@ -10,15 +10,11 @@ namespace java.lang
 		public abstract int intValue();
 		public abstract long longValue();
 		public abstract double doubleValue();
-		public virtual float floatValue() => (float)doubleValue();
-		public virtual short shortValue() => (short)intValue();
-		public virtual byte byteValue() => (byte)intValue();
 	}
 
 	[Serializable]
 	public sealed partial class Integer : Number, Comparable
 	{
-		public const int MIN_VALUE = int.MinValue, MAX_VALUE = int.MaxValue;
 		private readonly int value;
 		public Integer(int value) { this.value = value; }
 		public static Integer valueOf(int i) => new Integer(i);
@@ -42,7 +38,6 @@ namespace java.lang
 	[Serializable]
 	public sealed partial class Long : Number, Comparable
 	{
-		public const long MIN_VALUE = long.MinValue, MAX_VALUE = long.MaxValue;
 		private readonly long value;
 		public Long(long value) { this.value = value; }
 		public static Long valueOf(long l) => new Long(l);
@@ -68,16 +63,9 @@ namespace java.lang
 		private readonly short value;
 		public Short(short value) { this.value = value; }
 		public static Short valueOf(short s) => new Short(s);
-		public static short parseShort(string s)
-		{
-			int i = Integer.parseInt(s);
-			if (i < short.MinValue || i > short.MaxValue) throw new NumberFormatException("Value out of range. Value:\"" + s + "\" Radix:10");
-			return (short)i;
-		}
 		public override int intValue() => value;
 		public override long longValue() => value;
 		public override double doubleValue() => value;
-		public override short shortValue() => value;
 		public int compareTo(object o) => value - ((Short)o).value;
 		public override bool equals(object o) => o is Short s && s.value == value;
 		public override int hashCode() => value;
@@ -93,7 +81,6 @@ namespace java.lang
 		public override int intValue() => (sbyte)value;
 		public override long longValue() => (sbyte)value;
 		public override double doubleValue() => (sbyte)value;
-		public override byte byteValue() => value;
 		public int compareTo(object o) => intValue() - ((Byte)o).intValue();
 		public override bool equals(object o) => o is Byte b && b.value == value;
 		public override int hashCode() => intValue();
@@ -106,11 +93,6 @@ namespace java.lang
 		private readonly double value;
 		public Double(double value) { this.value = value; }
 		public static Double valueOf(double d) => new Double(d);
-		public static double parseDouble(string s)
-		{
-			if (s == null || !double.TryParse(s.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out double v)) throw new NumberFormatException("For input string: \"" + s + "\"");
-			return v;
-		}
 		public override int intValue() => (int)value;
 		public override long longValue() => (long)value;
 		public override double doubleValue() => value;
@@ -129,7 +111,6 @@ namespace java.lang
 		public override int intValue() => (int)value;
 		public override long longValue() => (long)value;
 		public override double doubleValue() => value;
-		public override float floatValue() => value;
 		public int compareTo(object o) => value.CompareTo(((Float)o).value);
 		public override bool equals(object o) => o is Float f && f.value.Equals(value);
 		public override int hashCode() => BitConverter.ToInt32(BitConverter.GetBytes(value), 0);
@@ -156,24 +137,13 @@ namespace java.lang
 
 namespace java.lang
 {
-	[Serializable]
-	public sealed partial class Character : Object, Comparable, java.io.Serializable.__Interface
+	public sealed partial class Character : Object
 	{
-		private readonly char value;
-		public Character(char value) { this.value = value; }
-		public static Character valueOf(char c) => new Character(c);
-		public char charValue() => value;
-		public static bool isWhitespace(char c) => c == ' ' || (c >= '\t' && c <= '\r') || (c >= '\u001c' && c <= '\u001f') || (char.IsWhiteSpace(c) && c != '\u00a0' && c != '\u2007' && c != '\u202f');
-		public static bool isDigit(char c) => char.IsDigit(c);
-		public static bool isLetter(char c) => char.IsLetter(c);
+		private Character() { }
 		public static int digit(char c, int radix)
 		{
 			int d = c >= '0' && c <= '9' ? c - '0' : c >= 'a' && c <= 'z' ? c - 'a' + 10 : c >= 'A' && c <= 'Z' ? c - 'A' + 10 : -1;
 			return d < radix ? d : -1;
 		}
-		public int compareTo(object o) => value - ((Character)o).value;
-		public override bool equals(object o) => o is Character c && c.value == value;
-		public override int hashCode() => value;
-		public override string toString() => value.ToString();
 	}
 }

@@ -61,11 +61,7 @@ namespace java.lang
 		private static string getName(Type t) => t.IsPrimitive ? PrimitiveCode(t) : t.IsArray ? "[" + getName(t.GetElementType()) : "L" + forType(t).getName() + ";";
 		private static string PrimitiveCode(Type t) => t == typeof(int) ? "I" : t == typeof(long) ? "J" : t == typeof(bool) ? "Z" : t == typeof(sbyte) || t == typeof(byte) ? "B" : t == typeof(short) ? "S" : t == typeof(char) ? "C" : t == typeof(double) ? "D" : "F";
 
-		public string getSimpleName() => type.IsArray ? forType(type.GetElementType()).getSimpleName() + "[]" : type == typeof(string) ? "String" : type.Name;
 		public bool isInstance(object obj) => obj != null && type.IsInstanceOfType(obj);
-		public bool isAssignableFrom(Class cls) => type.IsAssignableFrom(cls.type);
-		public bool isInterface() => type.IsInterface;
-		public bool isEnum() => typeof(Enum).IsAssignableFrom(type) && type.BaseType == typeof(Enum);
 		public object cast(object obj)
 		{
 			if (obj != null && !isInstance(obj)) throw new ClassCastException("Cannot cast " + instancehelper_getClass(obj).getName() + " to " + getName());
@@ -89,8 +85,6 @@ namespace java.lang
 	{
 		private String() { }
 		public static bool instancehelper_equals(string s, object other) => s.Equals(other as string);
-		public static bool instancehelper_equalsIgnoreCase(string s, string other) => other != null && string.Equals(s, other, StringComparison.OrdinalIgnoreCase);
-		public static int instancehelper_length(string s) => s.Length;
 		public static int instancehelper_hashCode(string s)
 		{
 			int h = 0;
@@ -98,7 +92,6 @@ namespace java.lang
 			return h;
 		}
 		public static string instancehelper_trim(string s) => s.Trim(TrimChars);
-		public static bool instancehelper_isEmpty(string s) => s.Length == 0;
 		public static byte[] instancehelper_getBytes(string s, string charsetName) => Charset(charsetName).GetBytes(s);
 		public static string newhelper(byte[] bytes, string charsetName) => Charset(charsetName).GetString(bytes);
 		private static global::System.Text.Encoding Charset(string name)

@@ -8,20 +8,17 @@ namespace java.lang
 	{
 		[ThreadStatic] private static bool suppressStackTrace;
 		private readonly string detailMessage;
-		private Throwable cause;
-		private bool causeSet;
+		private readonly Throwable cause;
 		private readonly bool stackTraceSuppressed;
 
-		public Throwable() : this(null, null, false) { }
-		public Throwable(string message) : this(message, null, false) { }
-		public Throwable(string message, Throwable cause) : this(message, cause, true) { }
-		public Throwable(Throwable cause) : this(cause?.toString(), cause, true) { }
-		protected Throwable(string message, Throwable cause, bool enableSuppression, bool writableStackTrace) : this(message, cause, true) { }
-		private Throwable(string message, Throwable cause, bool hasCause) : base(message, cause)
+		public Throwable() : this(null, null) { }
+		public Throwable(string message) : this(message, null) { }
+		public Throwable(Throwable cause) : this(cause?.toString(), cause) { }
+		protected Throwable(string message, Throwable cause, bool enableSuppression, bool writableStackTrace) : this(message, cause) { }
+		public Throwable(string message, Throwable cause) : base(message, cause)
 		{
 			detailMessage = message;
 			this.cause = cause;
-			causeSet = hasCause;
 			stackTraceSuppressed = suppressStackTrace;
 			suppressStackTrace = false;
 		}
@@ -34,14 +31,6 @@ namespace java.lang
 		public virtual string getMessage() => detailMessage;
 		public virtual string getLocalizedMessage() => getMessage();
 		public virtual Throwable getCause() => cause;
-		public virtual Throwable initCause(Throwable cause)
-		{
-			if (causeSet) throw new IllegalStateException("Can't overwrite cause");
-			if (cause == this) throw new IllegalArgumentException("Self-causation not permitted");
-			this.cause = cause;
-			causeSet = true;
-			return this;
-		}
 		public virtual string toString()
 		{
 			string msg = getLocalizedMessage();
@@ -49,7 +38,6 @@ namespace java.lang
 			return msg != null ? name + ": " + msg : name;
 		}
 		public virtual void printStackTrace() => Console.Error.WriteLine(toString() + Environment.NewLine + (stackTraceSuppressed ? "" : StackTrace));
-		public virtual Throwable fillInStackTrace() => this;
 		public override string Message => getMessage();
 		public override string ToString() => toString();
 	}
@@ -158,6 +146,5 @@ namespace java.lang
 		public ExceptionInInitializerError() { }
 		public ExceptionInInitializerError(string message) : base(message) { }
 		public ExceptionInInitializerError(Throwable thrown) : base(null, thrown) { }
-		public virtual Throwable getException() => getCause();
 	}
 }

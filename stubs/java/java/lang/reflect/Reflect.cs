@@ -26,9 +26,7 @@ namespace java.lang.reflect
 
 	[Serializable] public partial class InvocationTargetException : ReflectiveOperationException
 	{
-		private readonly Throwable target;
-		public InvocationTargetException(Throwable target) : base(null, target) { this.target = target; }
-		public virtual Throwable getTargetException() => target;
+		public InvocationTargetException(Throwable target) : base(null, target) { }
 	}
 }
 

@@ -106,7 +106,6 @@ namespace ikvm.runtime
 	public static partial class Util
 	{
 		public static Class getClassFromTypeHandle(RuntimeTypeHandle handle) => Class.forType(Type.GetTypeFromHandle(handle));
-		public static Class getClassFromObject(object o) => Class.forType(o.GetType());
 	}
 }
 

@@ -22,7 +22,6 @@ namespace java.io
 		private readonly string path;
 		public File(string pathname) { path = pathname ?? throw new java.lang.NullPointerException(); }
 		public virtual string getPath() => path;
-		public virtual string getAbsolutePath() => Path.GetFullPath(path);
 		public virtual string getName() => Path.GetFileName(path);
 		public virtual bool exists() => System.IO.File.Exists(path) || Directory.Exists(path);
 		public virtual bool delete() { if (!System.IO.File.Exists(path)) return false; System.IO.File.Delete(path); return true; }

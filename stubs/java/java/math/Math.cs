@@ -9,7 +9,6 @@ namespace java.math
 	[Serializable]
 	public partial class BigInteger : Number, Comparable
 	{
-		public static readonly BigInteger ZERO = new BigInteger(BigInt.Zero), ONE = new BigInteger(BigInt.One), TEN = new BigInteger(new BigInt(10));
 		internal readonly BigInt value;
 
 		internal BigInteger(BigInt value) { this.value = value; }
@@ -55,10 +54,6 @@ namespace java.math
 		}
 		public static BigInteger valueOf(long val) => new BigInteger(new BigInt(val));
 		public BigInteger add(BigInteger val) => new BigInteger(value + val.value);
-		public BigInteger subtract(BigInteger val) => new BigInteger(value - val.value);
-		public BigInteger multiply(BigInteger val) => new BigInteger(value * val.value);
-		public BigInteger negate() => new BigInteger(-value);
-		public int signum() => value.Sign;
 		public int compareTo(object o) => value.CompareTo(((BigInteger)o).value);
 		public override bool equals(object o) => o is BigInteger b && b.value == value;
 		public override int hashCode() => value.GetHashCode();
@@ -71,7 +66,6 @@ namespace java.math
 	[Serializable]
 	public partial class BigDecimal : Number, Comparable
 	{
-		public static readonly BigDecimal ZERO = new BigDecimal(BigInt.Zero, 0), ONE = new BigDecimal(BigInt.One, 0), TEN = new BigDecimal(new BigInt(10), 0);
 		private readonly BigInt unscaled;
 		private readonly int _scale;
 
@@ -105,19 +99,13 @@ namespace java.math
 		public static BigDecimal valueOf(double val) => new BigDecimal(java.lang.Double.valueOf(val).toString());
 
 		public int scale() => _scale;
-		public int signum() => unscaled.Sign;
-		public BigInteger unscaledValue() => new BigInteger(unscaled);
 		public BigDecimal add(BigDecimal o) { Align(this, o, out BigInt a, out BigInt b, out int s); return new BigDecimal(a + b, s); }
-		public BigDecimal subtract(BigDecimal o) { Align(this, o, out BigInt a, out BigInt b, out int s); return new BigDecimal(a - b, s); }
-		public BigDecimal multiply(BigDecimal o) => new BigDecimal(unscaled * o.unscaled, _scale + o._scale);
-		public BigDecimal negate() => new BigDecimal(-unscaled, _scale);
 		public int compareTo(object o) { Align(this, (BigDecimal)o, out BigInt a, out BigInt b, out _); return a.CompareTo(b); }
 		public override bool equals(object o) => o is BigDecimal d && d._scale == _scale && d.unscaled == unscaled;
 		public override int hashCode() => 31 * unscaled.GetHashCode() + _scale;
 		public override int intValue() => (int)longValue();
 		public override long longValue() => (long)(ulong)(Truncated() & ulong.MaxValue);
 		public override double doubleValue() => double.Parse(toString(), CultureInfo.InvariantCulture);
-		public BigInteger toBigInteger() => new BigInteger(Truncated());
 
 		public string toPlainString()
 		{

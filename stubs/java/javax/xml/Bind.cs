@@ -52,29 +52,23 @@ namespace javax.xml.bind
 		public sealed partial class GlobalScope { private GlobalScope() { } }
 
 		protected internal readonly javax.xml.@namespace.QName name;
-		protected internal readonly Class declaredType, scope;
+		protected internal readonly Class scope;
 		protected internal object value;
-		protected internal bool nil;
 
 		public JAXBElement(javax.xml.@namespace.QName name, Class declaredType, Class scope, object value)
 		{
 			if (declaredType == null || name == null) throw new IllegalArgumentException();
 			this.name = name;
-			this.declaredType = declaredType;
 			this.scope = scope ?? ClassLiteral<GlobalScope>.Value;
 			this.value = value;
 		}
 		public JAXBElement(javax.xml.@namespace.QName name, Class declaredType, object value) : this(name, declaredType, null, value) { }
 
-		public virtual Class getDeclaredType() => declaredType;
 		public virtual javax.xml.@namespace.QName getName() => name;
 		public virtual void setValue(object t) { value = t; }
 		public virtual object getValue() => value;
 		public virtual Class getScope() => scope;
-		public virtual bool isNil() => value == null || nil;
-		public virtual void setNil(bool value) { nil = value; }
-		public virtual bool isGlobalScope() => scope == ClassLiteral<GlobalScope>.Value;
-		public virtual bool isTypeSubstituted() => value != null && value.GetType() != declaredType.ToType();
+		public virtual bool isNil() => value == null;
 	}
 }
 

@@ -51,7 +51,6 @@ namespace org.joda.time.@base
 		protected DateTimeZone iZone;
 
 		public virtual long getMillis() => iMillis;
-		public virtual DateTimeZone getZone() => iZone;
 		// Instants before year 1 (down to year -399) are read 400 Gregorian years (one full calendar cycle) later.
 		internal const long Cycle = 146097L * 86400000L, Year1 = -62135596800000L + 2 * 86400000L;
 		internal static long Shift(long millis) => millis < Year1 ? millis + Cycle : millis;

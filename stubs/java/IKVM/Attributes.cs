@@ -19,11 +19,8 @@ namespace IKVM.Attributes
 	[AttributeUsage(AttributeTargets.All)]
 	public sealed partial class LineNumberTableAttribute : Attribute
 	{
-		private readonly object table;
-		public LineNumberTableAttribute(ushort lineNumber) { table = lineNumber; }
-		public LineNumberTableAttribute(params byte[] table) { this.table = table; }
-		// The single line, or -1 when the attribute holds an encoded table.
-		public int GetLineNumber() => table is ushort u ? u : -1;
+		public LineNumberTableAttribute(ushort lineNumber) { }
+		public LineNumberTableAttribute(params byte[] table) { }
 	}
 
 	[AttributeUsage(AttributeTargets.All)]
@@ -38,23 +35,19 @@ namespace IKVM.Attributes
 	public sealed partial class ModifiersAttribute : Attribute
 	{
 		public ModifiersAttribute(Modifiers modifiers) : this(modifiers, false) { }
-		public ModifiersAttribute(Modifiers modifiers, bool isInternal) { Modifiers = modifiers; IsInternal = isInternal; }
-		public Modifiers Modifiers { get; }
-		public bool IsInternal { get; }
+		public ModifiersAttribute(Modifiers modifiers, bool isInternal) { }
 	}
 
 	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface)]
 	public sealed partial class ImplementsAttribute : Attribute
 	{
-		public ImplementsAttribute(params string[] interfaces) { Interfaces = interfaces; }
-		public string[] Interfaces { get; }
+		public ImplementsAttribute(params string[] interfaces) { }
 	}
 
 	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
 	public sealed partial class ThrowsAttribute : Attribute
 	{
-		public ThrowsAttribute(params string[] classes) { Classes = classes; }
-		public string[] Classes { get; }
+		public ThrowsAttribute(params string[] classes) { }
 	}
 
 	[AttributeUsage(AttributeTargets.All)]
@@ -67,48 +60,38 @@ namespace IKVM.Attributes
 	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface | AttributeTargets.Delegate | AttributeTargets.Enum)]
 	public sealed partial class InnerClassAttribute : Attribute
 	{
-		public InnerClassAttribute(string innerClassName, Modifiers modifiers) { InnerClassName = innerClassName; Modifiers = modifiers; }
-		public string InnerClassName { get; }
-		public Modifiers Modifiers { get; }
+		public InnerClassAttribute(string innerClassName, Modifiers modifiers) { }
 	}
 
 	[AttributeUsage(AttributeTargets.All)]
 	public sealed partial class SourceFileAttribute : Attribute
 	{
-		public SourceFileAttribute(string file) { SourceFile = file; }
-		public string SourceFile { get; }
+		public SourceFileAttribute(string file) { }
 	}
 
 	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Struct)]
 	public sealed partial class EnclosingMethodAttribute : Attribute
 	{
-		public EnclosingMethodAttribute(string className, string methodName, string methodSig) { ClassName = className; MethodName = methodName; MethodSignature = methodSig; }
-		public string ClassName { get; }
-		public string MethodName { get; }
-		public string MethodSignature { get; }
+		public EnclosingMethodAttribute(string className, string methodName, string methodSig) { }
 	}
 
 	[AttributeUsage(AttributeTargets.All)]
 	public sealed partial class NameSigAttribute : Attribute
 	{
-		public NameSigAttribute(string name, string sig) { Name = name; Sig = sig; }
-		public string Name { get; }
-		public string Sig { get; }
+		public NameSigAttribute(string name, string sig) { }
 	}
 
 	[AttributeUsage(AttributeTargets.Method)]
 	public sealed partial class AnnotationDefaultAttribute : Attribute
 	{
-		public AnnotationDefaultAttribute(object defaultValue) { Value = defaultValue; }
-		public object Value { get; }
+		public AnnotationDefaultAttribute(object defaultValue) { }
 	}
 
 	// On a Java annotation interface: names the .NET attribute class that stands for it.
 	[AttributeUsage(AttributeTargets.Interface)]
 	public sealed partial class AnnotationAttributeAttribute : Attribute
 	{
-		public AnnotationAttributeAttribute(string attributeType) { AttributeType = attributeType; }
-		public string AttributeType { get; }
+		public AnnotationAttributeAttribute(string attributeType) { }
 	}
 
 	[AttributeUsage(AttributeTargets.All)]

@@ -16,10 +16,8 @@ namespace ikvm.@internal
 	// Identifies the class making a caller-sensitive call (Class.forName, Method.invoke).
 	public partial class CallerID
 	{
-		private readonly Type type;
-		protected CallerID(Type type) { this.type = type; }
-		public static CallerID create(RuntimeTypeHandle handle) => new CallerID(Type.GetTypeFromHandle(handle));
-		public Class getCallerClass() => Class.forType(type);
+		protected CallerID() { }
+		public static CallerID create(RuntimeTypeHandle handle) => new CallerID();
 	}
 
 	// Base of the .NET attribute forms of Java annotations: keeps the annotation's element values.

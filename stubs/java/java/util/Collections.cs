@@ -30,7 +30,6 @@ namespace java.util
 	}
 
 	public partial interface Set : Collection { }
-	public partial interface RandomAccess { }
 
 	public partial interface Map
 	{
@@ -54,7 +53,7 @@ namespace java.util
 
 	// A list in a .NET List, compared with Java equals.
 	[Serializable]
-	public partial class ArrayList : java.lang.Object, List, RandomAccess, Cloneable, java.io.Serializable.__Interface
+	public partial class ArrayList : java.lang.Object, List, Cloneable, java.io.Serializable.__Interface
 	{
 		internal readonly List<object> items;
 

@@ -65,12 +65,6 @@ namespace org.xml.sax
 		ContentHandler getContentHandler();
 		void parse(InputSource input);
 	}
-
-	public partial interface XMLFilter : XMLReader
-	{
-		void setParent(XMLReader parent);
-		XMLReader getParent();
-	}
 }
 
 namespace org.xml.sax.helpers
@@ -107,14 +101,13 @@ namespace org.xml.sax.helpers
 	}
 
 	// Passes the events of its parent reader on to its own content handler.
-	public partial class XMLFilterImpl : java.lang.Object, XMLFilter, ContentHandler
+	public partial class XMLFilterImpl : java.lang.Object, XMLReader, ContentHandler
 	{
 		private XMLReader parent;
 		private ContentHandler contentHandler;
 		public XMLFilterImpl() { }
 		public XMLFilterImpl(XMLReader parent) { this.parent = parent; }
 		public virtual void setParent(XMLReader parent) { this.parent = parent; }
-		public virtual XMLReader getParent() => parent;
 		public virtual bool getFeature(string name) => parent.getFeature(name);
 		public virtual void setFeature(string name, bool value) => parent.setFeature(name, value);
 		public virtual void setContentHandler(ContentHandler handler) { contentHandler = handler; }

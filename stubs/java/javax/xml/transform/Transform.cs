@@ -3,7 +3,6 @@ namespace javax.xml.transform
 {
 	public partial interface Source
 	{
-		void setSystemId(string systemId);
 		string getSystemId();
 	}
 }
@@ -24,7 +23,6 @@ namespace javax.xml.transform.stream
 
 		public virtual java.io.InputStream getInputStream() => inputStream;
 		public virtual java.io.Reader getReader() => reader;
-		public virtual void setSystemId(string systemId) { this.systemId = systemId; }
 		public virtual string getSystemId() => systemId;
 	}
 }

@@ -56,7 +56,6 @@ namespace ikvm.@internal
 		protected long getLongValue(string name) => getValue(name) is long l ? l : 0;
 		protected void setValue(string name, object value) { values[name] = value; }
 
-		public Class annotationType() => type;
 		public virtual bool equals(object o) => o is AnnotationAttributeBase a && a.type == type && a.values.Count == values.Count && ToText(a) == ToText(this);
 		public virtual int hashCode() => type.hashCode();
 		public virtual string toString() => ToText(this);
@@ -111,7 +110,6 @@ namespace java.lang.annotation
 {
 	public partial interface Annotation
 	{
-		Class annotationType();
 		bool equals(object obj);
 		int hashCode();
 		string toString();

@@ -78,9 +78,7 @@ namespace java.lang
 
 	[Serializable] public partial class UnsupportedOperationException : RuntimeException
 	{
-		public UnsupportedOperationException() { }
 		public UnsupportedOperationException(string message) : base(message) { }
-		public UnsupportedOperationException(string message, Throwable cause) : base(message, cause) { }
 	}
 
 	[Serializable] public partial class NullPointerException : RuntimeException
@@ -97,19 +95,16 @@ namespace java.lang
 
 	[Serializable] public partial class ArithmeticException : RuntimeException
 	{
-		public ArithmeticException() { }
 		public ArithmeticException(string message) : base(message) { }
 	}
 
 	[Serializable] public partial class NumberFormatException : IllegalArgumentException
 	{
-		public NumberFormatException() { }
 		public NumberFormatException(string message) : base(message) { }
 	}
 
 	[Serializable] public partial class IndexOutOfBoundsException : RuntimeException
 	{
-		public IndexOutOfBoundsException() { }
 		public IndexOutOfBoundsException(string message) : base(message) { }
 	}
 
@@ -125,12 +120,6 @@ namespace java.lang
 		public ClassNotFoundException() { }
 		public ClassNotFoundException(string message) : base(message) { }
 		public ClassNotFoundException(string message, Throwable cause) : base(message, cause) { }
-	}
-
-	[Serializable] public partial class CloneNotSupportedException : Exception
-	{
-		public CloneNotSupportedException() { }
-		public CloneNotSupportedException(string message) : base(message) { }
 	}
 
 	[Serializable] public partial class Error : Throwable

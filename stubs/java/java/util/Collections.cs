@@ -263,6 +263,5 @@ namespace java.util
 	[Serializable] public partial class NoSuchElementException : RuntimeException
 	{
 		public NoSuchElementException() { }
-		public NoSuchElementException(string message) : base(message) { }
 	}
 }

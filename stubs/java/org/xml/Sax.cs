@@ -9,12 +9,10 @@ namespace org.xml.sax
 	public partial class SAXException : java.lang.Exception
 	{
 		public SAXException(string message) : base(message) { }
-		public SAXException(string message, java.lang.Exception e) : base(message, e) { }
 	}
 
 	public partial interface Locator
 	{
-		string getPublicId();
 		string getSystemId();
 		int getLineNumber();
 		int getColumnNumber();
@@ -41,16 +39,13 @@ namespace org.xml.sax
 		void startElement(string uri, string localName, string qName, Attributes atts);
 		void endElement(string uri, string localName, string qName);
 		void characters(char[] ch, int start, int length);
-		void ignorableWhitespace(char[] ch, int start, int length);
 		void processingInstruction(string target, string data);
-		void skippedEntity(string name);
 	}
 
 	public partial class InputSource : java.lang.Object
 	{
 		private java.io.InputStream byteStream;
 		private string systemId;
-		public InputSource() { }
 		public InputSource(java.io.InputStream byteStream) { this.byteStream = byteStream; }
 		public InputSource(string systemId) { this.systemId = systemId; }
 		public virtual java.io.InputStream getByteStream() => byteStream;
@@ -62,7 +57,6 @@ namespace org.xml.sax
 		bool getFeature(string name);
 		void setFeature(string name, bool value);
 		void setContentHandler(ContentHandler handler);
-		ContentHandler getContentHandler();
 		void parse(InputSource input);
 	}
 }
@@ -95,9 +89,7 @@ namespace org.xml.sax.helpers
 		public virtual void startElement(string uri, string localName, string qName, Attributes atts) { }
 		public virtual void endElement(string uri, string localName, string qName) { }
 		public virtual void characters(char[] ch, int start, int length) { }
-		public virtual void ignorableWhitespace(char[] ch, int start, int length) { }
 		public virtual void processingInstruction(string target, string data) { }
-		public virtual void skippedEntity(string name) { }
 	}
 
 	// Passes the events of its parent reader on to its own content handler.
@@ -106,12 +98,10 @@ namespace org.xml.sax.helpers
 		private XMLReader parent;
 		private ContentHandler contentHandler;
 		public XMLFilterImpl() { }
-		public XMLFilterImpl(XMLReader parent) { this.parent = parent; }
 		public virtual void setParent(XMLReader parent) { this.parent = parent; }
 		public virtual bool getFeature(string name) => parent.getFeature(name);
 		public virtual void setFeature(string name, bool value) => parent.setFeature(name, value);
 		public virtual void setContentHandler(ContentHandler handler) { contentHandler = handler; }
-		public virtual ContentHandler getContentHandler() => contentHandler;
 		public virtual void parse(InputSource input)
 		{
 			if (parent == null) throw new java.lang.NullPointerException("No parent for filter");
@@ -126,9 +116,7 @@ namespace org.xml.sax.helpers
 		public virtual void startElement(string uri, string localName, string qName, Attributes atts) => contentHandler?.startElement(uri, localName, qName, atts);
 		public virtual void endElement(string uri, string localName, string qName) => contentHandler?.endElement(uri, localName, qName);
 		public virtual void characters(char[] ch, int start, int length) => contentHandler?.characters(ch, start, length);
-		public virtual void ignorableWhitespace(char[] ch, int start, int length) => contentHandler?.ignorableWhitespace(ch, start, length);
 		public virtual void processingInstruction(string target, string data) => contentHandler?.processingInstruction(target, data);
-		public virtual void skippedEntity(string name) => contentHandler?.skippedEntity(name);
 	}
 
 	public sealed partial class XMLReaderFactory
@@ -146,8 +134,6 @@ namespace org.xml.sax.helpers
 			public bool getFeature(string name) => features.TryGetValue(name, out bool v) && v;
 			public void setFeature(string name, bool value) { features[name] = value; }
 			public void setContentHandler(ContentHandler handler) { this.handler = handler; }
-			public ContentHandler getContentHandler() => handler;
-			public string getPublicId() => null;
 			public string getSystemId() => systemId;
 			public int getLineNumber() => line != null && line.HasLineInfo() ? line.LineNumber : -1;
 			public int getColumnNumber() => line != null && line.HasLineInfo() ? line.LinePosition : -1;

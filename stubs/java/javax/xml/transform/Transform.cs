@@ -16,7 +16,6 @@ namespace javax.xml.transform.stream
 		private java.io.Reader reader;
 		private string systemId;
 
-		public StreamSource() { }
 		public StreamSource(java.io.InputStream inputStream) { this.inputStream = inputStream; }
 		public StreamSource(java.io.Reader reader) { this.reader = reader; }
 		public StreamSource(string systemId) { this.systemId = systemId; }
@@ -32,7 +31,6 @@ namespace javax.xml.transform
 	// Where in a source a transformation problem lies.
 	public partial interface SourceLocator
 	{
-		string getPublicId();
 		string getSystemId();
 		int getLineNumber();
 		int getColumnNumber();

@@ -5,7 +5,7 @@ using System.Reflection;
 namespace java.lang
 {
 	[Serializable]
-	public abstract partial class Enum : Object, Comparable, java.io.Serializable.__Interface
+	public abstract partial class Enum : Object, java.io.Serializable.__Interface
 	{
 		private readonly string _name;
 		private readonly int _ordinal;
@@ -17,7 +17,6 @@ namespace java.lang
 		public override string toString() => _name;
 		public override bool equals(object obj) => ReferenceEquals(this, obj);
 		public override int hashCode() => base.hashCode();
-		public int compareTo(object o) => _ordinal - ((Enum)o)._ordinal;
 
 		// Finds the constant by its exact name among the enum's static fields.
 		public static Enum valueOf(Class enumType, string name)

@@ -4,8 +4,6 @@ using System.Globalization;
 
 namespace java.lang
 {
-	public partial interface Comparable { int compareTo(object o); }
-	public partial interface Cloneable { }
 	public partial interface AutoCloseable { void close(); }
 	public partial interface Iterable { java.util.Iterator iterator(); }
 

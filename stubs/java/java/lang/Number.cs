@@ -13,7 +13,7 @@ namespace java.lang
 	}
 
 	[Serializable]
-	public sealed partial class Integer : Number, Comparable
+	public sealed partial class Integer : Number
 	{
 		private readonly int value;
 		public Integer(int value) { this.value = value; }
@@ -29,14 +29,13 @@ namespace java.lang
 		public override int intValue() => value;
 		public override long longValue() => value;
 		public override double doubleValue() => value;
-		public int compareTo(object o) => value.CompareTo(((Integer)o).value);
 		public override bool equals(object o) => o is Integer i && i.value == value;
 		public override int hashCode() => value;
 		public override string toString() => toString(value);
 	}
 
 	[Serializable]
-	public sealed partial class Long : Number, Comparable
+	public sealed partial class Long : Number
 	{
 		private readonly long value;
 		public Long(long value) { this.value = value; }
@@ -51,14 +50,13 @@ namespace java.lang
 		public override int intValue() => (int)value;
 		public override long longValue() => value;
 		public override double doubleValue() => value;
-		public int compareTo(object o) => value.CompareTo(((Long)o).value);
 		public override bool equals(object o) => o is Long l && l.value == value;
 		public override int hashCode() => (int)(value ^ (long)((ulong)value >> 32));
 		public override string toString() => toString(value);
 	}
 
 	[Serializable]
-	public sealed partial class Short : Number, Comparable
+	public sealed partial class Short : Number
 	{
 		private readonly short value;
 		public Short(short value) { this.value = value; }
@@ -66,14 +64,13 @@ namespace java.lang
 		public override int intValue() => value;
 		public override long longValue() => value;
 		public override double doubleValue() => value;
-		public int compareTo(object o) => value - ((Short)o).value;
 		public override bool equals(object o) => o is Short s && s.value == value;
 		public override int hashCode() => value;
 		public override string toString() => value.ToString(CultureInfo.InvariantCulture);
 	}
 
 	[Serializable]
-	public sealed partial class Byte : Number, Comparable
+	public sealed partial class Byte : Number
 	{
 		private readonly byte value;
 		public Byte(byte value) { this.value = value; }
@@ -81,14 +78,13 @@ namespace java.lang
 		public override int intValue() => (sbyte)value;
 		public override long longValue() => (sbyte)value;
 		public override double doubleValue() => (sbyte)value;
-		public int compareTo(object o) => intValue() - ((Byte)o).intValue();
 		public override bool equals(object o) => o is Byte b && b.value == value;
 		public override int hashCode() => intValue();
 		public override string toString() => intValue().ToString(CultureInfo.InvariantCulture);
 	}
 
 	[Serializable]
-	public sealed partial class Double : Number, Comparable
+	public sealed partial class Double : Number
 	{
 		private readonly double value;
 		public Double(double value) { this.value = value; }
@@ -96,14 +92,13 @@ namespace java.lang
 		public override int intValue() => (int)value;
 		public override long longValue() => (long)value;
 		public override double doubleValue() => value;
-		public int compareTo(object o) => value.CompareTo(((Double)o).value);
 		public override bool equals(object o) => o is Double d && d.value.Equals(value);
 		public override int hashCode() { long b = BitConverter.DoubleToInt64Bits(value); return (int)(b ^ (long)((ulong)b >> 32)); }
 		public override string toString() => value.ToString("R", CultureInfo.InvariantCulture);
 	}
 
 	[Serializable]
-	public sealed partial class Float : Number, Comparable
+	public sealed partial class Float : Number
 	{
 		private readonly float value;
 		public Float(float value) { this.value = value; }
@@ -111,14 +106,13 @@ namespace java.lang
 		public override int intValue() => (int)value;
 		public override long longValue() => (long)value;
 		public override double doubleValue() => value;
-		public int compareTo(object o) => value.CompareTo(((Float)o).value);
 		public override bool equals(object o) => o is Float f && f.value.Equals(value);
 		public override int hashCode() => BitConverter.ToInt32(BitConverter.GetBytes(value), 0);
 		public override string toString() => value.ToString("R", CultureInfo.InvariantCulture);
 	}
 
 	[Serializable]
-	public sealed partial class Boolean : Object, Comparable, java.io.Serializable.__Interface
+	public sealed partial class Boolean : Object, java.io.Serializable.__Interface
 	{
 		public static readonly Boolean TRUE = new Boolean(true), FALSE = new Boolean(false);
 		private readonly bool value;
@@ -128,7 +122,6 @@ namespace java.lang
 		public static bool parseBoolean(string s) => s != null && s.Equals("true", StringComparison.OrdinalIgnoreCase);
 		public static string toString(bool b) => b ? "true" : "false";
 		public bool booleanValue() => value;
-		public int compareTo(object o) => value == ((Boolean)o).value ? 0 : value ? 1 : -1;
 		public override bool equals(object o) => o is Boolean b && b.value == value;
 		public override int hashCode() => value ? 1231 : 1237;
 		public override string toString() => toString(value);

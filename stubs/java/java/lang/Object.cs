@@ -12,7 +12,6 @@ namespace java.lang
 		public virtual bool equals(object obj) => ReferenceEquals(this, obj);
 		public virtual int hashCode() => RuntimeHelpers.GetHashCode(this);
 		public Class getClass() => Class.forType(GetType());
-		protected virtual object clone() => MemberwiseClone();
 		public override string ToString() => toString();
 		public override bool Equals(object obj) => equals(obj);
 		public override int GetHashCode() => hashCode();

@@ -7,7 +7,7 @@ using BigInt = System.Numerics.BigInteger;
 namespace java.math
 {
 	[Serializable]
-	public partial class BigInteger : Number, Comparable
+	public partial class BigInteger : Number
 	{
 		internal readonly BigInt value;
 
@@ -54,7 +54,6 @@ namespace java.math
 		}
 		public static BigInteger valueOf(long val) => new BigInteger(new BigInt(val));
 		public BigInteger add(BigInteger val) => new BigInteger(value + val.value);
-		public int compareTo(object o) => value.CompareTo(((BigInteger)o).value);
 		public override bool equals(object o) => o is BigInteger b && b.value == value;
 		public override int hashCode() => value.GetHashCode();
 		public override string toString() => value.ToString(CultureInfo.InvariantCulture);
@@ -64,7 +63,7 @@ namespace java.math
 	}
 
 	[Serializable]
-	public partial class BigDecimal : Number, Comparable
+	public partial class BigDecimal : Number
 	{
 		private readonly BigInt unscaled;
 		private readonly int _scale;
@@ -100,7 +99,6 @@ namespace java.math
 
 		public int scale() => _scale;
 		public BigDecimal add(BigDecimal o) { Align(this, o, out BigInt a, out BigInt b, out int s); return new BigDecimal(a + b, s); }
-		public int compareTo(object o) { Align(this, (BigDecimal)o, out BigInt a, out BigInt b, out _); return a.CompareTo(b); }
 		public override bool equals(object o) => o is BigDecimal d && d._scale == _scale && d.unscaled == unscaled;
 		public override int hashCode() => 31 * unscaled.GetHashCode() + _scale;
 		public override int intValue() => (int)longValue();

@@ -53,7 +53,7 @@ namespace java.util
 
 	// A list in a .NET List, compared with Java equals.
 	[Serializable]
-	public partial class ArrayList : java.lang.Object, List, Cloneable, java.io.Serializable.__Interface
+	public partial class ArrayList : java.lang.Object, List, java.io.Serializable.__Interface
 	{
 		internal readonly List<object> items;
 
@@ -114,7 +114,6 @@ namespace java.util
 			for (int i = 0; i < items.Count; i++) sb.append(i == 0 ? "" : ", ").append(items[i] == this ? "(this Collection)" : java.lang.String.valueOf(items[i]));
 			return sb.append("]").toString();
 		}
-		protected override object clone() => new ArrayList(this);
 
 		private void Check(int index) { if (index < 0 || index >= items.Count) throw OutOfBounds(index); }
 		private IndexOutOfBoundsException OutOfBounds(int index) => new IndexOutOfBoundsException("Index: " + index + ", Size: " + items.Count);
@@ -144,7 +143,7 @@ namespace java.util
 
 	// A set keeping insertion order, compared with Java equals (Object.Equals forwards to equals).
 	[Serializable]
-	public partial class HashSet : java.lang.Object, Set, Cloneable, java.io.Serializable.__Interface
+	public partial class HashSet : java.lang.Object, Set, java.io.Serializable.__Interface
 	{
 		private readonly ArrayList items = new ArrayList();
 		public HashSet() { }
@@ -168,7 +167,7 @@ namespace java.util
 
 	// A hash map over a .NET Dictionary; a null key is kept apart.
 	[Serializable]
-	public partial class HashMap : java.lang.Object, Map, Cloneable, java.io.Serializable.__Interface
+	public partial class HashMap : java.lang.Object, Map, java.io.Serializable.__Interface
 	{
 		private readonly Dictionary<object, object> map = new Dictionary<object, object>();
 		private bool hasNullKey;

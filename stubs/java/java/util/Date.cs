@@ -6,7 +6,7 @@ using System.Globalization;
 namespace java.util
 {
 	[Serializable]
-	public partial class Date : java.lang.Object, java.lang.Cloneable, java.io.Serializable.__Interface
+	public partial class Date : java.lang.Object, java.io.Serializable.__Interface
 	{
 		private long fastTime;
 		public Date() : this(java.lang.System.currentTimeMillis()) { }
@@ -29,7 +29,7 @@ namespace java.util
 
 	// A zone: a system zone by id, or a fixed offset ("GMT+02:00"); an unknown id gives GMT, as in Java.
 	[Serializable]
-	public partial class TimeZone : java.lang.Object, java.lang.Cloneable, java.io.Serializable.__Interface
+	public partial class TimeZone : java.lang.Object, java.io.Serializable.__Interface
 	{
 		private readonly string id;
 		private readonly TimeZoneInfo zone;
@@ -54,7 +54,7 @@ namespace java.util
 	}
 
 	[Serializable]
-	public abstract partial class Calendar : java.lang.Object, java.lang.Cloneable, java.io.Serializable.__Interface
+	public abstract partial class Calendar : java.lang.Object, java.io.Serializable.__Interface
 	{
 		private long time;
 		private TimeZone zone;

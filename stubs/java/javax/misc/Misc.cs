@@ -4,7 +4,7 @@ using System;
 
 namespace javax.xml.datatype
 {
-	[Serializable] public abstract partial class XMLGregorianCalendar : java.lang.Object, java.lang.Cloneable
+	[Serializable] public abstract partial class XMLGregorianCalendar : java.lang.Object
 	{
 		// Each field is DatatypeConstants.FIELD_UNDEFINED (int.MinValue) when unset; the zone is in minutes.
 		public abstract int getYear();

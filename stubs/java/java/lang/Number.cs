@@ -98,20 +98,6 @@ namespace java.lang
 	}
 
 	[Serializable]
-	public sealed partial class Float : Number
-	{
-		private readonly float value;
-		public Float(float value) { this.value = value; }
-		public static Float valueOf(float f) => new Float(f);
-		public override int intValue() => (int)value;
-		public override long longValue() => (long)value;
-		public override double doubleValue() => value;
-		public override bool equals(object o) => o is Float f && f.value.Equals(value);
-		public override int hashCode() => BitConverter.ToInt32(BitConverter.GetBytes(value), 0);
-		public override string toString() => value.ToString("R", CultureInfo.InvariantCulture);
-	}
-
-	[Serializable]
 	public sealed partial class Boolean : Object, java.io.Serializable.__Interface
 	{
 		public static readonly Boolean TRUE = new Boolean(true), FALSE = new Boolean(false);

@@ -97,7 +97,6 @@ namespace java.math
 		public static BigDecimal valueOf(long unscaledVal, int scale) => new BigDecimal(new BigInt(unscaledVal), scale);
 		public static BigDecimal valueOf(double val) => new BigDecimal(java.lang.Double.valueOf(val).toString());
 
-		public int scale() => _scale;
 		public BigDecimal add(BigDecimal o) { Align(this, o, out BigInt a, out BigInt b, out int s); return new BigDecimal(a + b, s); }
 		public override bool equals(object o) => o is BigDecimal d && d._scale == _scale && d.unscaled == unscaled;
 		public override int hashCode() => 31 * unscaled.GetHashCode() + _scale;

@@ -68,7 +68,6 @@ namespace javax.xml.bind
 		public virtual void setValue(object t) { value = t; }
 		public virtual object getValue() => value;
 		public virtual Class getScope() => scope;
-		public virtual bool isNil() => value == null;
 	}
 }
 

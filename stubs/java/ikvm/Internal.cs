@@ -16,10 +16,8 @@ namespace ikvm.@internal
 	// Identifies the class making a caller-sensitive call (Class.forName, Method.invoke).
 	public partial class CallerID
 	{
-		private readonly Type type;
-		protected CallerID(Type type) { this.type = type; }
-		public static CallerID create(RuntimeTypeHandle handle) => new CallerID(Type.GetTypeFromHandle(handle));
-		public Class getCallerClass() => Class.forType(type);
+		protected CallerID() { }
+		public static CallerID create(RuntimeTypeHandle handle) => new CallerID();
 	}
 
 	// Base of the .NET attribute forms of Java annotations: keeps the annotation's element values.
@@ -58,7 +56,6 @@ namespace ikvm.@internal
 		protected long getLongValue(string name) => getValue(name) is long l ? l : 0;
 		protected void setValue(string name, object value) { values[name] = value; }
 
-		public Class annotationType() => type;
 		public virtual bool equals(object o) => o is AnnotationAttributeBase a && a.type == type && a.values.Count == values.Count && ToText(a) == ToText(this);
 		public virtual int hashCode() => type.hashCode();
 		public virtual string toString() => ToText(this);
@@ -106,7 +103,6 @@ namespace ikvm.runtime
 	public static partial class Util
 	{
 		public static Class getClassFromTypeHandle(RuntimeTypeHandle handle) => Class.forType(Type.GetTypeFromHandle(handle));
-		public static Class getClassFromObject(object o) => Class.forType(o.GetType());
 	}
 }
 
@@ -114,7 +110,6 @@ namespace java.lang.annotation
 {
 	public partial interface Annotation
 	{
-		Class annotationType();
 		bool equals(object obj);
 		int hashCode();
 		string toString();

@@ -3,7 +3,6 @@ namespace javax.xml.transform
 {
 	public partial interface Source
 	{
-		void setSystemId(string systemId);
 		string getSystemId();
 	}
 }
@@ -17,14 +16,12 @@ namespace javax.xml.transform.stream
 		private java.io.Reader reader;
 		private string systemId;
 
-		public StreamSource() { }
 		public StreamSource(java.io.InputStream inputStream) { this.inputStream = inputStream; }
 		public StreamSource(java.io.Reader reader) { this.reader = reader; }
 		public StreamSource(string systemId) { this.systemId = systemId; }
 
 		public virtual java.io.InputStream getInputStream() => inputStream;
 		public virtual java.io.Reader getReader() => reader;
-		public virtual void setSystemId(string systemId) { this.systemId = systemId; }
 		public virtual string getSystemId() => systemId;
 	}
 }
@@ -34,7 +31,6 @@ namespace javax.xml.transform
 	// Where in a source a transformation problem lies.
 	public partial interface SourceLocator
 	{
-		string getPublicId();
 		string getSystemId();
 		int getLineNumber();
 		int getColumnNumber();

@@ -17,7 +17,7 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services
     /// Composition root: Boot registers the settings store, the local command service, the cloud
     /// connections, the realm worker and the health workers; Start sets them going. App settings
     /// read: WSSUrl (cloud socket), AuthProviderType (OAuth2), IUSIdentityEnvironment,
-    /// KeepAliveInterval and HealthCheckInterval (seconds).
+    /// KeepAliveInterval and HealthMonitorInterval (seconds).
     /// </summary>
     public static class Bootstrap
     {
@@ -53,7 +53,7 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services
             container.RegisterSingleton<IHealthWorker, KillSwitchWorker>(nameof(KillSwitchWorker));
             container.RegisterSingleton<IHealthWorker, SubscriptionWorker>(nameof(SubscriptionWorker));
             container.RegisterFactory<HealthWorkerRunner>(c => new HealthWorkerRunner(
-                c.ResolveAll<IHealthWorker>(), TimeSpan.FromSeconds(Seconds(settings, "HealthCheckInterval", 300))), new ContainerControlledLifetimeManager());
+                c.ResolveAll<IHealthWorker>(), TimeSpan.FromSeconds(Seconds(settings, Constants.HealthMonitorInterval, 300))), new ContainerControlledLifetimeManager());
         }
 
         public static void Start(IUnityContainer container)

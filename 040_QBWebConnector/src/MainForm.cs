@@ -7,7 +7,8 @@ namespace QBWebConnector
 {
     /// <summary>
     /// The main window: lists the applications registered in the registry and adds the application
-    /// of a .qwc file once it is validated and the user authorises it.
+    /// of a .qwc file once it is validated and the user authorises it, removes the selected one, and
+    /// views or clears the log from its File menu.
     /// </summary>
     public class MainForm : Form, IQBWCForm
     {
@@ -21,6 +22,14 @@ namespace QBWebConnector
             appList.Dock = DockStyle.Fill;
             Controls.Add(appList);
             appList.Items.AddRange(rm.getAppNamesFromRegistry(false));
+            Button remove = new Button { Text = "&Remove", Dock = DockStyle.Bottom };
+            remove.Click += (sender, e) => RemoveApp();
+            Controls.Add(remove);
+            MainMenuStrip = new MenuStrip();
+            MainMenuStrip.Items.Add(new ToolStripMenuItem("&File", null,
+                new ToolStripMenuItem("&View Log", null, (sender, e) => Logger.getLogger().viewLog()),
+                new ToolStripMenuItem("&Clear Log", null, (sender, e) => Logger.getLogger().clearLog())));
+            Controls.Add(MainMenuStrip);
         }
 
         public DoAuthorizeQWC AuthorizeQWCDelegate
@@ -75,6 +84,19 @@ namespace QBWebConnector
             key.Close();
             Logger.getLogger().log("MainForm.AddQWC()", "Application '" + name + "' added from " + path);
             appList.Items.Add(name);
+        }
+
+        /// <summary>Removes the selected application from the registry and the list when the user confirms it.</summary>
+        private void RemoveApp()
+        {
+            string name = (string)appList.SelectedItem;
+            if (name == null)
+                return;
+            using (MessageDialog md = new MessageDialog("Remove Web Service", "Remove the application '" + name + "'?", MM.Buttons.BTN_YESNO, MM.Icons.ICO_QUESTION))
+                if (ShowMessageDelegate(md) != DialogResult.Yes)
+                    return;
+            rm.removeAppFromRegistry(name);
+            appList.Items.Remove(name);
         }
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using QBWebConnector;
 using Xunit;
 
@@ -76,6 +78,36 @@ public class QBWebConnectorTests
         }
         Assert.True(File.Exists(dir + "QWCLogOld.txt"));
         Assert.InRange(new FileInfo(dir + "QWCLog.txt").Length, 1, 2200);
+    }
+
+    [Fact]
+    public void RemoveTakesTheSelectedAppOutOfRegistryAndList()
+    {
+        rm.createRegKey("Gone App", "SOAP").Close();
+        rm.setAppParameter("Gone App", "AppURL", "http://localhost/q");
+        using (MainForm form = new MainForm(rm))
+        using (Timer yes = new Timer { Interval = 100 })
+        {
+            form.Show();
+            ListBox list = form.Controls.OfType<ListBox>().Single();
+            list.SelectedItem = list.Items.Cast<string>().Single(n => string.Equals(n, "Gone App", StringComparison.OrdinalIgnoreCase));
+            // Answers Yes once the dialog is up.
+            yes.Tick += (s, e) => Application.OpenForms.OfType<MessageDialog>().FirstOrDefault()?.button2.PerformClick();
+            yes.Start();
+            form.Controls.OfType<Button>().Single().PerformClick();
+            Assert.DoesNotContain("Gone App", rm.getAppNamesFromRegistry(false), StringComparer.OrdinalIgnoreCase);
+            Assert.DoesNotContain("Gone App", list.Items.Cast<string>(), StringComparer.OrdinalIgnoreCase);
+        }
+    }
+
+    [Fact]
+    public void ClearLogEmptiesTheLog()
+    {
+        Logger.getLogger().log("test", "before clearing");
+        using (MainForm form = new MainForm(rm))
+            ((ToolStripMenuItem)form.MainMenuStrip.Items[0]).DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "&Clear Log").PerformClick();
+        string log = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Intuit\\QBWebConnector\\log\\QWCLog.txt";
+        Assert.Equal(0, new FileInfo(log).Length);
     }
 }
 }

@@ -28,6 +28,7 @@ namespace ManagedSecurity
         private static String DELIMITER;
         private static int IVLENGTH;
         private static ICryptoTransform icryptoTransform;
+        private static AesCryptoServiceProvider aesCSP;
 
         /// <summary>
         ///  Generate the secret keys IV, passphrase and salt.
@@ -44,10 +45,8 @@ namespace ManagedSecurity
                 passPhrase = Guid.NewGuid().ToString();
                 salt = Guid.NewGuid().ToString();
 
-                using (AesCryptoServiceProvider aCSP = new AesCryptoServiceProvider())
-                {
-                    GetCryptoTransform(aCSP, true);
-                }
+                aesCSP = new AesCryptoServiceProvider();
+                GetCryptoTransform(aesCSP, true);
 
                 success = true;
             }
@@ -86,7 +85,9 @@ namespace ManagedSecurity
             try
             {
                 byte[] inputBytes = Encoding.UTF8.GetBytes(toBeEncryptedString);
-                encryptedTextBase64Enc = Convert.ToBase64String(icryptoTransform.TransformFinalBlock(inputBytes, 0, inputBytes.Length));
+                // A new encryptor per value starts from the IV (Mono's transform carries on from the previous value).
+                using (ICryptoTransform encryptor = aesCSP.CreateEncryptor())
+                    encryptedTextBase64Enc = Convert.ToBase64String(encryptor.TransformFinalBlock(inputBytes, 0, inputBytes.Length));
                 return encryptedTextBase64Enc;
             }
             catch (Exception ex)

@@ -1,8 +1,10 @@
 // Stand-in for the backup provider's SOAP service EmeraldWS (services.asmx, namespace
 // http://backup.com/emerald/), served on 127.0.0.1. GetBackupServiceV2 answers the account of its
 // own account file (Accounts.xml) whose grant, auth code and user token match, else error "1000"
-// (session expired). It is also the provider's billing side: CheckEntitlementV2 answers not
-// entitled and UpdateServiceV2 (reactivating a cancelled account) is refused.
+// (session expired). GetClientID answers the service's client id with the sign-in provider (the
+// clientId of its account file); GetRequestToken issues a new OAuth request token and secret. It
+// is also the provider's billing side: CheckEntitlementV2 answers not entitled and UpdateServiceV2
+// (reactivating a cancelled account) is refused.
 using System;
 using System.IO;
 using System.Linq;
@@ -85,6 +87,12 @@ namespace EmeraldWS
                     result = account == null ? "<errorCode>1000</errorCode>" : "<GetBackupServiceV2Result>"
                         + Field("ServiceID", account, "serviceId") + Field("Passkey", account, "passkey") + Field("RedirectorIP", account, "redirectorIp")
                         + Field("RedirectorPort", account, "redirectorPort") + Field("Status", account, "status") + "</GetBackupServiceV2Result><errorCode>0</errorCode>";
+                    break;
+                case "GetClientID":
+                    result = "<GetClientIDResult>" + SecurityElement.Escape((string)m_accounts.Attribute("clientId")) + "</GetClientIDResult>";
+                    break;
+                case "GetRequestToken":
+                    result = "<GetRequestTokenResult>oauth_token=" + Guid.NewGuid().ToString("N") + "&amp;oauth_token_secret=" + Guid.NewGuid().ToString("N") + "</GetRequestTokenResult>";
                     break;
                 case "CheckEntitlementV2":
                     result = "<CheckEntitlementV2Result>false</CheckEntitlementV2Result>";

@@ -5,7 +5,7 @@ namespace OnlineBackup.Tests
 {
     // The scheduled backup of every set (IDPSchedulerConfiguration.BackupAllSTA), through the engine and account
     // stand-ins: it asks WinINet (stubs/wininet) whether the machine is online; online or not, a plan checked
-    // today lets it run. (Online, the backup button forces a plan read from the grants service: not stood in.)
+    // today lets it run. (Online, the backup button forces a plan read from the grants service: PlanServiceTests.)
     public partial class LocalStateTests
     {
         [Fact]

@@ -139,7 +139,7 @@ namespace OnlineBackup.Tests
             using (Process program = Process.Start(info))
             {
                 string log = string.Empty;
-                // it ends by itself at the WPF memory alert (Mono), or stays with its tray: killed only then
+                // it stays with its tray, killed once that has asked for the WPF page (Mono), or ends by itself
                 for (int i = 0; i < 120 && Regex.Matches(log, "Cannot open the Data Protect window").Count < run && !program.HasExited; i++)
                 {
                     Thread.Sleep(500);

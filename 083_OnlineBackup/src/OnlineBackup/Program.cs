@@ -258,7 +258,17 @@ namespace OnlineBackup
 
                             // The WPF alerts are shown from methods of their own, so that Main names no WPF type
                             // and runs where WPF is absent (Mono).
-                            fWantAdHocBackup = AskResumeInterruptedBackup();
+                            try
+                            {
+                                fWantAdHocBackup = AskResumeInterruptedBackup();
+                            }
+                            catch (Exception ex)
+                            {
+                                // Where WPF is absent the alert cannot show: logged, and start-up goes on with
+                                // the answer it gives when nobody answers it.
+                                Logger.WriteToLog("Cannot show the Backup Interrupted alert", ex);
+                                fWantAdHocBackup = true;
+                            }
                             bool AskResumeInterruptedBackup()
                             {
                             IDPAlert alert = new IDPAlert(IDPAlert.ButtonOptions.YesNo,
@@ -381,7 +391,16 @@ namespace OnlineBackup
 								}
 								System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
 
-								ShowMemoryAlert();
+								try
+								{
+									ShowMemoryAlert();
+								}
+								catch (Exception ex)
+								{
+									// Where WPF is absent the alert cannot show: logged, and start-up goes on as
+									// when the alert closes on its own.
+									Logger.WriteToLog("Cannot show the Not Enough Memory alert", ex);
+								}
 								void ShowMemoryAlert()
 								{
 								IDPAlert diagnosticAlert = new IDPAlert(IDPAlert.ButtonOptions.Close,
@@ -402,7 +421,16 @@ namespace OnlineBackup
                         // check if we should prompt for restarting the old backup
                         if (!fRestartInterruptedBackup && olbuSchedulerConfiguration.NeedToRescheduleOutOfDateBackupTask())
                         {
-                            fWantAdHocBackup = AskBackupNow();
+                            try
+                            {
+                                fWantAdHocBackup = AskBackupNow();
+                            }
+                            catch (Exception ex)
+                            {
+                                // As above: logged, and the answer given when nobody answers.
+                                Logger.WriteToLog("Cannot show the Last Backup More Than 2 Days Ago alert", ex);
+                                fWantAdHocBackup = true;
+                            }
                             bool AskBackupNow()
                             {
                             IDPAlert alert = new IDPAlert(IDPAlert.ButtonOptions.YesNo,

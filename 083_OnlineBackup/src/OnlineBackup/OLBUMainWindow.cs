@@ -27,6 +27,7 @@ namespace OnlineBackup
         private static OLBUMainWindow s_instance;
         private static bool s_aboutBoxOpen;
         private static bool s_wpfStarted;
+        private static TypeLoadException s_windowLoadFailure;
 
         private readonly NotifyIcon m_trayIcon;
         private readonly ManualResetEvent m_balloonDone = new ManualResetEvent(false);
@@ -200,17 +201,21 @@ namespace OnlineBackup
         /// <summary>
         /// Opens a page of the WPF window from the tray form's own code. The page travels as its number and
         /// the WPF call sits in a method of its own (the lambda), so that this form runs where WPF is absent
-        /// (Mono): there the window cannot open, which is logged, and the tray stays.
+        /// (Mono): there the window cannot open, which is logged, and the tray stays. Mono fails to load
+        /// that method once and crashes when asked again, so every later request is refused with the first failure.
         /// </summary>
         private void OpenPage(int page)
         {
             try
             {
+                if (s_windowLoadFailure != null)
+                    throw s_windowLoadFailure;
                 Action show = () => showOLBUPage((OlbuMainWindow.WizardStart)page);
                 show();
             }
             catch (Exception ex)
             {
+                s_windowLoadFailure = ex as TypeLoadException;
                 Logger.WriteToLog("Cannot open the " + ApplicationDisplayName + " window", ex);
             }
         }

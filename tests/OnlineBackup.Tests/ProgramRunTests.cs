@@ -65,9 +65,9 @@ namespace OnlineBackup.Tests
             Assert.InRange(next, start, start.AddDays(1));
             Assert.Equal(new TimeSpan(2, 30, 0), next.TimeOfDay);
 
-            // a backup due now fires; nobody is signed in, so it ends as a failure
+            // a backup due now fires; nobody is signed in, so it ends as a failure: the sign-in has expired
             ManualResetEvent failed = new ManualResetEvent(false);
-            OLBUStatus.StatusChangeHander handler = (s, a) => { if (a.m_newStatus.Code == OLBUStatusCode.BackupFailure) failed.Set(); };
+            OLBUStatus.StatusChangeHander handler = (s, a) => { if (a.m_newStatus.Code == OLBUStatusCode.OAuthTokenExpired) failed.Set(); };
             OLBUStatus.StatusChanged += handler;
             using (new OLBUMainWindow(true))
             {

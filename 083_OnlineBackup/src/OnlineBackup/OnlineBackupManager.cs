@@ -3807,8 +3807,44 @@ namespace OnlineBackup
 
         // The WPF window's strings and the notification page are read in methods of their own,
         // so that a backup (and the other readers of the strings) runs where WPF is absent (Mono).
-        internal static string StringResource(string key) { return olbu.OlbuMainWindow.GetInstance().GetStringResource(key); }
-        private static string BackupNotificationDetails() { return olbu.WizardControls.NotificationSetting.BackupNotificationDetails; }
+        // There the window's method fails to load, and Mono must not be asked to load it again: from
+        // then on the strings are read from the window's dictionary itself (StringResources.xaml,
+        // carried as a plain resource too).
+        private static Dictionary<string, string> s_dictionaryStrings;
+        internal static string StringResource(string key)
+        {
+            if (s_dictionaryStrings == null)
+            {
+                try
+                {
+                    return WindowStringResource(key);
+                }
+                catch (TypeLoadException)
+                {
+                    System.Xml.XmlDocument dictionary = new System.Xml.XmlDocument();
+                    using (Stream stream = typeof(OnlineBackupManager).Assembly.GetManifestResourceStream("olbu.Resources.StringResources.xaml"))
+                        dictionary.Load(stream);
+                    s_dictionaryStrings = dictionary.DocumentElement.ChildNodes.OfType<System.Xml.XmlElement>().ToDictionary(
+                        e => e.GetAttribute("Key", "http://schemas.microsoft.com/winfx/2006/xaml"), e => e.InnerText);
+                }
+            }
+            return s_dictionaryStrings[key];
+        }
+        private static string WindowStringResource(string key) { return olbu.OlbuMainWindow.GetInstance().GetStringResource(key); }
+        private static string BackupNotificationDetails()
+        {
+            try
+            {
+                return NotificationPageDetails();
+            }
+            catch (Exception ex)
+            {
+                // Where WPF is absent no notification page ever set the details: they are still empty.
+                Logger.WriteToLog("Cannot read the notification page's details", ex);
+                return string.Empty;
+            }
+        }
+        private static string NotificationPageDetails() { return olbu.WizardControls.NotificationSetting.BackupNotificationDetails; }
 
         /// <summary>
         ///  Called internally from within before any OLBU operation is requested.

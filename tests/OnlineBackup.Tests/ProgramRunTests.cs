@@ -65,9 +65,9 @@ namespace OnlineBackup.Tests
             Assert.InRange(next, start, start.AddDays(1));
             Assert.Equal(new TimeSpan(2, 30, 0), next.TimeOfDay);
 
-            // a backup due now fires; nobody is signed in, so it ends as a failure
+            // a backup due now fires; nobody is signed in, so it ends as a failure: the sign-in has expired
             ManualResetEvent failed = new ManualResetEvent(false);
-            OLBUStatus.StatusChangeHander handler = (s, a) => { if (a.m_newStatus.Code == OLBUStatusCode.BackupFailure) failed.Set(); };
+            OLBUStatus.StatusChangeHander handler = (s, a) => { if (a.m_newStatus.Code == OLBUStatusCode.OAuthTokenExpired) failed.Set(); };
             OLBUStatus.StatusChanged += handler;
             using (new OLBUMainWindow(true))
             {
@@ -139,7 +139,7 @@ namespace OnlineBackup.Tests
             using (Process program = Process.Start(info))
             {
                 string log = string.Empty;
-                // it ends by itself at the WPF memory alert (Mono), or stays with its tray: killed only then
+                // it stays with its tray, killed once that has asked for the WPF page (Mono), or ends by itself
                 for (int i = 0; i < 120 && Regex.Matches(log, "Cannot open the Data Protect window").Count < run && !program.HasExited; i++)
                 {
                     Thread.Sleep(500);

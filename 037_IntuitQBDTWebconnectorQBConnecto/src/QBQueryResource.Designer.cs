@@ -50,13 +50,14 @@ namespace Intuit.QBDT.Webconnector.QBConnector {
         ///   Looks up a localized string similar to &lt;?xml version=&quot;1.0&quot; encoding=&quot;utf-8&quot;?&gt;&lt;?qbxml version=&quot;15.0&quot;?&gt;
         ///&lt;QBXML&gt;
         ///  &lt;QBXMLMsgsRq onError=&quot;continueOnError&quot;&gt;
-        ///    &lt;DataExtAddRq&gt;
-        ///      &lt;DataExtAdd&gt;
-        ///        &lt;OwnerID&gt;{0}&lt;/OwnerID&gt;   
+        ///    &lt;DataExtDefAddRq&gt;
+        ///      &lt;DataExtDefAdd&gt;
+        ///        &lt;OwnerID&gt;{0}&lt;/OwnerID&gt;
         ///        &lt;DataExtName&gt;AppLock&lt;/DataExtName&gt;
-        ///        &lt;ListDataExtType&gt;Company&lt;/ListDataExtType&gt;
-        ///      &lt;/DataExtAdd&gt;
-        ///    &lt;/DataExtAddRq&gt;
+        ///        &lt;DataExtType&gt;STR255TYPE&lt;/DataExtType&gt;
+        ///        &lt;AssignToObject&gt;Company&lt;/AssignToObject&gt;
+        ///      &lt;/DataExtDefAdd&gt;
+        ///    &lt;/DataExtDefAddRq&gt;
         ///  &lt;/QBXMLMsgsRq&gt;
         ///&lt;/QBXML&gt;.
         /// </summary>

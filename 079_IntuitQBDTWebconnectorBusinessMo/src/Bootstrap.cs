@@ -8,14 +8,16 @@ using Intuit.QBDT.Webconnector.BusinessModel.Services.HealthWorkers;
 using Intuit.QBDT.Webconnector.BusinessModel.Services.LocalService;
 using Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService;
 using Intuit.QBDT.Webconnector.Logger;
+using Intuit.QBDT.Webconnector.QBConnector;
 using Unity;
 using Unity.Lifetime;
 
 namespace Intuit.QBDT.Webconnector.BusinessModel.Services
 {
     /// <summary>
-    /// Composition root: Boot registers the settings store, the local command service, the cloud
-    /// connections, the realm worker and the health workers; Start sets them going. App settings
+    /// Composition root: Boot registers the settings store, the local command service, the network
+    /// monitor, the company-file lock factory, the cloud connections, the realm worker and the health
+    /// workers; Start sets them going. The container disposes them at tear-down. App settings
     /// read: WSSUrl (cloud socket), AuthProviderType (OAuth2), IUSIdentityEnvironment,
     /// KeepAliveInterval and HealthMonitorInterval (seconds).
     /// </summary>
@@ -38,6 +40,8 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services
             }, new ContainerControlledLifetimeManager());
             container.RegisterSingleton<IService, LocalService.LocalService>();
             container.RegisterSingleton<IRemoteConnectionFactory, RemoteConnectionFactory>();
+            container.RegisterSingleton<INetworkMonitor, NetworkMonitor>();
+            container.RegisterSingleton<IQBFactory, QBFactory>();
             container.RegisterFactory<IRemoteConnectionCollection>(c => new RemoteConnnectionManager(
                 c.Resolve<IConfigurationManager>(),
                 c.Resolve<IRemoteConnectionFactory>(),
@@ -47,7 +51,9 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services
                     ConfigurationManager = c.Resolve<IConfigurationManager>(),
                     AuthProviderType = settings["AuthProviderType"] ?? "OAuth2",
                     KeepAliveInterval = TimeSpan.FromSeconds(Seconds(settings, "KeepAliveInterval", 30))
-                }), new ContainerControlledLifetimeManager());
+                },
+                c.Resolve<IQBFactory>(),
+                c.Resolve<INetworkMonitor>()), new ContainerControlledLifetimeManager());
             container.RegisterSingleton<RealmSink>();
             container.RegisterSingleton<IHealthWorker, ConfigWorker>(nameof(ConfigWorker));
             container.RegisterSingleton<IHealthWorker, KillSwitchWorker>(nameof(KillSwitchWorker));

@@ -100,6 +100,9 @@ class Cloud : IDisposable
         return pushed.Task.Wait(10000) ? pushed.Task.Result : null;
     }
 
+    /// <summary>Breaks the socket link, as a lost network does.</summary>
+    public void Drop() => socket.Abort();
+
     public void Dispose()
     {
         listener.Stop();

@@ -2,7 +2,12 @@ using System;
 using System.Collections.Specialized;
 using System.IO;
 using System.IO.Pipes;
+using System.Linq;
+using System.Net.NetworkInformation;
+using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Threading;
+using System.Xml.Linq;
 using Intuit.QBDT.Webconnector.BusinessModel.Core;
 using Intuit.QBDT.Webconnector.BusinessModel.Core.APIHelper;
 using Intuit.QBDT.Webconnector.BusinessModel.Core.Configurations;
@@ -10,6 +15,7 @@ using Intuit.QBDT.Webconnector.BusinessModel.Core.DataModel;
 using Intuit.QBDT.Webconnector.BusinessModel.Core.Storage;
 using Intuit.QBDT.Webconnector.BusinessModel.Core.TrackingHelper;
 using Intuit.QBDT.Webconnector.BusinessModel.Services;
+using Intuit.QBDT.Webconnector.BusinessModel.Services.ErrorHandler;
 using Intuit.QBDT.Webconnector.BusinessModel.Services.HealthWorkers;
 using Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService;
 using Intuit.QBDT.Webconnector.QBConnector;
@@ -172,23 +178,73 @@ public class WebConnector3Tests : IDisposable
         Assert.True(store.IsAppRegistered("r1", "a1"));
     }
 
+    // registers app1 (new owner, lock set up) through the reconnect command, then pushes a cloud request for it
+    string RegisterAndAsk(Action before)
+    {
+        var reconnected = Send(ServiceConstants.ReconnectWssConnectionRequest, new ReconnectWssConnectionRequest { RealmId = "r1", CompanyFilepath = company, IdSlot = Slot, AppInfo = { Id = "app1", Name = "App" } });
+        Assert.Equal(ResponseStatusCodes.SUCCESS, reconnected.StatusCode);
+        before();
+        string ack = cloud.Push(JsonConvert.SerializeObject(new RemoteData
+        {
+            MessageType = "ProcessRequest", TransactionId = "t1", RealmId = "r1", AppId = "app1",
+            Payload = "<?xml version=\"1.0\"?><QBXML><QBXMLMsgsRq onError=\"stopOnError\"><CustomerQueryRq /></QBXMLMsgsRq></QBXML>"
+        }));
+        Assert.Contains("clientReceived", ack);
+        Assert.True(cloud.Published.TryTake(out string reply, 10000));
+        Assert.Contains("\"TransactionId\":\"t1\"", reply);
+        return reply;
+    }
+
+    // runs f in app1's session on the company file (the registration's app data)
+    string InSession(Func<ISession, string> f)
+    {
+        var data = container.Resolve<IConfigurationManager>().GetQBAppData("r1", "app1").ToQBConnetionData();
+        data.RealmId = "r1";
+        data.CompanyFilepath = company;
+        var sessions = SessionManager.GetSessionManager();
+        try { return f(sessions.NewSession(data).Session); }
+        finally { sessions.EndSession(SessionIdHelper.GetSessionId(data)); }
+    }
+
+    static string AppLock(ISession session) => XElement.Parse(session.ProcessRequest(
+        $"<QBXML><QBXMLMsgsRq><CompanyQueryRq><OwnerID>{session.OwnerId.GetFormatedOwnerId()}</OwnerID></CompanyQueryRq></QBXMLMsgsRq></QBXML>")).Descendants("DataExtValue").Single().Value;
+
     [Fact]
-    public void Cloud_link_runs_a_qbXML_request_on_the_company_file_and_publishes_the_answer()
+    public void Cloud_qbXML_request_runs_under_the_company_file_lock_and_leaves_it_unlocked()
     {
         cloud = new Cloud();
-        {
-            Start();
-            Assert.Equal(ResponseStatusCodes.SUCCESS, CreateAndSubscribe().StatusCode);
-            string ack = cloud.Push(JsonConvert.SerializeObject(new RemoteData
-            {
-                MessageType = "ProcessRequest", TransactionId = "t1", RealmId = "r1", AppId = "app1",
-                Payload = "<?xml version=\"1.0\"?><QBXML><QBXMLMsgsRq onError=\"stopOnError\"><CustomerQueryRq /></QBXMLMsgsRq></QBXML>"
-            }));
-            Assert.Contains("clientReceived", ack);
-            Assert.True(cloud.Published.TryTake(out string reply, 10000));
-            Assert.Contains("CustomerQueryRs statusCode=\\\"0\\\"", reply);
-            Assert.Contains("\"TransactionId\":\"t1\"", reply);
-        }
+        Start();
+        Assert.Contains("CustomerQueryRs statusCode=\\\"0\\\"", RegisterAndAsk(() => Assert.Equal("UNLOCKED", InSession(AppLock))));
+        Assert.Equal("UNLOCKED:", InSession(AppLock));
+    }
+
+    [Fact]
+    public void Cloud_qbXML_request_on_a_file_locked_by_another_machine_is_refused()
+    {
+        cloud = new Cloud();
+        Start();
+        string reply = RegisterAndAsk(() => InSession(session => session.ProcessRequest(
+            $"<QBXML><QBXMLMsgsRq><DataExtModRq><DataExtMod><OwnerID>{session.OwnerId.GetFormatedOwnerId()}</OwnerID><DataExtName>AppLock</DataExtName><DataExtValue>LOCKED:OTHER-PC</DataExtValue></DataExtMod></DataExtModRq></QBXMLMsgsRq></QBXML>")));
+        Assert.Contains(ErrorMessageHandler.GetErrorMessage(ErrorMessageHandler.ErrorGenericExceptionDataAPI), reply);
+        Assert.DoesNotContain("CustomerQueryRs", reply);
+        Assert.Equal("LOCKED:OTHER-PC", InSession(AppLock));
+    }
+
+    [Fact]
+    public void Realms_connect_again_when_the_network_monitor_reports_the_network_back()
+    {
+        cloud = new Cloud();
+        Start();
+        Assert.Equal(ResponseStatusCodes.SUCCESS, CreateAndSubscribe().StatusCode);
+        var links = container.Resolve<IRemoteConnectionCollection>();
+        cloud.Drop();
+        Assert.True(SpinWait.SpinUntil(() => !links.IsConnected("r1"), 10000));
+
+        // the system reports the network available: the monitor checks it (wininet, health URL)
+        var available = (NetworkAvailabilityEventArgs)Activator.CreateInstance(typeof(NetworkAvailabilityEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { true }, null);
+        typeof(NetworkMonitor).GetMethod("OnNetwrokAvailablityChange", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(container.Resolve<INetworkMonitor>(), new object[] { null, available });
+        Assert.True(links.IsConnected("r1", TimeSpan.FromSeconds(10)));
+        Assert.True(links.IsAppSubscribed("r1", "app1", TimeSpan.FromSeconds(10)));
     }
 
     [Fact]

@@ -11,25 +11,31 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
 {
     /// <summary>
     /// One cloud connection per enabled realm, each with its data handler, which runs the qbXML
-    /// requests of the cloud on the realm's company file. A connection that closes is dropped and
-    /// is built again only by a new command or a restart.
+    /// requests of the cloud on the realm's company file, each under the company file's lock. A
+    /// connection that closes is dropped; the connections are built again by a new command, a
+    /// restart, or when the network monitor reports the network back.
     /// </summary>
     public class RemoteConnnectionManager : IRemoteConnectionCollection
     {
         private readonly IConfigurationManager configManager;
         private readonly IRemoteConnectionFactory factory;
         private readonly RemoteConnectionData connectionData;
+        private readonly IQBFactory qbFactory;
+        private readonly INetworkMonitor networkMonitor;
         private readonly Dictionary<string, (IRemoteConnection Connection, IRemoteDataHandler Handler)> connections = new Dictionary<string, (IRemoteConnection, IRemoteDataHandler)>();
         private bool enabled = true;
 
         public event EventHandler<RemoteConnectionChangeEventArgs> ConnectionAdded;
         public event EventHandler<RemoteConnectionChangeEventArgs> ConnectionRemoved;
 
-        public RemoteConnnectionManager(IConfigurationManager configManager, IRemoteConnectionFactory factory, RemoteConnectionData connectionData)
+        public RemoteConnnectionManager(IConfigurationManager configManager, IRemoteConnectionFactory factory, RemoteConnectionData connectionData, IQBFactory qbFactory, INetworkMonitor networkMonitor)
         {
             this.configManager = configManager;
             this.factory = factory;
             this.connectionData = connectionData;
+            this.qbFactory = qbFactory;
+            this.networkMonitor = networkMonitor;
+            networkMonitor.Networkconnected += OnNetworkconnected;
         }
 
         public void Initialize()
@@ -139,7 +145,16 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
 
         public void Dispose()
         {
+            networkMonitor.Networkconnected -= OnNetworkconnected;
             RemoveAll();
+        }
+
+        /// <summary>Links lost with the network are dropped or dead: the enabled realms are connected again.</summary>
+        private void OnNetworkconnected(object sender, EventArgs args)
+        {
+            Log.Info("Network connected, connecting the enabled realms again");
+            RemoveAll();
+            Initialize();
         }
 
         private void RemoveAll()
@@ -161,7 +176,11 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
             }
         }
 
-        /// <summary>Runs a qbXML request of the cloud on the realm's company file in the app's session and replies with the answer.</summary>
+        /// <summary>
+        /// Runs a qbXML request of the cloud on the realm's company file in the app's session, holding
+        /// the file's lock meanwhile, and replies with the answer; a file locked by another machine
+        /// (QBFileLockException) is answered with the data error.
+        /// </summary>
         private void OnProcessRequested(object sender, RemoteProcessRequestedEventArgs request)
         {
             string response;
@@ -180,10 +199,17 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
                 bool opened = false;
                 try
                 {
-                    opened = sessionManager.NewSession(data) != null;
-                    response = opened
-                        ? sessionManager.ProcessRequest(sessionId, request.Request)
-                        : ErrorMessageHandler.GetErrorMessage(ErrorMessageHandler.ErrorGenericExceptionDataAPI);
+                    SessionPerApp session = sessionManager.NewSession(data);
+                    opened = session != null;
+                    if (opened)
+                    {
+                        using (qbFactory.CreateQBLock(session.Session))
+                            response = sessionManager.ProcessRequest(sessionId, request.Request);
+                    }
+                    else
+                    {
+                        response = ErrorMessageHandler.GetErrorMessage(ErrorMessageHandler.ErrorGenericExceptionDataAPI);
+                    }
                 }
                 catch (Exception ex)
                 {

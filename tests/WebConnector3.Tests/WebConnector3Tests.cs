@@ -36,6 +36,11 @@ public class WebConnector3Tests : IDisposable
     UnityContainer container;
     Cloud cloud;
 
+    // Under Mono, removing the last NetworkChange handler (each monitor's Dispose) leaves a socket
+    // descriptor to be closed again later, when the process may have reused it for a test server's
+    // listener: one handler stays for the whole run.
+    static WebConnector3Tests() => NetworkChange.NetworkAvailabilityChanged += delegate { };
+
     public WebConnector3Tests()
     {
         Directory.CreateDirectory(dir);
@@ -50,6 +55,11 @@ public class WebConnector3Tests : IDisposable
     public void Dispose()
     {
         container?.Dispose();
+        // Under Mono a disposed local service's waiting accept can outlive it (one socket per pipe
+        // name in the process) and would take the next test's first command: a client connecting now
+        // takes it instead (none waiting: the connect times out).
+        try { using (var pipe = new NamedPipeClientStream(".", Pipe.PipeName, PipeDirection.InOut)) pipe.Connect(100); }
+        catch (TimeoutException) { }
         cloud?.Dispose();
         Cloud.Config = "{}";
         SignOut();

@@ -172,6 +172,24 @@ namespace OnlineBackup
             Error
         }
 
+        /// <summary>
+        /// Shows a start-up alert through the method of its own that asks it. Where WPF is absent (Mono) the
+        /// alert cannot show: logged, and start-up goes on with the answer the alert gives when nobody
+        /// answers it (each closes with OK on its timeout).
+        /// </summary>
+        private static bool ShowStartupAlert(string title, Func<bool> ask)
+        {
+            try
+            {
+                return ask();
+            }
+            catch (Exception ex)
+            {
+                Logger.WriteToLog("Cannot show the " + title + " alert", ex);
+                return true;
+            }
+        }
+
         [STAThread]
         static void Main(string[] args)
         {
@@ -258,17 +276,7 @@ namespace OnlineBackup
 
                             // The WPF alerts are shown from methods of their own, so that Main names no WPF type
                             // and runs where WPF is absent (Mono).
-                            try
-                            {
-                                fWantAdHocBackup = AskResumeInterruptedBackup();
-                            }
-                            catch (Exception ex)
-                            {
-                                // Where WPF is absent the alert cannot show: logged, and start-up goes on with
-                                // the answer it gives when nobody answers it.
-                                Logger.WriteToLog("Cannot show the Backup Interrupted alert", ex);
-                                fWantAdHocBackup = true;
-                            }
+                            fWantAdHocBackup = ShowStartupAlert("Backup Interrupted", AskResumeInterruptedBackup);
                             bool AskResumeInterruptedBackup()
                             {
                             IDPAlert alert = new IDPAlert(IDPAlert.ButtonOptions.YesNo,
@@ -391,16 +399,7 @@ namespace OnlineBackup
 								}
 								System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
 
-								try
-								{
-									ShowMemoryAlert();
-								}
-								catch (Exception ex)
-								{
-									// Where WPF is absent the alert cannot show: logged, and start-up goes on as
-									// when the alert closes on its own.
-									Logger.WriteToLog("Cannot show the Not Enough Memory alert", ex);
-								}
+								ShowStartupAlert("Not Enough Memory", () => { ShowMemoryAlert(); return true; });
 								void ShowMemoryAlert()
 								{
 								IDPAlert diagnosticAlert = new IDPAlert(IDPAlert.ButtonOptions.Close,
@@ -421,16 +420,7 @@ namespace OnlineBackup
                         // check if we should prompt for restarting the old backup
                         if (!fRestartInterruptedBackup && olbuSchedulerConfiguration.NeedToRescheduleOutOfDateBackupTask())
                         {
-                            try
-                            {
-                                fWantAdHocBackup = AskBackupNow();
-                            }
-                            catch (Exception ex)
-                            {
-                                // As above: logged, and the answer given when nobody answers.
-                                Logger.WriteToLog("Cannot show the Last Backup More Than 2 Days Ago alert", ex);
-                                fWantAdHocBackup = true;
-                            }
+                            fWantAdHocBackup = ShowStartupAlert("Last Backup More Than 2 Days Ago", AskBackupNow);
                             bool AskBackupNow()
                             {
                             IDPAlert alert = new IDPAlert(IDPAlert.ButtonOptions.YesNo,

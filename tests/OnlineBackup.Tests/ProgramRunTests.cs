@@ -122,9 +122,13 @@ namespace OnlineBackup.Tests
             setList.WriteBackupSetToDisk();
 
             // the first run reads the old version and upgrades the settings and set lists; the second reads the upgrade
-            string log = RunProgram(1);
+            // (counted in what these runs wrote: other tests' runs share the log)
+            string logFile = Path.Combine(Dir, "NorvaTo.log");
+            string earlier = File.Exists(logFile) ? ReadShared(logFile) : string.Empty;
+            int opened = Regex.Matches(earlier, "Cannot open the Data Protect window").Count;
+            string log = RunProgram(opened + 1).Substring(earlier.Length);
             Assert.Single(Regex.Matches(log, "Performing update from version 1.0 "));
-            log = RunProgram(2);
+            log = RunProgram(opened + 2).Substring(earlier.Length);
             Assert.Single(Regex.Matches(log, "Performing update from version"));
             setList.LoadBackupSetList("Books");
             Assert.Equal(new[] { folder }, setList.BackupFolderList);

@@ -149,10 +149,9 @@ namespace OnlineBackup.Tests
             }
         }
 
-        // The result mail is built from its template and posted to the mail service (a listener here).
-        private static string SendResultMail(OnlineBackupEntitlements plan)
+        // The body the action posts to the mail service (a listener here, answering as it comes), or null when it posts none.
+        private static string PostedToTxE(Action send)
         {
-            using (new Account(plan))
             using (HttpListener txe = new HttpListener())
             {
                 txe.Prefixes.Add("http://127.0.0.1:18103/txe/");
@@ -160,21 +159,29 @@ namespace OnlineBackup.Tests
                 File.WriteAllText("QBEnvironment.xml", "<QBEnvironment><BaseURL Key=\"TxEAPIURL\" Value=\"http://127.0.0.1:18103/txe/\" /></QBEnvironment>");
                 try
                 {
-                    Task<HttpListenerContext> request = txe.GetContextAsync();
-                    string xml = IDPNotificationPref.SerializeObject(Encoding.UTF8, new BackupResultNotification { Type = "Success", Name = "Ann & Bo", Date = "5/6/2030", Time = "7:00 AM" });
-                    Task<string> sent = Task.Run(() => TxEEmailHelper.PrepareAndSendEmailForIDPNotification("owner@company.example", "Success", xml));
-                    // the send waits for the answer: it ends first only when it posts nothing
-                    Task.WaitAny(new Task[] { request, sent }, 30000);
-                    if (!request.Wait(1000))
-                        return null;
-                    string body = new StreamReader(request.Result.Request.InputStream).ReadToEnd();
-                    request.Result.Response.Close();
-                    return body;
+                    Task<string> body = txe.GetContextAsync().ContinueWith(request =>
+                    {
+                        string text = new StreamReader(request.Result.Request.InputStream).ReadToEnd();
+                        request.Result.Response.Close();
+                        return text;
+                    });
+                    send();
+                    return body.Wait(1000) ? body.Result : null;
                 }
                 finally
                 {
                     File.Delete("QBEnvironment.xml");
                 }
+            }
+        }
+
+        // The result mail is built from its template and posted to the mail service.
+        private static string SendResultMail(OnlineBackupEntitlements plan)
+        {
+            using (new Account(plan))
+            {
+                string xml = IDPNotificationPref.SerializeObject(Encoding.UTF8, new BackupResultNotification { Type = "Success", Name = "Ann & Bo", Date = "5/6/2030", Time = "7:00 AM" });
+                return PostedToTxE(() => TxEEmailHelper.PrepareAndSendEmailForIDPNotification("owner@company.example", "Success", xml));
             }
         }
 

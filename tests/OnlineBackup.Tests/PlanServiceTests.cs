@@ -22,10 +22,9 @@ namespace OnlineBackup.Tests
                 // the user information service is not stood in: its address is the grants stand-in, which knows no such path
                 File.WriteAllText("QBEnvironment.xml", "<QBEnvironment><BaseURL Key=\"IUS_GRANTS_IDP_FSM\" Value=\"http://127.0.0.1:18104/v1/users/grants?offering_id=\" />"
                     + "<BaseURL Key=\"IUS_USERINFO\" Value=\"http://127.0.0.1:18104/v1/users/me\" /></QBEnvironment>");
-                OLBUPersistedSettings s = OLBUPersistedSettings.GetInstance();
-                string email = s.UserEmail;
                 try
                 {
+                    OLBUPersistedSettings s = OLBUPersistedSettings.GetInstance();
                     BackUpFolder(false);
                     s.LastEntitlementCheckDate = DateTime.Now.AddDays(-2);
                     Assert.Equal(OLBUStatusCode.SolutionAuthenticationNeeded, Manager().BackupAll(false, null, null, null, null, true));
@@ -42,8 +41,6 @@ namespace OnlineBackup.Tests
                 finally
                 {
                     File.Delete("QBEnvironment.xml");
-                    // the plan read keeps the user's e-mail, with which the next backup sends its welcome notice
-                    s.UserEmail = email;
                 }
             }
         }

@@ -85,17 +85,10 @@ namespace OnlineBackup.Tests
         {
             OLBUPersistedSettings.GetInstance().DBid = null;
             OLBUPersistedSettings.GetInstance().GrantID = null;
-            DiagnosticsWindow.ShowWindow();
-            const BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
-            DiagnosticsWindow window = null;
-            for (int i = 0; i < 100 && (window == null || !window.Visible || !window.IsHandleCreated); i++)
-            {
-                Thread.Sleep(100);
-                window = (DiagnosticsWindow)typeof(DiagnosticsWindow).GetField("s_diagnosticsWindow", hidden).GetValue(null);
-            }
+            DiagnosticsWindow window = ShownDiagnosticsWindow();
             // Run Diagnostics stays off without a DBid or the WPF window (never there under Mono): its handler is called
             System.Windows.Forms.Button run = (System.Windows.Forms.Button)window.Controls.Find("run_diagnostics", true)[0];
-            window.Invoke(new Action(() => typeof(DiagnosticsWindow).GetMethod("run_diagnostics_Click", hidden).Invoke(window, new object[] { run, EventArgs.Empty })));
+            window.Invoke(new Action(() => typeof(DiagnosticsWindow).GetMethod("run_diagnostics_Click", Hidden).Invoke(window, new object[] { run, EventArgs.Empty })));
             Func<string, string> text = name => (string)window.Invoke(new Func<string>(() => window.Controls.Find(name, true)[0].Text));
             for (int i = 0; i < 600 && string.IsNullOrEmpty(text("analyzelog_result_description_label")); i++)
                 Thread.Sleep(100);

@@ -1,11 +1,16 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using Xunit;
 
 namespace OnlineBackup.Tests
 {
-    // A set-up profile's start (WPF alerts and pages absent under Mono) and a failed backup's status and history.
+    // A set-up profile's start (WPF alerts and pages absent under Mono), its Diagnostics window, and a failed backup's
+    // status, history and notice.
     public partial class LocalStateTests
     {
         [Fact]
@@ -30,6 +35,35 @@ namespace OnlineBackup.Tests
             Assert.DoesNotContain("App failed", log);
         }
 
+        private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
+
+        // Opened as from the tray, on its own thread.
+        private static DiagnosticsWindow ShownDiagnosticsWindow()
+        {
+            DiagnosticsWindow.ShowWindow();
+            DiagnosticsWindow window = null;
+            for (int i = 0; i < 100 && (window == null || !window.Visible || !window.IsHandleCreated); i++)
+            {
+                Thread.Sleep(100);
+                window = (DiagnosticsWindow)typeof(DiagnosticsWindow).GetField("s_diagnosticsWindow", Hidden).GetValue(null);
+            }
+            return window;
+        }
+
+        [Fact]
+        public void SetUpProfilesDiagnosticsWindowShowsItsIds()
+        {
+            OLBUPersistedSettings.GetInstance().DBid = "DB-7";
+            OLBUPersistedSettings.GetInstance().GrantID = "GRANT-1";
+            DiagnosticsWindow window = ShownDiagnosticsWindow();
+            Func<string, Control> control = name => window.Controls.Find(name, true)[0];
+            Assert.Equal("DBid:  [ DB-7 ]", window.Invoke(new Func<string>(() => control("label12").Text)));
+            Assert.Equal("GrantID:  [ GRANT-1 ]", window.Invoke(new Func<string>(() => control("label13").Text)));
+            // no WPF main window under Mono: Run Diagnostics stays off
+            Assert.False((bool)window.Invoke(new Func<bool>(() => control("run_diagnostics").Enabled)));
+            window.Invoke(new Action(window.Close));
+        }
+
         [Fact]
         public void WrongAuthCodeRecordsAFailedBackupWithItsText()
         {
@@ -38,14 +72,17 @@ namespace OnlineBackup.Tests
             using (new Account())
             {
                 OLBUPersistedSettings.GetInstance().AuthCode = "WRONG";
-                OLBUPersistedSettings.GetInstance().NotificationEmailId = null;
+                OLBUPersistedSettings.GetInstance().NotificationEmailId = "owner@company.example";
                 BackUpFolder(false);
-                OLBUStatusValue end = Await(() => Manager().BackupFile(SetName, false, null, null, null, null),
-                    OLBUStatusCode.OAuthTokenExpired, OLBUStatusCode.BackupSuccess, OLBUStatusCode.BackupFailure);
+                OLBUStatusValue end = null;
+                string notice = PostedToTxE(() => end = Await(() => Manager().BackupFile(SetName, false, null, null, null, null),
+                    OLBUStatusCode.OAuthTokenExpired, OLBUStatusCode.BackupSuccess, OLBUStatusCode.BackupFailure));
                 Assert.Equal(OLBUStatusCode.OAuthTokenExpired, end.Code);
                 Assert.Equal("The backup failed because your sign-in has expired.", end.DisplayMessage);
                 Assert.Contains(OLBUHistory.GetInstance().EventList.Values, e => e.eventTime >= start &&
                     e.eventType == OLBUHistory.OLBUHistoryEventType.EventType_BackupFailed && e.eventDetails.Single().setName == SetName);
+                // the user's e-mail is told (the sign-in has expired)
+                Assert.Contains("failed because your sign-in has expired", notice);
             }
         }
     }

@@ -50,6 +50,8 @@ namespace OnlineBackup
         /// Non-null only while a window is open. LaunchDiagnosticsWindow resets it in finally.
         /// </summary>
         private static DiagnosticsWindow s_diagnosticsWindow = null;
+        /// <summary>Set once the WPF main window's class has failed to load (Mono).</summary>
+        private static bool s_noMainWindowClass;
 
         public static void ShowWindow()
         {
@@ -140,8 +142,25 @@ namespace OnlineBackup
             // Diagnostics are blocked with no DBid or GrantID, with no main window, or while a
             // backup or restore is in progress.
             // The WPF window is asked for in a method of its own, so that this form opens where WPF
-            // is absent (Mono).
-            bool NoMainWindow() { return olbu.OlbuMainWindow.GetInstance() == null; }
+            // is absent (Mono). There its class cannot load, so there is no main window; Mono is not
+            // asked to load it again.
+            bool NoMainWindow()
+            {
+                if (!s_noMainWindowClass)
+                {
+                    try
+                    {
+                        return MainWindowInstance() == null;
+                    }
+                    catch (Exception ex)
+                    {
+                        s_noMainWindowClass = true;
+                        Logger.WriteToLog("The main window cannot load: Diagnostics opens without it", ex);
+                    }
+                }
+                return true;
+            }
+            object MainWindowInstance() { return olbu.OlbuMainWindow.GetInstance(); }
             if (!isDBidSet || NoMainWindow() || OnlineBackupManager.GetInstance().BackupInProgress ||
                     OnlineBackupManager.GetInstance().RestoreInProgress)
             {

@@ -1323,7 +1323,7 @@ namespace OnlineBackup
                                     if (!string.IsNullOrEmpty(m_settings.NotificationEmailId))
                                     {
                                         IDPNotificationUtil.WriteNotificationMsgInfo("SymTokenFailed",null,new List<string> { info.detailInfo }.ToArray());
-                                        CSUtils.SendNotification(m_settings.NotificationEmailId, "SymTokenFailed", BackupNotificationDetails());                                        
+                                        CSUtils.SendNotification(m_settings.NotificationEmailId, "SymTokenFailed", IDPNotificationUtil.BackupNotificationDetails);                                        
                                     }
 
                                 backupError = new OLBUStatusValue(OLBUStatusCode.OAuthTokenExpired, string.Empty,
@@ -2735,7 +2735,7 @@ namespace OnlineBackup
 
                         	IDPNotificationUtil.WriteNotificationMsgInfo("EmailNotice", null, null);
                         	CSUtils.SendNotification(m_settings.NotificationEmailId
-                            	    ,"EmailNotice", BackupNotificationDetails());
+                            	    ,"EmailNotice", IDPNotificationUtil.BackupNotificationDetails);
 
                         	OnlineBackup.Utilities.OmnitureTracking.trackEvent(OnlineBackup.Utilities.OmnitureTracking.EventToTrack.EmailNotificationSent,
                             	    "Welcome Email", "Success");
@@ -3805,8 +3805,8 @@ namespace OnlineBackup
             return m_authImpl.IsSolutionAuthenticationSetup();
         }
 
-        // The WPF window's strings and the notification page are read in methods of their own,
-        // so that a backup (and the other readers of the strings) runs where WPF is absent (Mono).
+        // The WPF window's strings are read in a method of their own, so that a backup (and the other
+        // readers of the strings) runs where WPF is absent (Mono).
         // There the window's method fails to load, and Mono must not be asked to load it again: from
         // then on the strings are read from the window's dictionary itself (StringResources.xaml,
         // carried as a plain resource too).
@@ -3831,20 +3831,6 @@ namespace OnlineBackup
             return s_dictionaryStrings[key];
         }
         private static string WindowStringResource(string key) { return olbu.OlbuMainWindow.GetInstance().GetStringResource(key); }
-        private static string BackupNotificationDetails()
-        {
-            try
-            {
-                return NotificationPageDetails();
-            }
-            catch (Exception ex)
-            {
-                // Where WPF is absent no notification page ever set the details: they are still empty.
-                Logger.WriteToLog("Cannot read the notification page's details", ex);
-                return string.Empty;
-            }
-        }
-        private static string NotificationPageDetails() { return olbu.WizardControls.NotificationSetting.BackupNotificationDetails; }
 
         /// <summary>
         ///  Called internally from within before any OLBU operation is requested.

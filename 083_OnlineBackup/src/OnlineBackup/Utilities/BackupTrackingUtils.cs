@@ -186,7 +186,7 @@ namespace OnlineBackup.Utilities
                             
                             IDPNotificationUtil.WriteNotificationMsgInfo("OldBackup",null,null);
                             CSUtils.SendNotification(olbuSettings.NotificationEmailId, "OldBackup",
-                                                    olbu.WizardControls.NotificationSetting.BackupNotificationDetails);
+                                                    IDPNotificationUtil.BackupNotificationDetails);
                             OmnitureTracking.trackEvent(OmnitureTracking.EventToTrack.EmailNotificationSent, OmnitureTracking.EventToTrackResult.OldBackup, "");
 
                         }
@@ -207,7 +207,7 @@ namespace OnlineBackup.Utilities
                                     Logger.WriteToLog("Sending critical email as user does not have recent successful backup at Alvovio servers.", Logger.OLBULogLevel.INFO);
                                     IDPNotificationUtil.WriteNotificationMsgInfo("Critical", null, null);
                                     CSUtils.SendNotification( olbuSettings.NotificationEmailId, "Critical",
-                                        olbu.WizardControls.NotificationSetting.BackupNotificationDetails);
+                                        IDPNotificationUtil.BackupNotificationDetails);
                                     LogitHelper.SendLogsViaCLSLib(
                                         new Dictionary<string, string>
                                     {
@@ -260,7 +260,7 @@ namespace OnlineBackup.Utilities
                                     {
                                         IDPNotificationUtil.WriteNotificationMsgInfo("Critical", null, null);
                                         CSUtils.SendNotification(olbuSettings.NotificationEmailId, "Critical",
-                                                                olbu.WizardControls.NotificationSetting.BackupNotificationDetails);
+                                                                IDPNotificationUtil.BackupNotificationDetails);
                                         OmnitureTracking.trackEvent(OmnitureTracking.EventToTrack.EmailNotificationSent, OmnitureTracking.EventToTrackResult.Critical, "");
                                     }
                                 }

@@ -10,7 +10,8 @@ namespace OnlineBackup.Utilities
     {
         /// <summary>
         /// Puts the values of a notification of the given type (times from the persisted settings, failed
-        /// files, error texts) as XML into NotificationSetting.BackupNotificationDetails, which is sent next.
+        /// files, error texts) as XML into NotificationSetting.BackupNotificationDetails (kept here where that
+        /// page cannot load), which is sent next.
         /// </summary>
         public static void WriteNotificationMsgInfo(string type, string[] failedFiles, string[] events)
         {
@@ -29,8 +30,37 @@ namespace OnlineBackup.Utilities
                 FailedFiles = failedFiles,
                 ErrorAndFaqLinks = events
             };
-            olbu.WizardControls.NotificationSetting.BackupNotificationDetails = IDPNotificationPref.SerializeObject(Encoding.UTF8, info);
+            string details = IDPNotificationPref.SerializeObject(Encoding.UTF8, info);
+            if (!s_noNotificationPage)
+            {
+                try
+                {
+                    SetNotificationPageDetails(details);
+                    return;
+                }
+                catch (Exception ex)
+                {
+                    s_noNotificationPage = true;
+                    Logger.WriteToLog("The notification page cannot load: its details are kept by IDPNotificationUtil", ex);
+                }
+            }
+            s_backupNotificationDetails = details;
         }
+
+        // The notification page's field is written and read in methods of their own, so that notices are
+        // prepared where WPF is absent (Mono). There the page's class cannot load, and Mono is not asked
+        // to load it again: the details are kept here instead.
+        private static bool s_noNotificationPage;
+        private static string s_backupNotificationDetails = string.Empty;
+
+        /// <summary>The details last written: the notification page's, or where that cannot load (Mono) the ones kept here.</summary>
+        internal static string BackupNotificationDetails
+        {
+            get { return s_noNotificationPage ? s_backupNotificationDetails : NotificationPageDetails(); }
+        }
+
+        private static string NotificationPageDetails() { return olbu.WizardControls.NotificationSetting.BackupNotificationDetails; }
+        private static void SetNotificationPageDetails(string details) { olbu.WizardControls.NotificationSetting.BackupNotificationDetails = details; }
 
         private static string DateOf(DateTime time)
         {

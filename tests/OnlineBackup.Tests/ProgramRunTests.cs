@@ -115,21 +115,19 @@ namespace OnlineBackup.Tests
             setList.WriteBackupSetToDisk();
 
             // the first run reads the old version and upgrades the settings and set lists; the second reads the upgrade
-            // (counted in what these runs wrote: other tests' runs share the log)
-            string logFile = Path.Combine(Dir, "NorvaTo.log");
-            string earlier = File.Exists(logFile) ? ReadShared(logFile) : string.Empty;
-            int opened = Regex.Matches(earlier, "Cannot open the Data Protect window").Count;
-            string log = RunProgram(opened + 1).Substring(earlier.Length);
+            string log = RunProgram();
             Assert.Single(Regex.Matches(log, "Performing update from version 1.0 "));
-            log = RunProgram(opened + 2).Substring(earlier.Length);
+            log += RunProgram();
             Assert.Single(Regex.Matches(log, "Performing update from version"));
             setList.LoadBackupSetList("Books");
             Assert.Equal(new[] { folder }, setList.BackupFolderList);
         }
 
-        private static string RunProgram(int run)
+        // The part of the shared log (other tests' runs write to it too) that this run wrote.
+        private static string RunProgram()
         {
             string logFile = Path.Combine(Dir, "NorvaTo.log");
+            int earlier = File.Exists(logFile) ? ReadShared(logFile).Length : 0;
             ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + new Uri(typeof(Program).Assembly.CodeBase).LocalPath + "\"") { UseShellExecute = false };
             info.EnvironmentVariables["XDG_DATA_HOME"] = Path.GetDirectoryName(Path.GetDirectoryName(Dir));
             info.EnvironmentVariables["MONO_IOMAP"] = "all";
@@ -137,15 +135,15 @@ namespace OnlineBackup.Tests
             {
                 string log = string.Empty;
                 // it stays with its tray, killed once that has asked for the WPF page (Mono), or ends by itself
-                for (int i = 0; i < 120 && Regex.Matches(log, "Cannot open the Data Protect window").Count < run && !program.HasExited; i++)
+                for (int i = 0; i < 120 && !log.Contains("Cannot open the Data Protect window") && !program.HasExited; i++)
                 {
                     Thread.Sleep(500);
-                    log = File.Exists(logFile) ? ReadShared(logFile) : string.Empty;
+                    log = File.Exists(logFile) ? ReadShared(logFile).Substring(earlier) : string.Empty;
                 }
                 if (!program.HasExited)
                     program.Kill();
                 program.WaitForExit(10000);
-                return ReadShared(logFile);
+                return ReadShared(logFile).Substring(earlier);
             }
         }
 

@@ -1,10 +1,8 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using System.Text.RegularExpressions;
 using Xunit;
 
 namespace OnlineBackup.Tests
@@ -23,11 +21,9 @@ namespace OnlineBackup.Tests
             settings.DBid = "DB-7";
             settings.LastIDPVersion = new System.Version(IDPStandard.strResource.m_strIDPVersion);
             settings.WriteDataToDisk();
-            string logFile = Path.Combine(Dir, "NorvaTo.log");
-            string earlier = File.Exists(logFile) ? ReadShared(logFile) : string.Empty;
 
             // killed once its tray form has asked for the page of a set-up start (load only)
-            string log = RunProgram(Regex.Matches(earlier, "Cannot open the Data Protect window").Count + 1).Substring(earlier.Length);
+            string log = RunProgram();
             Assert.Contains("DBID: DB-7", log);
             Assert.Contains("Cannot show the Not Enough Memory alert", log);
             Assert.Contains("Scheduling OCD task for", log);

@@ -27,7 +27,7 @@ namespace be.belvilio.draratro.dics.core.v4.reimbursementlaw.submit
     [Serializable]
     [XmlSeeAlso(new object[] { typeof(be.belvilio.draratro.dics.protocol.v4.ConsultRecursiveLegalTextType) })]
     [XmlType(Name="LegalTextKeyType")]
-    [XmlAccessorType(XmlAccessType.FIELD)]
+    [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
     [Implements(new string[] { "java.io.Serializable" })]
     public class LegalTextKeyType : global::System.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
     {

@@ -95,6 +95,11 @@ namespace be.belvilio.draratro.etee.crypto.ocsp
 			// Both nonces are compared as signed big integers built from the raw octets, so the
 			// request's leading zero byte does not cause a mismatch.
 			org.bouncycastle.asn1.x509.Extension extension = basicOcspResp.getExtension(OCSPObjectIdentifiers.id_pkix_ocsp_nonce);
+			if (extension == null)
+			{
+				string msg = "The OCSP response is not to be trusted, no nonce was found in the response.";
+				throw new OCSPException(msg);
+			}
 			ASN1OctetString extnValue = extension.getExtnValue();
 			byte[] octets = extnValue.getOctets();
 			java.math.BigInteger nonceInRespIssuer = new java.math.BigInteger(octets);

@@ -77,7 +77,8 @@ namespace HomePageInsights.Model
         /// The function implements RemoteCertificateValidationCallback to validate a server 
         /// certificate.
         /// The function checks if security certificate chain information was retrieved successfully 
-        /// and returns false when the remote certificate is not available or the chain cannot be built.
+        /// and returns false when the remote certificate is not available, its name does not match,
+        /// or the chain cannot be built.
         /// RemoteCertificateValidationCallback method required for requesting HTTPS connection 
         /// </summary>
         /// <param name="sender">
@@ -110,10 +111,9 @@ namespace HomePageInsights.Model
 
                 bool isValidCert = false;
 
-                // Only the missing-certificate error short-circuits to false. Other SSL policy
-                // errors, such as a name mismatch, fall through, and the result then depends only
-                // on whether the chain builds.
-                if (sslPolicyErrors != SslPolicyErrors.RemoteCertificateNotAvailable)
+                // The missing-certificate and name-mismatch errors short-circuit to false. Chain
+                // errors fall through, and the result then depends on whether the chain builds.
+                if ((sslPolicyErrors & (SslPolicyErrors.RemoteCertificateNotAvailable | SslPolicyErrors.RemoteCertificateNameMismatch)) == 0)
                 {
                     // CreateChain builds the certifiate chain
                     // if all the information is available.

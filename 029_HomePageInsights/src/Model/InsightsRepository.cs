@@ -1565,9 +1565,9 @@ namespace HomePageInsights.Model
                 if (value != _urlHomepageInsightsIpd)
                 {
                     _urlHomepageInsightsIpd = value;
-                    // The change notice is raised under a different name than this property, so
-                    // bindings to HomepageInsightsIpdHttpPostData are not told about the change.
-                    NotifyPropertyChanged("UrlHomepageInsightsIpd");
+                    // The change notice is raised under this property's name, so bindings to
+                    // HomepageInsightsIpdHttpPostData are told about the change.
+                    NotifyPropertyChanged(nameof(HomepageInsightsIpdHttpPostData));
                 }
             }
         }

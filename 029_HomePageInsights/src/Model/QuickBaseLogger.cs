@@ -215,8 +215,8 @@ namespace HomePageInsights.Model
         {
             try
             {
-                // The shared dictionary is replaced on every call, so if a post is still running,
-                // a second call swaps the payload under the worker that is using it.
+                // The shared dictionary is replaced on every call; the worker posts its own
+                // instance, so a second call does not swap the payload under it.
                 str = new Dictionary<string, string>();
                 var fiInfo = string.Empty;
                 // A channel type of 0 maps to "DC", and every other value, including negative
@@ -240,7 +240,8 @@ namespace HomePageInsights.Model
                 bgWorker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
                 if (!bgWorker.IsBusy)
                 {
-                    ExecuteAsync(DoWork, RunWorkerCompleted, bgWorker);
+                    var payload = str;
+                    ExecuteAsync((sender, e) => DoWork(e, payload), RunWorkerCompleted, bgWorker);
                 }
             }
             catch (Exception exception)
@@ -364,10 +365,11 @@ namespace HomePageInsights.Model
                 // whichever call came last.
                 var obj = QuickBaseLoggerFactory.GetQuickBaseLogger();
 
-                obj.str = info.GetDictionary();
+                var payload = info.GetDictionary();
+                obj.str = payload;
                 // GetDictionary returns null for a time-spent event of zero seconds; nothing is
                 // posted in that case.
-                if (obj.str == null)
+                if (payload == null)
                 {
                     return null;
                 }
@@ -375,10 +377,10 @@ namespace HomePageInsights.Model
                 obj.bgWorker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
                 if (!obj.bgWorker.IsBusy)
                 {
-                    obj.ExecuteAsync(obj.DoWork, obj.RunWorkerCompleted, obj.bgWorker);
+                    obj.ExecuteAsync((sender, e) => obj.DoWork(e, payload), obj.RunWorkerCompleted, obj.bgWorker);
                     // The caller gets the same dictionary instance that the worker is about to
                     // post, and RunWorkerCompleted later clears only the field, not this instance.
-                    return obj.str;
+                    return payload;
                 }
             }
             catch (Exception exception)
@@ -664,13 +666,23 @@ namespace HomePageInsights.Model
         /// <param name="e"></param>
         private void DoWork(object sender, DoWorkEventArgs e)
         {
+            DoWork(e, this.str);
+        }
+
+        /// <summary>
+        /// Posts the given payload
+        /// </summary>
+        /// <param name="e"></param>
+        /// <param name="payload"></param>
+        private void DoWork(DoWorkEventArgs e, Dictionary<string, string> payload)
+        {
             try
             {
                 if (this.loggingEnabled)
                 {
                     // For example, {A=1, B=x} becomes "A=1,B=x". Values that contain commas or '='
                     // are not escaped.
-                    string logMessage = string.Join(",", str.Select(x => x.Key + "=" + x.Value).ToArray());
+                    string logMessage = string.Join(",", payload.Select(x => x.Key + "=" + x.Value).ToArray());
                     // The result is the proxy's return value. On failure the exception itself is
                     // stored as the result instead.
                     e.Result = _proxyToQb.PostInsightsLogsToIPD(logMessage);

@@ -41,6 +41,7 @@ namespace HomePageInsights.Utils
             catch (Exception ex)
             {
                 TraceMessage.Error("ToolTipConverter::BarPositiveToolTipConverter - Exception in ToolTip Converter: " + ex);
+                value = null;
             }
 
             // Reached on null input or after a logged exception, so the tooltip still has both

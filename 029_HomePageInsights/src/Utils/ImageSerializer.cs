@@ -3,6 +3,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Interop;
@@ -61,8 +62,11 @@ namespace HomePageInsights.Utils
                 BmpBitmapEncoder encoder = new BmpBitmapEncoder();
                 encoder.Frames.Add(BitmapFrame.Create(bitmapsource));
                 encoder.Save(memstream);
-                // The Bitmap is created from the stream before the using block disposes it.
-                originalBitmap = new Bitmap(memstream);
+                // A copy of the Bitmap is made from the stream before the using block disposes it.
+                using (Bitmap streamBitmap = new Bitmap(memstream))
+                {
+                    originalBitmap = new Bitmap(streamBitmap);
+                }
             }
 
             // Turn transparent pixels solid White, so that the background doesn't show up as Black
@@ -88,14 +92,25 @@ namespace HomePageInsights.Utils
             return originalBitmap;
         }
 
+        [DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
+
         public static BitmapSource SourceFromBitmap(Bitmap bitmap)
         {
-            // GetHbitmap allocates a GDI handle that is never released here.
-            return Imaging.CreateBitmapSourceFromHBitmap(bitmap.GetHbitmap(), IntPtr.Zero, Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
+            // GetHbitmap allocates a GDI handle that is released once the source has been created.
+            IntPtr hBitmap = bitmap.GetHbitmap();
+            try
+            {
+                return Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
+            }
+            finally
+            {
+                DeleteObject(hBitmap);
+            }
         }
         /// <summary>
-        /// Averages the colour of non-white, non-black pixels, but divides by the count of all
-        /// pixels, so white or black areas darken the result. A zero-size image divides by zero.
+        /// Averages the colour of non-white, non-black pixels. If there are none, the result is
+        /// black.
         /// </summary>
         public static System.Drawing.Color GetDominantColor(Bitmap imageBitmap)
         {
@@ -118,13 +133,14 @@ namespace HomePageInsights.Utils
                             red += clr.R;
                             green += clr.G;
                             blue += clr.B;
+                            totPixels++;
                         }
                     }
-                    totPixels++;
                 }
             }
 
-            // Example: 2 pixels, one (200,100,50) and one white, gives (100,50,25).
+            // Example: 2 pixels, one (200,100,50) and one white, gives (200,100,50).
+            totPixels = Math.Max(totPixels, 1);
             red = red / totPixels;
             green = green / totPixels;
             blue = blue / totPixels;

@@ -43,7 +43,15 @@ namespace HomePageInsights.Utils
 
             // Fallback for null input or a logged exception, keeping the '$'-separated shape.
             retVal = 0.0M.ToString("#,#0.00");
-            return AppendLegendData(value, retVal);
+            try
+            {
+                return AppendLegendData(value, retVal);
+            }
+            catch (Exception ex)
+            {
+                TraceMessage.Error("ToolTipConverter::PYECBarPositiveToolTipConverter - Exception in ToolTip Converter: " + ex);
+                return retVal + "$" + "Unknown";
+            }
         }
 
         private static string AppendLegendData(object value, string retVal)

@@ -222,10 +222,16 @@ namespace HomePageInsights.Utils
                 // NativeLayerLock serializes the native calls that share it. A Mutex is owned by
                 // the thread that waits on it, so ReleaseMutex must run on that same thread.
                 NativeLayerLock.WaitOne();
-                // string.Copy builds a new managed string from the marshalled return value before
-                // the lock is released.
-                qbDataFolder = string.Copy(QBProxy.GetQBDataFolder());
-                NativeLayerLock.ReleaseMutex();
+                try
+                {
+                    // string.Copy builds a new managed string from the marshalled return value before
+                    // the lock is released.
+                    qbDataFolder = string.Copy(QBProxy.GetQBDataFolder());
+                }
+                finally
+                {
+                    NativeLayerLock.ReleaseMutex();
+                }
             }
             catch (Exception excep)
             {
@@ -426,8 +432,8 @@ namespace HomePageInsights.Utils
 
                 // Enable access to the Fenrivex Forms and Registers from within the Insights renderer
                 QBProxy.WriteUserDBPreferences("Insights_UserAccess", "1");
-                // Insights_UserAccess was set to "1" just above and is reset to "0" only after
-                // ExecuteCommand. Both GetData and the command therefore run with access enabled.
+                // Insights_UserAccess was set to "1" just above and is reset to "0" after
+                // ExecuteCommand, or on an early exit. Both GetData and the command therefore run with access enabled.
                 pAddressOfFunctionToCall = GetProcAddress(mPHpdDll, "GetData");
                 if (pAddressOfFunctionToCall != IntPtr.Zero)
                 {
@@ -441,6 +447,7 @@ namespace HomePageInsights.Utils
                     {
                         data[0] = null;
                         data = null;
+                        QBProxy.WriteUserDBPreferences("Insights_UserAccess", "0");
                         return;
                     }
                     data[0] = null;
@@ -468,6 +475,7 @@ namespace HomePageInsights.Utils
             }
             catch (Exception excep)
             {
+                QBProxy.WriteUserDBPreferences("Insights_UserAccess", "0");
                 TraceMessage.Error("QBProxy::LaunchCustomizedReport - Exception in LaunchCustomizedReport: " + excep);
             }
         }
@@ -563,6 +571,7 @@ namespace HomePageInsights.Utils
             }
             catch (Exception excep)
             {
+                QBProxy.WriteUserDBPreferences("Insights_UserAccess", "0");
                 TraceMessage.Error("QBProxy::LaunchCustomizedReport - Exception in LaunchCustomizedReport: " + excep);
             }
         }
@@ -598,8 +607,14 @@ namespace HomePageInsights.Utils
             try
             {
                 NativeLayerLock.WaitOne();
-                InsightsLogsToIPD(payload);
-                NativeLayerLock.ReleaseMutex();
+                try
+                {
+                    InsightsLogsToIPD(payload);
+                }
+                finally
+                {
+                    NativeLayerLock.ReleaseMutex();
+                }
             }
             catch (Exception excep)
             {
@@ -714,10 +729,16 @@ namespace HomePageInsights.Utils
             try
             {
                 NativeLayerLock.WaitOne();
-                // The native return value is passed through unchanged, so it may be null. Only the
-                // exception path forces an empty string.
-                strACEValue = QBProxy.GetACEVariableValue(ACEName);
-                NativeLayerLock.ReleaseMutex();
+                try
+                {
+                    // The native return value is passed through unchanged, so it may be null. Only the
+                    // exception path forces an empty string.
+                    strACEValue = QBProxy.GetACEVariableValue(ACEName);
+                }
+                finally
+                {
+                    NativeLayerLock.ReleaseMutex();
+                }
             }
             catch (Exception excep)
             {

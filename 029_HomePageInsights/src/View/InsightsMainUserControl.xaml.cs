@@ -615,8 +615,8 @@ namespace HomePageInsights.View
 
 			int feature = (int)QBProxy.CoInternetParseIUriFlags.SET_FEATURE_ON_PROCESS;
 			QBProxy.CoInternetSetFeatureEnabled((int)QBProxy.InternetFeatures.FEATURE_ADDON_MANAGEMENT, feature, false);
-			QBProxy.CoInternetSetFeatureEnabled((int)QBProxy.InternetFeatures.FEATURE_RESTRICT_ACTIVEXINSTALL, feature, false);
-			QBProxy.CoInternetSetFeatureEnabled((int)QBProxy.InternetFeatures.FEATURE_VALIDATE_NAVIGATE_URL, feature, false);
+			QBProxy.CoInternetSetFeatureEnabled((int)QBProxy.InternetFeatures.FEATURE_RESTRICT_ACTIVEXINSTALL, feature, true);
+			QBProxy.CoInternetSetFeatureEnabled((int)QBProxy.InternetFeatures.FEATURE_VALIDATE_NAVIGATE_URL, feature, true);
 		}
 		#endregion
 

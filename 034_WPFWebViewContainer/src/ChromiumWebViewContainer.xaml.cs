@@ -195,13 +195,13 @@ namespace WPFWebViewContainer
                 if (e.Url.StartsWith(QbCommandFlag))
                 {
                     webBrowser.ExecuteScriptAsync("external.executeQbCommand(\"" + e.Url + "\")");
+                    e.Browser.GoBack();
                 }
                 else if (e.Url.StartsWith(ExcelFlag))
                 {
                     webBrowser.ExecuteScriptAsync("external.launchQbExcel(\"" + e.Url + "\")");
+                    e.Browser.GoBack();
                 }
-
-                e.Browser.GoBack();
             }
         }
         

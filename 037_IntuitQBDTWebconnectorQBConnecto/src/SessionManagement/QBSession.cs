@@ -24,8 +24,7 @@ namespace Intuit.QBDT.Webconnector.QBConnector.SessionManagement
         }
 
         /// <summary>
-        /// The finalizer ends the session too, but Dispose suppresses finalization, so disposing
-        /// without EndSession leaves the session open.
+        /// The finalizer ends the session too; Dispose ends it itself and then suppresses finalization.
         /// </summary>
         ~QBSession()
         {
@@ -121,7 +120,7 @@ namespace Intuit.QBDT.Webconnector.QBConnector.SessionManagement
         }
 
         /// <summary>
-        /// Only drops references; it does not end the session or close the connection.
+        /// Ends any open session, closes the connection and drops references.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
@@ -130,6 +129,7 @@ namespace Intuit.QBDT.Webconnector.QBConnector.SessionManagement
                 if (disposing)
                 {
                     // dispose managed state (managed objects).
+                    EndSession();
                     rp = null;
                     ticket = null;
                 }

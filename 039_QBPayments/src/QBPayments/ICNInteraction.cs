@@ -590,7 +590,7 @@ namespace QBPayments
 
         public bool UploadInvoicePDFToICN(string domainId, string pdfPath, out WebResponse ICNResponse, out string LastError, out string tId)
         {
-            bool sendPDFToICNResult = true;
+            bool sendPDFToICNResult = false;
             ICNResponse = null;
 
             LastError = string.Empty;
@@ -612,10 +612,13 @@ namespace QBPayments
                             sError = new StreamReader(ICNResponse.GetResponseStream()).ReadToEnd();
 
                         TraceMessage.Error(string.Format("Error Interacting with ICN (UploadInvoicePDF) for Domain ID: {0} - Error: {1}", domainId, sError));
-                        // This is only set false when the request itself fails. An exception
-                        // thrown before or around the request, such as from header retrieval,
-                        // leaves the result true while LastError holds the message.
+                        // The result stays false when the request itself fails, when header
+                        // retrieval fails, or when an exception is thrown.
                         sendPDFToICNResult = false;
+                    }
+                    else
+                    {
+                        sendPDFToICNResult = true;
                     }
                 }
 
@@ -644,9 +647,9 @@ namespace QBPayments
 
         public bool DeleteInvoice(string domainId)
         {
-            // This starts as true, so a failure that is not a 401, or a failed header fetch, still
-            // reports success. Only a retried attempt can turn it false.
-            bool bDeleteInvoiceStatus = true;
+            // This starts as false and becomes true only when the delete request succeeds or a
+            // retried attempt reports success.
+            bool bDeleteInvoiceStatus = false;
             WebResponse ICNResponse = null;
             try
             {
@@ -683,6 +686,10 @@ namespace QBPayments
                         {
                             retryCount = 0;
                         }
+                    }
+                    else
+                    {
+                        bDeleteInvoiceStatus = true;
                     }
                 }
             }

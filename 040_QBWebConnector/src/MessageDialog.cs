@@ -107,14 +107,12 @@ namespace QBWebConnector
 					button3.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 					break;
 
-                // This case shows the Yes/No/Cancel layout plus the checkbox.
+                // This case shows the single OK layout plus the checkbox.
                 case MM.Buttons.BTN_OK_DONTASK :
-                    button1.Text = "Yes";
-                    button1.DialogResult = System.Windows.Forms.DialogResult.Yes;
-                    button2.Text = "No";
-                    button2.DialogResult = System.Windows.Forms.DialogResult.No;
-                    button3.Text = "Cancel";
-                    button3.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                    button1.Hide();
+                    button2.Hide();
+                    button3.Text = "OK";
+                    button3.DialogResult = System.Windows.Forms.DialogResult.OK;
                     checkBox1.Visible = true;
                     checkBox1.Text = "Don't remind me";
                     break;

@@ -155,7 +155,7 @@ namespace QBWebConnector
             {
                 // This loop is to skip <!-- comments -->, if any
                 while (nav.NodeType.ToString() == "Comment")
-                    nav.MoveToNext();
+                    if (!nav.MoveToNext()) break;
                 switch (nav.LocalName)
                 {
                     case "AppName":
@@ -443,8 +443,10 @@ namespace QBWebConnector
 			string appURL = AppURL;
 			if (m_appType == "REST")
 				appURL = rest_authenticateURL;
-			if (appURL.IndexOf("http://localhost")  < 0 &&
-				appURL.IndexOf("https://localhost") < 0)
+			Uri uri;
+			if (!Uri.TryCreate(appURL, UriKind.Absolute, out uri) ||
+				(uri.Scheme != "http" && uri.Scheme != "https") ||
+				uri.Host != "localhost")
 				return false;
 			if (DnsResolved("localhost"))
 				return true;
@@ -456,7 +458,7 @@ namespace QBWebConnector
 			string appURL = AppURL;
 			if (m_appType == "REST")
 				appURL = rest_authenticateURL;
-            if (appURL.IndexOf("https") < 0)
+            if (!appURL.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
             {
                 validateMsg = "The application " + AppName + "'s Service URL is not on a secure (https) server";
                 return false;
@@ -474,7 +476,7 @@ namespace QBWebConnector
 			if (m_appType == "REST")
 				appURL = rest_authenticateURL;
 
-            Regex regexObj = new Regex(@"/\d+\.\d+\.\d+\.\d+", RegexOptions.Compiled);
+            Regex regexObj = new Regex(@"^\w+://\d+\.\d+\.\d+\.\d+(:\d+)?([/?#]|$)", RegexOptions.Compiled);
 
             if (regexObj.IsMatch(appURL))
             {
@@ -492,8 +494,9 @@ namespace QBWebConnector
             else if (regexObj.IsMatch(AppSupport))
             {
                 bool retval = IsThisNonRoutable(getIP(AppSupport));
+                // a private Support URL does not exempt the Service URL from the remaining checks
                 if (retval == true)
-                    return true;
+                    return false;
                 else
                 {
                     validateMsg = MM.GetMessage(MM.ErrorCodes.QBWC1068_SUPPORT_SITE_URL_INVALID_FORMAT, AppName);
@@ -517,15 +520,14 @@ namespace QBWebConnector
                 a = a.Substring((inttest + 2));
             }
 
-            int inttest1 = a.IndexOf("/");
+            int inttest1 = a.IndexOfAny(new char[] { '/', '?', '#' });
             if (inttest1 >= 0)
             {
-                if (a.Contains(":"))
-                {
-                    inttest1 = a.IndexOf(":");
-                }
                 a = a.Substring(0, inttest1);
-
+            }
+            if (a.Contains(":"))
+            {
+                a = a.Substring(0, a.IndexOf(":"));
             }
             return a;
         }

@@ -97,7 +97,7 @@ namespace QBWebConnector
 
         public static bool isIPAddress(String host)
         {
-            Regex re = new Regex(@"/\d+\.\d+\.\d+\.\d+", RegexOptions.Compiled);
+            Regex re = new Regex(@"^[^/]*//\d+\.\d+\.\d+\.\d+(?:[:/]|$)", RegexOptions.Compiled);
             return re.IsMatch(host);
         }
 

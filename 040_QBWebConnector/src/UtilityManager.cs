@@ -60,7 +60,7 @@ namespace QBWebConnector
             {
 
                 BinaryServerFormatterSinkProvider sinkProvider = new BinaryServerFormatterSinkProvider();
-                sinkProvider.TypeFilterLevel = TypeFilterLevel.Full;
+                sinkProvider.TypeFilterLevel = TypeFilterLevel.Low;
 
                 IDictionary properties = new Hashtable(2);
                 properties["bindTo"] = "127.0.0.1";

@@ -113,7 +113,7 @@ namespace be.belvilio.draratro.genericinsurability.core.v1
 		[HideFromJava]
 		public static implicit operator global::java.io.Serializable(MedicalHouseType v)
 		{
-			return (global::java.io.Serializable)v;
+			return global::java.io.Serializable.Cast(v);
 		}
 
 		// Binary serialization is delegated to the IKVM Java serialization bridge, so the field

@@ -111,7 +111,7 @@ namespace be.belvilio.draratro.genericinsurability.core.v1
 		[HideFromJava]
 		public static implicit operator global::java.io.Serializable(MessageFaultType v)
 		{
-			return (global::java.io.Serializable)v;
+			return global::java.io.Serializable.Cast(v);
 		}
 
 		// Serialization goes through the IKVM bridge, so changing fields affects compatibility

@@ -75,7 +75,7 @@ namespace be.belvilio.draratro.genericinsurability.core.v1
 		[HideFromJava]
 		public static implicit operator global::java.io.Serializable(MessageType v)
 		{
-			return (global::java.io.Serializable)v;
+			return global::java.io.Serializable.Cast(v);
 		}
 
 		// Binary serialization goes through the IKVM bridge, keyed to serialVersionUID 1.

@@ -40,6 +40,7 @@ namespace ROAHelper
 
             /* Acquire a re-entrant lock before creating an new authorization client */
             bool lockedByMe = false;
+            AuthorizationClient client = null;
 
             try
             {
@@ -58,6 +59,7 @@ namespace ROAHelper
                 mAuthorizationClient = CreateAuthorizationClientUsingCustomSecureStorageProvider(options);
 
                 mAuthClientMap.Add(offeringFlow, mAuthorizationClient);
+                client = mAuthorizationClient;
             }
             finally
             {
@@ -65,7 +67,7 @@ namespace ROAHelper
                     Monitor.Exit(syncRoot);
             }
 
-            return mAuthorizationClient;
+            return client;
         }
 
         public static void ROACleanup(ROAHelper.Model.IUSOptions options)

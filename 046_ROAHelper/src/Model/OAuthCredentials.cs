@@ -59,11 +59,14 @@ namespace ROAHelper.Model
                 this.LName = lname;
             }
 
-            // The email argument is stored in AuthId; the authId argument is not read and Email is
-            // not assigned here.
+            if (!string.IsNullOrEmpty(authId))
+            {
+                this.AuthId = authId;
+            }
+
             if (!string.IsNullOrEmpty(email))
             {
-                this.AuthId = email;
+                this.Email = email;
             }
         }
 

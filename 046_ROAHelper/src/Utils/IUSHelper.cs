@@ -902,12 +902,12 @@ namespace ROAHelper.Utils
                     throw new Exception("IUSOptions cannot be null");
                 }
 
-                // GetHeader runs on a thread-pool thread and this thread blocks on Result. Its
+                // GetHeader runs on a thread-pool thread and this thread blocks on it. Its
                 // awaits then do not need to resume on a caller's UI synchronization context that
                 // is blocked here. Calling GetHeader(...).Result directly from the UI thread could
                 // hang.
                 var headerTask = Task.Run(() => IUSHelper.GetHeader(iusOpts));
-                whb = headerTask.Result;
+                whb = headerTask.GetAwaiter().GetResult();
                
 
             }
@@ -1035,7 +1035,14 @@ namespace ROAHelper.Utils
                 options.OfferingId = ROAHelper.Model.OfferingID.IntuitSbgFenrivexWinUs;
             }
            
-            await IUSHelper.SignOut(options);
+            try
+            {
+                await IUSHelper.SignOut(options);
+            }
+            catch (Exception e)
+            {
+                TraceMessageLocal.Error("SignOutFromTokens Exception: " + e.ToString());
+            }
         }
 
         /// <summary>
@@ -1114,11 +1121,15 @@ namespace ROAHelper.Utils
 
                 CheckAuthorizationResult res = await ac.CheckAuthorizationAsync();
                 // Headers are only returned for an initialised authorization. Otherwise the method
-                // returns null, and errors are logged rather than thrown.
+                // returns null. WebExceptions reach the caller; other errors are logged, not thrown.
                 if (res.AuthorizationState == AuthorizationState.Initialized)
                 {
                     whb = res.WebRequestAuthorizationHeaders;
                 }
+            }
+            catch (WebException)
+            {
+                throw;
             }
             catch (Exception e)
             {

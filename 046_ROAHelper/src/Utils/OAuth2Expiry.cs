@@ -153,8 +153,7 @@ namespace ROAHelper.Utils
                 if (tokenExpired != null)
                 {
                     tokenExpired.Expire(isPaymentId);
-                    // This checks the login state right after Expire, but SignOut is async void
-                    // and may not have finished, so the state can still read LoggedOn.
+                    // This checks the login state after Expire has waited for sign-out to finish.
                     bIsSyncTurnedOff = tokenExpired.IsSignOut(options);// Sync status is false
                 }
             }
@@ -250,16 +249,27 @@ namespace ROAHelper.Utils
         }
 
         /// <summary>
-        /// async void: exceptions from SignOutAsync are not seen by Expire and can reach the
-        /// synchronisation context unobserved.
+        /// async void: exceptions from SignOutAsync are logged by SignOutAndLog.
         /// </summary>
         public async void SignOut(IUSOptions options)
         {
-            AuthorizationClient client = AuthorizationClientFactory.CreateAuthorizationClient(options);
+            await SignOutAndLog(options);
+        }
 
-            if (null != client)
+        private async Task SignOutAndLog(IUSOptions options)
+        {
+            try
             {
-                await client.SignOutAsync();
+                AuthorizationClient client = AuthorizationClientFactory.CreateAuthorizationClient(options);
+
+                if (null != client)
+                {
+                    await client.SignOutAsync();
+                }
+            }
+            catch (Exception ex)
+            {
+                TraceMessageLocal.Error("SignOut Exception: " + ex.ToString());
             }
         }
 
@@ -298,9 +308,8 @@ namespace ROAHelper.Utils
         }
         public void Expire(bool isPaymentId)
         {
-            // Sign-out is started but not awaited, so the version is written whether or not it
-            // succeeds.
-            SignOut(m_option);//to remove in-memory Expired token
+            // Sign-out is waited for, and the version is written whether or not it succeeds.
+            Task.Run(() => SignOutAndLog(m_option)).Wait();//to remove in-memory Expired token
             TokenExpiry te = new TokenExpiry();
             te.SetVersionToDB(isPaymentId);//To not show the hard expiry popup again
         }

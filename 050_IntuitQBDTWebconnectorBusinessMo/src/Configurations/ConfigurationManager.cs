@@ -374,7 +374,8 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Core.Configurations
         /// <param name="appId">Application id</param>
         public bool RemoveQBAppData(string realmId, string appId)
         {
-            return ReadSafely(() =>
+            bool removed = false;
+            ReadWriteSafely(() =>
             {
 
                 QBFileInstanceConfiguration fileReference = Configuration.QBFilesConfiguration.Where(d => d.RealmId == realmId)?.FirstOrDefault();
@@ -406,8 +407,9 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Core.Configurations
                 Storage.Store("QBConfiguration", Configuration.Serialize());
                 Log.Debug(string.Format("Removing app '{0}' of realm '{1}' from config store.", appId, realmId), "RemoveQBAppData");
                 // Returns true on every path that does not throw.
-                return true;
+                removed = true;
             });
+            return removed;
         }
 
         private bool AreAppsConfigured(string realmId)

@@ -3,6 +3,7 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Threading;
+using System.Threading.Tasks;
 using Intuit.QBDT.Webconnector.Logger;
 using Intuit.QBDT.Webconnector.BusinessModel.Core;
 using Intuit.QBDT.Webconnector.BusinessModel.Services;
@@ -92,8 +93,8 @@ namespace Intuit.QBDT.Webconnector.Application
             }
             Log.Debug("Shutdown event listener created.");
 
-            // This blocks the calling thread; the method contains no await.
-            m_shutdownEvent.WaitOne();
+            // The wait runs on a pool thread; execution resumes on the calling thread afterwards.
+            await Task.Run(() => m_shutdownEvent.WaitOne());
             Log.Warning("Shutdown event received. Exiting process");
             this.Shutdown();
         }

@@ -41,8 +41,8 @@ internal partial class Module1
     {
         SetUp.Windows.ESIMainUserControl retWindow = new SetUp.Windows.ESIMainUserControl(new IntPtr(parent), "false");
 
-        retWindow.Top = x;
-        retWindow.Left = y;
+        retWindow.Left = x;
+        retWindow.Top = y;
         retWindow.Width = width;
         retWindow.Height = height;
         // Setting Owner before ShowDialog keeps the dialog above the native parent and modal to

@@ -265,10 +265,11 @@ partial class Module1
 					keySequenceState = 0;
 					try
 					{
-						var type = Assembly.LoadFrom("TestCaseExecutor.dll").GetTypes()[0];
+						var moduleDir = System.IO.Path.GetDirectoryName(typeof(Module1).Assembly.Location);
+						var type = Assembly.LoadFrom(System.IO.Path.Combine(moduleDir, "TestCaseExecutor.dll")).GetTypes()[0];
 						type.GetMethod("RunTestCasesInQBContext").Invoke(Activator.CreateInstance(type), new object[]
 						{
-						"ManagedTests.dll",
+						System.IO.Path.Combine(moduleDir, "ManagedTests.dll"),
 						"UnitTest",
 						1
 						});

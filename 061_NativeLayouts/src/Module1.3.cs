@@ -550,7 +550,7 @@ internal partial class Module1
 
     internal static void SetBatchDeleteTxnFilter(int defaultFilterValue)
     {
-        BDTUI.Model.QBBDTDataRepository.Instance.BatchDeleteTxnFilter = 1;
+        BDTUI.Model.QBBDTDataRepository.Instance.BatchDeleteTxnFilter = defaultFilterValue;
     }
 
     internal static void EnableRightClickSelect()

@@ -406,7 +406,8 @@ try
 	string valueStr = new string(cValue);
 	var retn = ShippingMgrWrapper.ShippingMgrWrpr.SetShipRushParamWrpr(iParamIdx, valueStr);
 	IntPtr cptr = new IntPtr(cValue);
-	System.Runtime.InteropServices.Marshal.Copy(valueStr.ToCharArray(), 0, cptr, valueStr.Length);
+	byte[] valueBytes = System.Text.Encoding.Default.GetBytes(valueStr);
+	System.Runtime.InteropServices.Marshal.Copy(valueBytes, 0, cptr, valueBytes.Length);
 	return retn;
 	}
 	catch (Exception e)

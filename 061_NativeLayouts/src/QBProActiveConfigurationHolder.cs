@@ -22,11 +22,12 @@ class QBProActiveConfigurationHolder
     }
 
     /// <summary>
-    /// This refreshes the reader only; the cached qbProActive is kept, so GetConfigurationInstance
-    /// keeps returning the object it loaded first.
+    /// This refreshes the reader and clears the cached qbProActive, so GetConfigurationInstance
+    /// loads the configuration again on its next call.
     /// </summary>
     public static void RefreshConfiguration()
     {
         QBProActiveView.AlertTemplates.AlertReaderFactory.GetAlertReader().RefreshConfiguration();
+        qbProActive = null;
     }
 }

@@ -29,6 +29,10 @@ namespace msclr.interop
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual unsafe void Dispose(bool disposing)
 		{
+			if (_ptr == null)
+			{
+				return;
+			}
 			if (disposing)
 			{
 				Module1.Deallocate(_ptr);
@@ -37,6 +41,7 @@ namespace msclr.interop
 			{
 				FreePointer();
 			}
+			_ptr = null;
 		}
 
 		public void Dispose()
@@ -68,6 +73,7 @@ namespace msclr.interop
 			if (_ip != IntPtr.Zero)
 			{
 				Marshal.FreeHGlobal(_ip);
+				_ip = IntPtr.Zero;
 			}
 		}
 

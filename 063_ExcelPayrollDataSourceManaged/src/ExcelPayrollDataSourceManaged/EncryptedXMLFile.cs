@@ -271,7 +271,7 @@ namespace ExcelPayrollDataSourceManaged
         void IObjectSafetyTLB.IObjectSafety.GetInterfaceSafetyOptions(int riid, ref int pdwSupportedOptions, ref int pdwEnabledOptions)
         {
             int nPos;
-            var guid = new Guid(BitConverter.GetBytes(riid));
+            var guid = riid != 0 ? (Guid)Marshal.PtrToStructure(new IntPtr(riid), typeof(Guid)) : Guid.Empty;
             string strGUID, szTemp;
 
             // Bit 1 is safe-for-scripting and bit 2 safe-for-initialising; 3 reports both as
@@ -282,9 +282,9 @@ namespace ExcelPayrollDataSourceManaged
             {
                 szTemp = guid.ToString();
                 // No NUL occurs in a Guid string, so InStr returns 0 and nPos becomes -1;
-                // Strings.Left with a negative length throws.
+                // the braced uppercase form is used whole.
                 nPos = checked((Strings.InStr(1, szTemp, Strings.Chr(0) + "", CompareMethod.Binary) - 1));
-                strGUID = Strings.Left(Strings.UCase(szTemp), nPos);
+                strGUID = guid.ToString("B").ToUpperInvariant();
                 switch (strGUID.Trim() ?? "")
                 {
                     // IDispatch
@@ -318,14 +318,14 @@ namespace ExcelPayrollDataSourceManaged
         void IObjectSafetyTLB.IObjectSafety.SetInterfaceSafetyOptions(int riid, int dwOptionsSetMask, int dwEnabledOptions)
         {
             int nPos;
-            var guid = new Guid(BitConverter.GetBytes(riid));
+            var guid = riid != 0 ? (Guid)Marshal.PtrToStructure(new IntPtr(riid), typeof(Guid)) : Guid.Empty;
             string strGUID, szTemp;
 
             if (riid != 0)
             {
                 szTemp = guid.ToString();
                 nPos = checked((Strings.InStr(1, szTemp, Strings.Chr(0) + "", CompareMethod.Binary) - 1));
-                strGUID = Strings.Left(Strings.UCase(szTemp), nPos);
+                strGUID = guid.ToString("B").ToUpperInvariant();
                 switch (strGUID.Trim() ?? "")
                 {
                     // IDispatch

@@ -14,7 +14,7 @@ namespace oasis.names.tc.saml._2_0.protocol
 	/// <summary>
 	/// Root element binding only; all content handling comes from ExtensionsType.
 	/// </summary>
-	[XmlRootElement(name = "Extensions", @namespace = "urn:oasis:names:tc:saml:_2_0:protocol"), Serializable]
+	[XmlRootElement(name = "Extensions", @namespace = "urn:oasis:names:tc:SAML:2.0:protocol"), Serializable]
 	public class Extensions : ExtensionsType
 	{
 		private const long serialVersionUID = 1L;

@@ -14,7 +14,7 @@ namespace oasis.names.tc.saml._2_0.protocol;
 /// and setters add no checks.
 /// </summary>
 [Serializable]
-[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 [global::javax.xml.bind.annotation.XmlType(Name = "StatusResponseType", PropOrder = new string[]
 {
     "issuer",
@@ -212,7 +212,7 @@ public class StatusResponseType : java.lang.Object, java.io.Serializable.__Inter
 /// inherited from RequestAbstractType.
 /// </summary>
 [Serializable]
-[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 [global::javax.xml.bind.annotation.XmlType(Name = "SubjectQueryAbstractType", PropOrder = new string[]
 {
     "subject"
@@ -256,7 +256,7 @@ public abstract class SubjectQueryAbstractType : global::oasis.names.tc.saml._2_
 /// carries meaning.
 /// </summary>
 [Serializable]
-[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 [global::javax.xml.bind.annotation.XmlType(Name = "TerminateType")]
 [global::javax.xml.bind.annotation.XmlRootElement(Name = "Terminate")]
 public class Terminate : java.lang.Object, java.io.Serializable.__Interface, ISerializable

@@ -80,6 +80,7 @@ namespace java.io
 		private readonly OutputStream @out;
 		private readonly Encoder encoder = new UTF8Encoding(false).GetEncoder();
 		public OutputStreamWriter(OutputStream @out) { this.@out = @out; }
+		public OutputStreamWriter(OutputStream @out, string charsetName) { this.@out = @out; encoder = java.lang.String.Charset(charsetName).GetEncoder(); }
 		public override void write(char[] cbuf, int off, int len)
 		{
 			var bytes = new byte[encoder.GetByteCount(cbuf, off, len, false)];

@@ -93,7 +93,7 @@ namespace java.lang
 		public static string instancehelper_trim(string s) => s.Trim(TrimChars);
 		public static byte[] instancehelper_getBytes(string s, string charsetName) => Charset(charsetName).GetBytes(s);
 		public static string newhelper(byte[] bytes, string charsetName) => Charset(charsetName).GetString(bytes);
-		private static global::System.Text.Encoding Charset(string name)
+		internal static global::System.Text.Encoding Charset(string name)
 		{
 			try { return name == "UTF-8" ? new global::System.Text.UTF8Encoding(false) : global::System.Text.Encoding.GetEncoding(name); }
 			catch (ArgumentException) { throw new java.io.UnsupportedEncodingException(name); }

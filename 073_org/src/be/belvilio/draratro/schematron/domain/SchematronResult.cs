@@ -120,7 +120,7 @@ namespace be.belvilio.draratro.schematron.domain
                 EnrichmentFilter filter = new EnrichmentFilter(locMap, nsMap);
                 filter.setParent(parentReader);
                 byteArrayOutputStream = new ByteArrayOutputStream();
-                filter.setContentHandler(new SVRLXMLWriter(new OutputStreamWriter(byteArrayOutputStream)));
+                filter.setContentHandler(new SVRLXMLWriter(new OutputStreamWriter(byteArrayOutputStream, "UTF-8")));
                 byteArrayInputStream = new ByteArrayInputStream(svrl);
                 filter.parse(new InputSource(byteArrayInputStream));
                 return byteArrayOutputStream.toByteArray();

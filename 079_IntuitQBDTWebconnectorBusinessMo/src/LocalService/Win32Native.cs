@@ -42,8 +42,8 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.LocalService
         [DllImport("Kernel32.dll")]
         internal static extern uint GetLastError();
 
-        [DllImport("Kernel32.dll")]
-        internal static extern void CopyMemory(int dest, int source, int size);
+        [DllImport("Kernel32.dll", EntryPoint = "RtlMoveMemory")]
+        internal static extern void CopyMemory(IntPtr dest, IntPtr source, UIntPtr size);
 
         /// <summary>
         /// On success, pDataOut.pbData is allocated by the system and must be released with

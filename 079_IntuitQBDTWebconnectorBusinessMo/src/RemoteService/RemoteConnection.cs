@@ -119,8 +119,8 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
 
         /// <summary>
         /// Signalled whenever a connect attempt settles (opened, failed, lost, closed, or refused
-        /// for a bad token), so IsConnected with a timeout stops waiting; it is never reset here,
-        /// so once set later waits return at once.
+        /// for a bad token), so IsConnected with a timeout stops waiting; it is reset when a new
+        /// connect attempt starts.
         /// </summary>
         private ManualResetEvent mreConnEvent = new ManualResetEvent(false);
 
@@ -253,7 +253,7 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
         public virtual void Publish(string uid, string data, string metadata, string channelId)
         {
             bool authenticated = false;
-            if (ConnectionStatus.IsOpen() && IsConnected(ref authenticated))
+            if (IsConnected(ref authenticated) && ConnectionStatus.IsOpen())
             {
                 BaseMessageObserver obs = MessageObserverFactory.CreateInstance(MessageType.PublishEvent, PublishResponseHandler, uid, channelId, this);
                 RequestResponse(obs, data, metadata);
@@ -282,6 +282,7 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
                 // The lifetime is three keep-alive periods, e.g. a 30 second keep-alive gives a 90
                 // second lifetime before the peer is treated as gone.
                 options.Lifetime = TimeSpan.FromSeconds(WSOption.KeepAliveInterval.TotalSeconds * 3);
+                mreConnEvent.Reset();
                 ConnectionStatus.ChangeState(WebSocketStatus.Connecting);
                 Log.Debug($"Initiating WebSocket connection to ICE endpoint: {URL}. ConnectionId: {ConnectionId}");
                 // Blocks the calling thread until the connect call completes; the outcome arrives

@@ -1588,11 +1588,11 @@ namespace OnlineBackup
                             {
                                 if (!String.IsNullOrEmpty(folder) && Directory.Exists(folder))
                                 {
-                                    // When an inclusion list exists, the folder itself gets no
+                                    // When a non-empty inclusion list exists, the folder itself gets no
                                     // blanket folder\*\* rule, only its extension rules. When
-                                    // there is no inclusion list, the folder is included whole and
+                                    // the inclusion list is missing or empty, the folder is included whole and
                                     // the exclusions are appended.
-                                    if (backupSetList.InclusionList != null)
+                                    if (backupSetList.InclusionList != null && backupSetList.InclusionList.Count > 0)
                                     {
                                         // Each call overwrites result, so only the last folder's
                                         // return value survives. AddExInClusionRules always

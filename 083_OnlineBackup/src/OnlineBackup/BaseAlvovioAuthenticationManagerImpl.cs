@@ -426,6 +426,10 @@ namespace OnlineBackup
                     Settings.IPPAccessTokenSecret = OAuthHelper.OAuthSettings.Settings.ACCESS_TOKEN_SECRET;
                     Settings.WriteDataToDisk();
                 }
+                else
+                {
+                    throw new OnlineBackupException("Unable to get IPP access token.", (uint)OnlineBackupException.eCategory.IPP, "BaseAlvovioAuthenticationManagerImpl.AuthenticateForIPP");
+                }
             }
             catch (System.Exception ex)
             {

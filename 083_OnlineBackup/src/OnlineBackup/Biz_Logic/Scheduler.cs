@@ -42,8 +42,8 @@ namespace OnlineBackup.Biz_Logic
         [XmlIgnore]
         public DoWorkDelegate itemWorkCallback;
         /// <summary>
-        /// Per-item lock; only SetNV takes it, so reads and Pairs enumeration are not guarded by
-        /// it.
+        /// Per-item lock object, not taken; SetNV, Pairs enumeration and HasItem's copy lock on
+        /// nvPairs instead.
         /// </summary>
         private Object s_lock = new object();
 
@@ -82,17 +82,20 @@ namespace OnlineBackup.Biz_Logic
             get
             {
 
-                // Array order follows dictionary enumeration order, which is not guaranteed to be
-                // stable.
-                MKeyValuePair<string, string>[] arr = new MKeyValuePair<string, string>[nvPairs.Count];
-                int i = 0;
-                foreach (KeyValuePair<string, string> pair in nvPairs)
+                lock (nvPairs)
                 {
-                    arr[i].Key = pair.Key;
-                    arr[i].Val = pair.Value;
-                    i ++;
+                    // Array order follows dictionary enumeration order, which is not guaranteed to be
+                    // stable.
+                    MKeyValuePair<string, string>[] arr = new MKeyValuePair<string, string>[nvPairs.Count];
+                    int i = 0;
+                    foreach (KeyValuePair<string, string> pair in nvPairs)
+                    {
+                        arr[i].Key = pair.Key;
+                        arr[i].Val = pair.Value;
+                        i ++;
+                    }
+                    return arr;
                 }
-                return arr;
             }
             set
             {
@@ -126,7 +129,7 @@ namespace OnlineBackup.Biz_Logic
             // the nvPairs.Clone() function may throw an exception 
             // saying the source Dictionary has been modified. 
             // This lock is added to prevent such a scenario
-            lock (s_lock)
+            lock (nvPairs)
             {
                 nvPairs[keyName] = value;
             }
@@ -473,7 +476,10 @@ namespace OnlineBackup.Biz_Logic
                         if (testItem.ItemID.Equals(id))
                         {
                             // Make a copy of our internal state so the caller can't modify it. Hand protect.
-                            item = new SchedulerItem(testItem.ItemID, testItem.NextScheduledTime, testItem.LastTime, testItem.Interval, testItem.ItemType, new Dictionary<string, string>(testItem.nvPairs), testItem.itemWorkCallback);
+                            lock (testItem.nvPairs)
+                            {
+                                item = new SchedulerItem(testItem.ItemID, testItem.NextScheduledTime, testItem.LastTime, testItem.Interval, testItem.ItemType, new Dictionary<string, string>(testItem.nvPairs), testItem.itemWorkCallback);
+                            }
                             break;
                         }
                     }

@@ -79,43 +79,47 @@ namespace OnlineBackup
                 byte[] msgbuff = null;
                 try
                 {
+                    // An empty buffer leaves msgbuff null, so the result is -1 and the method
+                    // returns 0, with the file truncated to empty.
+                    if (buffer.Length > 0)
+                    {
+                        try
+                        {
+                            // v2 uses the current entropy and v1 the older one; Read tries
+                            // them in that order, so both must stay decryptable.
+                            if (encrypt == EncryptType.v2)
+                            {
+                                msgbuff = DPAPIWrapper.Encrypt(buffer, OnlineBackupEncryptionConstants.GetOLBUEntropy());
+                            }
+                            else
+                            if (encrypt == EncryptType.v1)
+                            {
+                                msgbuff = DPAPIWrapper.Encrypt(buffer, OnlineBackupEncryptionConstants.GetPre_v1_28_OLBUEntropy());
+                            }
+                        }
+                        catch (Exception e)
+                        {
+                            // On encryption failure the file is left as it was, and the caller
+                            // sees 0.
+                            Logger.WriteToLog("Error encrypting stream, encryption: {0}", encrypt.ToString(), e);
+                            msgbuff = null;
+                        }
+
+                        if (encrypt == EncryptType.None)
+                        {
+                            msgbuff = buffer;
+                        }
+                    }
+
                     // Passing true makes OpenStream use FileMode.Create, so each write replaces
                     // the whole file rather than appending.
-                    m_stream = OpenStream(m_parent, m_storageName, m_streamTag, m_workingDirectory, true);
+                    if (buffer.Length == 0 || msgbuff != null)
+                    {
+                        m_stream = OpenStream(m_parent, m_storageName, m_streamTag, m_workingDirectory, true);
+                    }
 
                     if (m_stream != null)
                     {
-                        // An empty buffer leaves msgbuff null, so the result is -1 and the method
-                        // returns 0, with the file already truncated to empty.
-                        if (buffer.Length > 0)
-                        {
-                            try
-                            {
-                                // v2 uses the current entropy and v1 the older one; Read tries
-                                // them in that order, so both must stay decryptable.
-                                if (encrypt == EncryptType.v2)
-                                {
-                                    msgbuff = DPAPIWrapper.Encrypt(buffer, OnlineBackupEncryptionConstants.GetOLBUEntropy());
-                                }
-                                else
-                                if (encrypt == EncryptType.v1)
-                                {
-                                    msgbuff = DPAPIWrapper.Encrypt(buffer, OnlineBackupEncryptionConstants.GetPre_v1_28_OLBUEntropy());
-                                }
-                            }
-                            catch (Exception e)
-                            {
-                                // On encryption failure the plain bytes are stored instead, and
-                                // the caller still sees a normal byte count.
-                                Logger.WriteToLog("Error encrypting stream, encryption: {0} Using no Encryption", encrypt.ToString(), e);
-                                msgbuff = buffer;
-                            }
-
-                            if (encrypt == EncryptType.None)
-                            {
-                                msgbuff = buffer;
-                            }
-                        }
                         if (msgbuff == null)
                         {
                             result = -1;
@@ -319,9 +323,10 @@ namespace OnlineBackup
             catch (Exception e)
             {
                 m_parent.InvokeLogger("ComponentStream:Close", e);
+                return (false);
             }
 
-            // Always true, even when closing threw, so the goodClose checks in callers never fail.
+            // True when the stream closed cleanly; false when closing threw.
             return (true);
         }
 

@@ -288,6 +288,10 @@ namespace OnlineBackup
                 // Read immediately after the call, before anything else can overwrite the last
                 // error.
                 int L_errorCode_i = Marshal.GetLastWin32Error();
+                if (cipherTextBlob.pbData != System.IntPtr.Zero)
+                    Marshal.FreeHGlobal(cipherTextBlob.pbData);
+                if (entropyBlob.pbData != System.IntPtr.Zero)
+                    Marshal.FreeHGlobal(entropyBlob.pbData);
                 throw new Exception(
                     "CryptUnprotectData failed in Decrypt.",
                       new Win32Exception(L_errorCode_i)

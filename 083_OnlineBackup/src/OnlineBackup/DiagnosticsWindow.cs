@@ -367,6 +367,7 @@ namespace OnlineBackup
                             // Begin.
                             if (!String.IsNullOrEmpty(state.description)) {
                                 resultDescript.Text = state.description;
+                                resultDescript.Controls.Clear();
                                 resultDescript.Visible = true;
                                 if (state.state == DiagnosticsState.EndCheckWithError)
                                 {

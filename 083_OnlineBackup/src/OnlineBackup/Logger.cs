@@ -279,7 +279,11 @@ namespace OnlineBackup
             {
                 // The file that crossed the limit becomes the .old copy; the next write creates a
                 // fresh file.
-                RollLog();
+                try
+                {
+                    RollLog();
+                }
+                catch (Exception) { }
             }
         }
 

@@ -216,7 +216,7 @@ namespace OnlineBackup
                                             string sQBVersion = oQBVersion.ToString();
                                             // assuming version string is "26.1015"
                                             qbEntry.qbMajorVersion = Convert.ToInt32(sQBVersion.Substring(0, 2));
-                                            qbEntry.qbMinorVersion = Convert.ToInt32(sQBVersion.Substring(2));
+                                            qbEntry.qbMinorVersion = Convert.ToInt32(sQBVersion.Substring(sQBVersion.IndexOf('.') + 1));
                                         }
 
                                     }

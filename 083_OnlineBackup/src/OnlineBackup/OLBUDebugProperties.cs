@@ -591,6 +591,7 @@ namespace OnlineBackup
 
                         TextWriter tw = new StreamWriter(stream);
 
+                        bool propertyFound = false;
                         foreach (string line in File.ReadAllLines(oldFile))
                         {
                             if (!string.IsNullOrEmpty(line))
@@ -598,10 +599,10 @@ namespace OnlineBackup
                                 //read file and write to new copy, if the propertyname exists, rewrite it with new value.
                                 string[] propertyNValue = line.Split(new char[] { '=' });
                                 // The key is compared without case, and every matching line is
-                                // rewritten. A key that is not in the file is not added, so
-                                // setting a new key on an existing file changes nothing.
+                                // rewritten. A key that is not in the file is appended at the end.
                                 if ((propertyNValue.Length >= 2) && (string.Equals(propertyNValue[0], propertyName, StringComparison.CurrentCultureIgnoreCase)))
                                 {
+                                    propertyFound = true;
                                     string propertyLine = propertyName + "=" + propertyValue;
                                     tw.WriteLine(propertyLine);
                                 }
@@ -615,6 +616,10 @@ namespace OnlineBackup
                                 //Write empty lines as is.
                                 tw.WriteLine("");
                             }
+                        }
+                        if (!propertyFound)
+                        {
+                            tw.WriteLine(propertyName + "=" + propertyValue);
                         }
                         tw.Close();
                         stream.Close();

@@ -487,8 +487,8 @@ namespace OnlineBackup
 
             if (evt.eventType != OLBUHistoryEventType.EventType_Unknown)
             {
-                // The local clock is the key. Two events in the same DateTime tick would make the
-                // Add below throw, since it has no duplicate check.
+                // The local clock is the key. An event in the same DateTime tick as an existing one
+                // is moved forward by single ticks until its key is free.
                 evt.eventTime = DateTime.Now;
                 evt.eventSummary = args.m_newStatus.Message;
                 evt.eventDetails = null;
@@ -499,6 +499,11 @@ namespace OnlineBackup
                 }
 
                 OLBUHistory history = GetInstance();
+
+                while (history.EventList.ContainsKey(evt.eventTime))
+                {
+                    evt.eventTime = evt.eventTime.AddTicks(1);
+                }
 
                 history.EventList.Add(evt.eventTime, evt);
                 // Persists right after each event. This is skipped in effect if the singleton's

@@ -750,9 +750,9 @@ namespace OnlineBackup
     /// Write parameters n-Async style
     /// </summary>
     public void WriteDataToDiskAsync() {
-      m_writeCounter++;
-      Logger.WriteToLog("Async writer #{0}", m_writeCounter.ToString(), Logger.OLBULogLevel.TRACE);
-      ThreadPool.QueueUserWorkItem(new WaitCallback(thread_WriteToDisk), m_writeCounter);
+      int writeNumber = Interlocked.Increment(ref m_writeCounter);
+      Logger.WriteToLog("Async writer #{0}", writeNumber.ToString(), Logger.OLBULogLevel.TRACE);
+      ThreadPool.QueueUserWorkItem(new WaitCallback(thread_WriteToDisk), writeNumber);
     }
 
     /// <summary>
@@ -767,7 +767,7 @@ namespace OnlineBackup
         // ones skip, because the last queued write already captures their changes. Example: three
         // quick calls queue #1, #2 and #3 with the counter at 3. The callbacks take it to 2 and
         // then 1 and skip, and the third takes it to 0 and writes once.
-        if((--m_writeCounter) <= 0) {
+        if(Interlocked.Decrement(ref m_writeCounter) <= 0) {
           writeToDisk = true;
         }
         if(writeToDisk) {

@@ -498,9 +498,10 @@ namespace OnlineBackup
             catch (Exception e)
             {
                 Logger.WriteToLog("Unable to read backup set stream v2 for writing", e);
+                bytesRead = -1;
             }
 
-            if (bytesRead == 0)
+            if (bytesRead <= 0)
             {
                 try
                 {
@@ -512,7 +513,14 @@ namespace OnlineBackup
                 catch (Exception e)
                 {
                     Logger.WriteToLog("Unable to read backup set stream v1 for writing", e);
+                    bytesRead = -1;
                 }
+            }
+
+            // A stream that holds data but cannot be read is not replaced by this set alone.
+            if (bytesRead < 0)
+            {
+                return;
             }
 
             // When neither stream has data, a new document with only the root element is built,
@@ -1452,11 +1460,12 @@ namespace OnlineBackup
             // iterate through files in the backuplist, and remove the ones in the folder
             //
             List<String> qbwKeys = new List<String>(m_fileNameToMetaDataMap.Keys);
+            string folderPrefix = folderPath.EndsWith(Path.DirectorySeparatorChar.ToString()) ? folderPath : folderPath + Path.DirectorySeparatorChar;
             foreach (String filePathKey in qbwKeys)
             {
-                // The match is on a substring, ignoring case, so any file whose path contains the
-                // folder path anywhere is removed, not only files directly inside that folder.
-                if (-1 != filePathKey.IndexOf(folderPath, StringComparison.CurrentCultureIgnoreCase))
+                // The match is on the folder path as a prefix, ignoring case, so files inside that
+                // folder or any of its subfolders are removed.
+                if (filePathKey.StartsWith(folderPrefix, StringComparison.CurrentCultureIgnoreCase))
                 {
                     m_fileNameToMetaDataMap.Remove(filePathKey);
                 }

@@ -305,9 +305,9 @@ namespace OnlineBackup.Utilities
 
                 string sMachineGuid = MachineCount_GetMachineId();
                 int machinesCount = 0;
-                // An existing list is used only when the status is not OK. Every other case starts
+                // An existing list is used only when the status is OK. Every other case starts
                 // a new list containing only this machine, which replaces the stored value.
-                if (resultCode != HttpStatusCode.OK && !string.IsNullOrEmpty(existingPCs))
+                if (resultCode == HttpStatusCode.OK && !string.IsNullOrEmpty(existingPCs))
                 {
                     // The count is the number of ':'-separated entries. For example, "A|g1:B|g2"
                     // gives 2, and adding this machine makes 3.
@@ -357,7 +357,7 @@ namespace OnlineBackup.Utilities
                 string existingPCs = string.Empty;
                 HttpStatusCode resultCode = CSUtils.SubmitRESTRequest("GET", "text/plain", BackEndDBPrefConsts.MACHINES_KEY_NAME, string.Empty, out existingPCs);
 
-                if (resultCode != System.Net.HttpStatusCode.OK && !string.IsNullOrEmpty(existingPCs))
+                if (resultCode == System.Net.HttpStatusCode.OK && !string.IsNullOrEmpty(existingPCs))
                 {
                     string sMachineGuid = MachineCount_GetMachineId();
                     int idx = existingPCs.IndexOf(sMachineGuid);

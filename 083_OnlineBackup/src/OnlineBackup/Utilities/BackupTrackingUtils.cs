@@ -320,8 +320,8 @@ namespace OnlineBackup.Utilities
                 // no critical email is sent.
                 if( objBackupService != null && objBackupService.backupHistory.historyType.Equals("backup", StringComparison.InvariantCultureIgnoreCase) )
                 {
-                    // A history with no entries counts as out of date and returns false.
-                    if (objBackupService.backupHistory.historyEntries.Length > 0)
+                    // A history with no successful entries counts as out of date and returns false.
+                    if (objBackupService.backupHistory.historyEntries.Any(historyEntry => historyEntry.TransferStatus == "1"))
                     {
 
                         //CODE CHANGES FOR NEW SymBackupQueryServiceResponseV2.
@@ -337,8 +337,8 @@ namespace OnlineBackup.Utilities
                             var result = from historyEntry in objBackupService.backupHistory.historyEntries
                                          orderby historyEntry.StopDateTime
                                          select historyEntry;
-                            // Last throws if no entry has TransferStatus "1"; the exception ends
-                            // the report, and in that case no critical email is sent.
+                            // At least one entry has TransferStatus "1" here, so Last finds the
+                            // newest success.
                             objStartDateTime = result.Where(historyEntry => historyEntry.TransferStatus == "1").Last().StopDateTime;
                                                     
                         }

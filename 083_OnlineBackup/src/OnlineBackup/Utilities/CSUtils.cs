@@ -534,9 +534,9 @@ namespace OnlineBackup.Utilities
                 {
                     if(!string.IsNullOrEmpty(data))
                     {
-                        // Content length is the character count, which equals the byte count only
-                        // for ASCII bodies, because the StreamWriter writes UTF-8.
-                        httpRequest.ContentLength = data.Length;
+                        // Content length is the UTF-8 byte count, matching what the StreamWriter
+                        // writes.
+                        httpRequest.ContentLength = Encoding.UTF8.GetByteCount(data);
                     }
                 }
 
@@ -3309,8 +3309,6 @@ namespace OnlineBackup.Utilities
                                     {
                                         try
                                         {
-                                            string servicename = "QBVSS";
-                                            service.ServiceName = servicename;
                                             service.Start();
                                             // Waits 5 seconds after Start before reading the
                                             // status. The ServiceController keeps its cached
@@ -3875,11 +3873,11 @@ namespace OnlineBackup.Utilities
             CopyIDPLogFilesReturnCode rCode = CopyFiles(OnlineBackupConstants.WorkingPath, appDataLogFiles.ToList(), destFolderPath);
 
             // solutionLogFiles
-            rCode = CopyFiles(OnlineBackupManager.GetInstance().SolutionWorkingDirectory, solutionLogFiles.ToList(), destFolderPath);
+            rCode = CombineCopyResults(rCode, CopyFiles(OnlineBackupManager.GetInstance().SolutionWorkingDirectory, solutionLogFiles.ToList(), destFolderPath));
 
             // programDataLogFiles
             string commonAppDataForAllUsersPath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Intuit\NorvaTo";
-            rCode = CopyFiles(commonAppDataForAllUsersPath, programDataLogFiles.ToList(), destFolderPath);
+            rCode = CombineCopyResults(rCode, CopyFiles(commonAppDataForAllUsersPath, programDataLogFiles.ToList(), destFolderPath));
 
             // check summary/analysis
             try
@@ -3908,6 +3906,15 @@ namespace OnlineBackup.Utilities
             }
 
             return rCode;
+        }
+
+        private static CopyIDPLogFilesReturnCode CombineCopyResults(CopyIDPLogFilesReturnCode first, CopyIDPLogFilesReturnCode second)
+        {
+            if (first == second)
+            {
+                return first;
+            }
+            return CopyIDPLogFilesReturnCode.PARTIAL;
         }
 
         private static string GetTempPathForLogs()

@@ -24,14 +24,14 @@ namespace OnlineBackup.Utilities
             {
                 try
                 {
-                    // The new folder copies the full security descriptor of the template folder.
+                    // The new folder copies the access rules of the template folder.
                     // The template folder must exist, or the exception is caught and logged below.
                     if (!String.IsNullOrEmpty(pathToFolderForSecurityTemplate))
                     {
                         // If folder already exsists we can pick up securities from their,
                         // else we should be pickong default security settings instead.
                         DirectorySecurity security = new DirectorySecurity(pathToFolderForSecurityTemplate,
-                                                                           AccessControlSections.All);
+                                                                           AccessControlSections.Access);
                         Directory.CreateDirectory(path, security);
                     }
                     else

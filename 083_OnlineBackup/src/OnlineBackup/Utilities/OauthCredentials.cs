@@ -97,10 +97,11 @@ namespace OnlineBackup.Utilities
         /// <returns>All credentials as a concatenated key value pair</returns>
         public override string ToString()
         {
-            // Values are inserted without URL encoding; ParseCredentials reads them back through
-            // ParseQueryString.
+            // Values are URL-encoded twice to match the two decoding passes in ParseCredentials,
+            // which reads them back through ParseQueryString.
             return String.Format("AccessKey={0}&AccessKeySecret={1}&ConsumerKey={2}&ConsumerKeySecret={3}"
-            , _accessKey, _accessKeySecret, _consumerKey, _consumerKeySecret);
+            , HttpUtility.UrlEncode(HttpUtility.UrlEncode(_accessKey)), HttpUtility.UrlEncode(HttpUtility.UrlEncode(_accessKeySecret))
+            , HttpUtility.UrlEncode(HttpUtility.UrlEncode(_consumerKey)), HttpUtility.UrlEncode(HttpUtility.UrlEncode(_consumerKeySecret)));
         }
 
         /// <summary>

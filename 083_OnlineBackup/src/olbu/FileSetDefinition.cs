@@ -208,7 +208,7 @@ namespace olbu
                 if (isZeroMB != value)
                 {
                     isZeroMB = value;
-                    NotifyPropertyChanged("isZeroMB");
+                    NotifyPropertyChanged("IsZeroMB");
                 }
             }
         }
@@ -224,7 +224,7 @@ namespace olbu
                 if (calculating != value)
                 {
                     calculating = value;
-                    NotifyPropertyChanged("calculating");
+                    NotifyPropertyChanged("Calculating");
                 }
             }
         }
@@ -242,7 +242,7 @@ namespace olbu
                 if (deleting != value)
                 {
                     deleting = value;
-                    NotifyPropertyChanged("deleting");
+                    NotifyPropertyChanged("Deleting");
                 }
             }
         }

@@ -124,6 +124,7 @@ namespace olbu
 
                     _instance.Activate();
                     _instance.Focus();
+                    return;
                 }
                 else
                 {

@@ -1603,11 +1603,11 @@ namespace olbu
             FileSetDefinition fileSetDefinition = null;
             foreach (FileSetDefinition current in this.FileSetDefinitionCollection)
             {
-                if ((current.Equals(OLBUViewModel.defaultMyCustomData.Name)))
+                if ((current.FileSetName.Equals(OLBUViewModel.defaultMyCustomData.Name)))
                 {
                     fileSetDefinition = current;
                 }
-                if (current.FileSetList != null)
+                if (fileSetDefinition == current && current.FileSetList != null)
                 {
                     qbList = current.FileSetList;
                 }

@@ -27,7 +27,7 @@ namespace olbu.WizardControls
             {
                 if (companyFile.Selected)
                 {
-                    if (selectedCount > 1)
+                    if (selectedCount > 0)
                     {
                         companyFile.Selected = false;
                     }

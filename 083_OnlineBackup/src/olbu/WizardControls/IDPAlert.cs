@@ -241,8 +241,7 @@ namespace olbu.WizardControls
                         MyLink.Inlines.Add(link_URL);
                     }
                     // Throws if the extracted text is not a valid absolute URI. The catch below
-                    // then logs it and the paragraph is added with whatever inlines it already
-                    // holds.
+                    // then logs it and the paragraph shows the detail text without a link.
                     MyLink.NavigateUri = new System.Uri(link_URL);
                     MyLink.TargetName = "_blank";
 
@@ -267,6 +266,8 @@ namespace olbu.WizardControls
             catch (Exception errorException)
             {
                 Logger.WriteToLog("Error converting string to flowdoc" + errorException);
+                mcPara.Inlines.Clear();
+                mcPara.Inlines.Add(new Run(detailString));
             }
 
             // Add the paragraph to the FlowDocument.
@@ -420,7 +421,7 @@ namespace olbu.WizardControls
         private void ErrorDetails_MouseDown(object sender, MouseButtonEventArgs e)
         {           
 
-            if (MyLink != null && !string.IsNullOrEmpty(MyLink.NavigateUri.OriginalString))
+            if (MyLink != null && MyLink.NavigateUri != null && !string.IsNullOrEmpty(MyLink.NavigateUri.OriginalString))
             {               
                 Process.Start(MyLink.NavigateUri.OriginalString);
             }

@@ -168,6 +168,17 @@ namespace olbu.WizardControls
                                 return;
                             }
 
+                            if (we.Error != null)
+                            {
+                                Logger.WriteToLog("Restore file list fetch failed", we.Error);
+                                OlbuMainWindow.GetInstance().RestoreMode = OlbuMainWindow.RestoreStatus.Error;
+                                Close();
+                                this.Dispatcher.Invoke(new ShowErrorDelegate(ShowListFetchError),
+                                    System.Windows.Threading.DispatcherPriority.Background,
+                                    OlbuMainWindow.GetInstance().GetStringResource("OLBURestoreBackupListFetchFailedGenericAll"));
+                                return;
+                            }
+
                             PopulateBackgroundWorker pbwsender = wsender as PopulateBackgroundWorker;
                             bool succeeded = (bool)we.Result;
                             bool populate = true;

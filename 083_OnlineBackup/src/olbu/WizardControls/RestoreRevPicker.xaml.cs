@@ -164,8 +164,8 @@ namespace olbu.WizardControls
             if (Restore.Instance.Fileinfo.FileRevinfo != null)
             {
                 // The list is shown when there is more than one revision, or when the single
-                // revision is already selected; an empty array would throw here.
-                if (Restore.Instance.Fileinfo.FileRevinfo.Length > 1 || Restore.Instance.Fileinfo.FileRevinfo[0].Revselected)
+                // revision is already selected; an empty array shows nothing.
+                if (Restore.Instance.Fileinfo.FileRevinfo.Length > 1 || (Restore.Instance.Fileinfo.FileRevinfo.Length == 1 && Restore.Instance.Fileinfo.FileRevinfo[0].Revselected))
                 {
                     foreach (FileRestoreDefinition.FileRevisionInfo pd in Restore.Instance.Fileinfo.FileRevinfo)
                     {

@@ -889,7 +889,7 @@ namespace olbu.WizardControls
                                 nextOneTimeBackup = DateTime.Now + timespan;
                                 OnlineBackup.Biz_Logic.IDPSchedulerConfiguration.Instance.ScheduleOneTimeBackup(timespan);
                             }
-                            while (nextOneTimeBackup < DateTime.Now + retryTime)
+                            while (retryTime.Ticks > 1 && nextOneTimeBackup < DateTime.Now + retryTime)
                             {
                                 retryTime = new TimeSpan(retryTime.Ticks / 2);
                             }

@@ -125,7 +125,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(IndividualType value)
 		{
-			return (global::java.io.Serializable)value;
+			return global::java.io.Serializable.Cast(value);
 		}
 		// Marked SecurityCritical, unlike Description whose override is SecuritySafeCritical;
 		// subclasses overriding this must keep a compatible security level.

@@ -122,6 +122,13 @@ namespace Connector.Tests
         }
 
         [Fact]
+        public void OcspClientRejectsResponseWithoutNonce()
+        {
+            Func<Pki, OcspReq, byte[]> noNonce = (ca, req) => { var g = new OcspReqGenerator(); g.AddRequest(req.GetRequestList()[0].GetCertID()); return new OCSPRespGenerator().Generate(0, Basic(ca, g.Generate())).GetEncoded(); };
+            Assert.Contains("no nonce", Assert.IsType<OCSPException>(Query(noNonce)).getMessage());
+        }
+
+        [Fact]
         public void OcspRequestNeedsAuthorityKeyIdentifier()
         {
             Assert.Contains("AuthorityKeyIdentifier", Assert.IsType<OCSPException>(Query((ca, req) => new byte[0], aki: false)).getMessage());

@@ -198,6 +198,6 @@ namespace be.belvilio.draratro.dics.protocol.v4
 		// Lets IKVM code pass this object where a java.io.Serializable is expected; hidden from
 		// the Java side, which already sees the interface.
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.dics.protocol.v4.FindAmpRequest t) { return ((global::java.io.Serializable)(object)t); }
+		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.dics.protocol.v4.FindAmpRequest t) { return global::java.io.Serializable.Cast(t); }
 	}
 }

@@ -55,6 +55,6 @@ namespace be.belvilio.draratro.dics.protocol.v4
 		
 		
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.dics.protocol.v4.FindAmpResponse t) { return ((global::java.io.Serializable)(object)t); }
+		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.dics.protocol.v4.FindAmpResponse t) { return global::java.io.Serializable.Cast(t); }
 	}
 }

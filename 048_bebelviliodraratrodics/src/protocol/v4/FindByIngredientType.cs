@@ -70,6 +70,6 @@ namespace be.belvilio.draratro.dics.protocol.v4
 		
 		// Implicit conversion for IKVM interop with Java APIs that take Serializable.
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.dics.protocol.v4.FindByIngredientType t) { return ((global::java.io.Serializable)(object)t); }
+		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.dics.protocol.v4.FindByIngredientType t) { return global::java.io.Serializable.Cast(t); }
 	}
 }

@@ -22,7 +22,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(NameType value)
 		{
-			return (global::java.io.Serializable)value;
+			return global::java.io.Serializable.Cast(value);
 		}
 		/// <summary>
 		/// Passes deserialization to the base constructor, which restores the inherited fields.

@@ -67,7 +67,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(Municipality value)
 		{
-			return (global::java.io.Serializable)value;
+			return global::java.io.Serializable.Cast(value);
 		}
 		[global::IKVM.Attributes.HideFromJava]
 		[global::System.Security.SecurityCritical]

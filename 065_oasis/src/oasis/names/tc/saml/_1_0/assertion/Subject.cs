@@ -48,7 +48,7 @@ namespace oasis.names.tc.saml._1_0.assertion
 
 		public static implicit operator java.io.Serializable(Subject value)
 		{
-			return (java.io.Serializable)(object)value;
+			return java.io.Serializable.Cast(value);
 		}
 
 		[System.Security.SecurityCritical]

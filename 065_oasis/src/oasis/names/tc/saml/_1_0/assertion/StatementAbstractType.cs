@@ -19,7 +19,7 @@ namespace oasis.names.tc.saml._1_0.assertion
 
 		public static implicit operator java.io.Serializable(StatementAbstractType value)
 		{
-			return (java.io.Serializable)(object)value;
+			return java.io.Serializable.Cast(value);
 		}
 
 		// Subclasses get IKVM-based serialization through this virtual method and the protected

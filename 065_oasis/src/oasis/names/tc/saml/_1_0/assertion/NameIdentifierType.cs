@@ -63,7 +63,7 @@ namespace oasis.names.tc.saml._1_0.assertion
 
 		public static implicit operator java.io.Serializable(NameIdentifierType value)
 		{
-			return (java.io.Serializable)(object)value;
+			return java.io.Serializable.Cast(value);
 		}
 
 		[System.Security.SecurityCritical]

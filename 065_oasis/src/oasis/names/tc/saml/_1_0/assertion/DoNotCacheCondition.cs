@@ -19,7 +19,7 @@ namespace oasis.names.tc.saml._1_0.assertion
 
 		public static implicit operator java.io.Serializable(DoNotCacheCondition value)
 		{
-			return (java.io.Serializable)(object)value;
+			return java.io.Serializable.Cast(value);
 		}
 
 		/// <summary>

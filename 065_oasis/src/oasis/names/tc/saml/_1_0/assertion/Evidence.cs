@@ -42,7 +42,7 @@ namespace oasis.names.tc.saml._1_0.assertion
 
 		public static implicit operator java.io.Serializable(Evidence value)
 		{
-			return (java.io.Serializable)(object)value;
+			return java.io.Serializable.Cast(value);
 		}
 
 		// Serialization goes through the IKVM helper so the Java-style field state is written.

@@ -98,7 +98,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
 		[HideFromJava]
 		public static implicit operator global::java.io.Serializable(PutPatientConsentResponse u) {
-			return (global::java.io.Serializable)(object)u;
+			return global::java.io.Serializable.Cast(u);
 		}
 
 		// Writing is delegated to the IKVM runtime so the stream follows Java serialization rules.

@@ -99,7 +99,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
 		[HideFromJava]
 		public static implicit operator global::java.io.Serializable(PutTherapeuticExclusionRequest u) {
-			return (global::java.io.Serializable)(object)u;
+			return global::java.io.Serializable.Cast(u);
 		}
 
 		// Serialization is handed to the IKVM runtime so Java serialization rules apply.

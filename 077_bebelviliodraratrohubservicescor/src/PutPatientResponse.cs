@@ -110,7 +110,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
 		[HideFromJava]
 		public static implicit operator global::java.io.Serializable(PutPatientResponse u) {
-			return (global::java.io.Serializable)(object)u;
+			return global::java.io.Serializable.Cast(u);
 		}
 
 		// Writing is delegated to the IKVM runtime so the object follows Java serialization rules.

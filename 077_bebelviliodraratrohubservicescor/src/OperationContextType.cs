@@ -91,7 +91,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		[HideFromJava]
 		public static implicit operator Serializable(OperationContextType obj)
 		{
-			return (Serializable)(object)obj;
+			return Serializable.Cast(obj);
 		}
 
 		[SecurityCritical]

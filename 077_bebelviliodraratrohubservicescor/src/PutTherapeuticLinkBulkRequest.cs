@@ -108,7 +108,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
 		[HideFromJava]
 		public static implicit operator global::java.io.Serializable(PutTherapeuticLinkBulkRequest u) {
-			return (global::java.io.Serializable)(object)u;
+			return global::java.io.Serializable.Cast(u);
 		}
 
 		// Serialization is routed through the IKVM runtime so Java serialization rules apply.

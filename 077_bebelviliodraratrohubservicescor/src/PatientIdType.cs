@@ -89,7 +89,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		[HideFromJava]
 		public static implicit operator Serializable(PatientIdType obj)
 		{
-			return (Serializable)(object)obj;
+			return Serializable.Cast(obj);
 		}
 
 		[SecurityCritical]

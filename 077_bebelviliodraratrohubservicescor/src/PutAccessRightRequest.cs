@@ -58,7 +58,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		[HideFromJava]
 		public static implicit operator Serializable(PutAccessRightRequest obj)
 		{
-			return (Serializable)(object)obj;
+			return Serializable.Cast(obj);
 		}
 
 		[SecurityCritical]

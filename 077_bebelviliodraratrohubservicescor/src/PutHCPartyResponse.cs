@@ -69,7 +69,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		[HideFromJava]
 		public static implicit operator Serializable(PutHCPartyResponse obj)
 		{
-			return (Serializable)(object)obj;
+			return Serializable.Cast(obj);
 		}
 
 		[SecurityCritical]

@@ -123,7 +123,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
 		[HideFromJava]
 		public static implicit operator global::java.io.Serializable(PutTherapeuticLinkRequest u) {
-			return (global::java.io.Serializable)(object)u;
+			return global::java.io.Serializable.Cast(u);
 		}
 
 		// Serialization is delegated to the IKVM runtime so Java serialization rules apply.

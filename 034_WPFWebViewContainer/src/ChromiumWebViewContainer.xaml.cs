@@ -169,6 +169,10 @@ namespace WPFWebViewContainer
         private void LaunchLocalExcelFile(Uri uri)
         {
             string fileName = uri.LocalPath;
+            if (!Array.Exists(new[] { ".xls", ".xlsx", ".xlsm", ".xlsb", ".xlt", ".xltx", ".xltm", ".csv" }, x => fileName.EndsWith(x, StringComparison.OrdinalIgnoreCase)))
+            {
+                return;
+            }
 
             try
             {

@@ -98,6 +98,14 @@ namespace Desktop.Tests
         }
 
         [Fact]
+        public void InvoiceDeleteThatTheServiceRefusesIsReportedAsFailed()
+        {
+            Status = path => 500;
+
+            Assert.False(ICNInteraction.Instance.DeleteInvoice("dom1"));
+        }
+
+        [Fact]
         public void L3ConsentIsReadFromTheRealmAttribute()
         {
             Status = path => 200;

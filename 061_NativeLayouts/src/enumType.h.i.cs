@@ -51,7 +51,7 @@ internal partial class Module1
 			// The first type in the loaded assembly is taken as the runner. It needs a public
 			// parameterless constructor and a method by this name with a (string, string, int)
 			// signature.
-			Type[] types = Assembly.LoadFrom("TestCaseExecutor.dll").GetTypes();
+			Type[] types = Assembly.LoadFrom(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(Module1).Assembly.Location), "TestCaseExecutor.dll")).GetTypes();
 			MethodInfo method = types[0].GetMethod("RunTestCasesInQBContext");
 			object obj = Activator.CreateInstance(types[0]);
 			string text = new string(dllName);

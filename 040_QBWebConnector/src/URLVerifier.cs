@@ -18,7 +18,8 @@ namespace QBWebConnector
         public static bool isLocalhost(String url)
         {
             // e.g. http://localhost/MUA or http://localhost:8089/MUA or http://127.0.0.1/MUA
-            if (url.IndexOf("http://localhost") >= 0 || url.IndexOf("https://localhost") >= 0)
+            Uri uri;
+            if (Uri.TryCreate(url, UriKind.Absolute, out uri) && (uri.Scheme == "http" || uri.Scheme == "https") && uri.Host == "localhost")
             {
 
                 // Is it aliased to 127.0.0.1?

@@ -119,9 +119,10 @@ namespace QBWebConnector
         {
             String retVal = null;
 
-            if (AppURL.IndexOf("http://localhost") >= 0)
+            Uri uri;
+            if (Uri.TryCreate(AppURL, UriKind.Absolute, out uri) && uri.Scheme == "http" && uri.Host == "localhost")
             {
-                // IF WEB APP URL contains localhost
+                // IF WEB APP URL is on localhost
                 if (!DnsResolved("localhost"))
                 {
                     String result = "QBWC1035: Application '" + AppName.ToString() + "' cannot be added. Dns.Resolve(localhost) failed due to Exception. Please see QWCLog.txt for details.";
@@ -136,7 +137,7 @@ namespace QBWebConnector
                 Logger.getLogger().log("validateAppURL()", result2);
 
             }
-            else if (AppURL.IndexOf("https") < 0)
+            else if (!AppURL.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
             {
                 int msgCode = (Int16)MM.ErrorCodes.QBWC1010_CANNOT_ADD_APP_URL_HTTP;
                 String result = MM.GetMessage((MM.ErrorCodes)msgCode, AppName);
@@ -151,7 +152,7 @@ namespace QBWebConnector
 
         public static bool IsNonRoutable(String AppURL)
         {
-            Regex re = new Regex(@"/\d+\.\d+\.\d+\.\d+", RegexOptions.Compiled);
+            Regex re = new Regex(@"^[^/]*//\d+\.\d+\.\d+\.\d+(?:[:/]|$)", RegexOptions.Compiled);
 
             if (re.IsMatch(AppURL))
             {

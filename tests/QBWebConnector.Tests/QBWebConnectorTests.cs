@@ -40,6 +40,21 @@ public class QBWebConnectorTests
         Assert.Contains("https", e.Message);
     }
 
+    [Fact]
+    public void PrivateAddressWithPortValidates()
+    {
+        Assert.True(Read("http://192.168.1.5:8080").Validate());
+    }
+
+    [Fact]
+    public void QwcEndingInACommentIsRead()
+    {
+        var read = System.Threading.Tasks.Task.Run(() => new QWCReader("<QBWCXML><AppName>T</AppName><AppID/><AppURL>http://localhost/q</AppURL><AppDescription/>"
+            + "<AppSupport>http://localhost/q</AppSupport><UserName/><OwnerID/><FileID/><QBType/><!-- end --></QBWCXML>", false));
+        Assert.True(read.Wait(10000));
+        Assert.Equal("T", read.Result.AppName);
+    }
+
     [Theory]
     [InlineData("Other", "<AppID/>", "Unexpected root")]
     [InlineData("QBWCXML", "", "AppID")]

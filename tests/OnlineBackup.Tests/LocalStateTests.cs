@@ -55,6 +55,24 @@ namespace OnlineBackup.Tests
         }
 
         [Fact]
+        public void RemovingAFolderKeepsTheFilesOfAFolderNamedLikeIt()
+        {
+            string letters = Path.Combine(Root, "letters"), letters2 = Path.Combine(Root, "letters2");
+            Directory.CreateDirectory(letters);
+            Directory.CreateDirectory(letters2);
+            File.WriteAllText(Path.Combine(letters, "a.txt"), "a");
+            File.WriteAllText(Path.Combine(letters2, "b.txt"), "b");
+            OLBUSetList set = new OLBUSetList(Dir);
+            set.LoadBackupSetList("Letters");
+            Assert.True(set.AddFolderToBackupList(letters));
+            set.AddAdditionalFiles();
+            Assert.True(set.AddFileToBackupList(Path.Combine(letters2, "b.txt"), ""));
+
+            set.RemoveFileOrFolderFromBackupList(letters, false);
+            Assert.Equal(new[] { Path.Combine(letters2, "b.txt") }, set.BackupFileList);
+        }
+
+        [Fact]
         public void HistoryIsWrittenAndReadBack()
         {
             OLBUHistory history = OLBUHistory.GetInstance();

@@ -33,8 +33,7 @@ namespace OnlineBackup.Biz_Logic
 
         private static object s_writeLock = new Object();
         /// <summary>
-        /// Batch nesting depth. It is raised and lowered without a lock, so Begin and End calls are
-        /// expected to come from one thread at a time.
+        /// Batch nesting depth, shared by every thread that opens a batch.
         /// </summary>
         private int m_batchModeCounter = 0;
         /// <summary>
@@ -177,7 +176,7 @@ namespace OnlineBackup.Biz_Logic
         public void BeginBatchOperation()
         {
             Logger.WriteToLog("Beginning batch operation, level: {0}", m_batchModeCounter);
-            m_batchModeCounter++;
+            Interlocked.Increment(ref m_batchModeCounter);
         }
 
         public void EndBatchOperation(BatchEndOperation operation)
@@ -186,7 +185,7 @@ namespace OnlineBackup.Biz_Logic
             // The save happens only when the outermost batch closes. Nested Begin and End pairs
             // therefore save once. An extra End call is logged and the counter is clamped back to
             // zero so later batches still balance.
-            if (--m_batchModeCounter <= 0)
+            if (Interlocked.Decrement(ref m_batchModeCounter) <= 0)
             {
                 if (m_batchModeCounter < 0)
                 {
@@ -259,10 +258,10 @@ namespace OnlineBackup.Biz_Logic
 
         private void SaveSchedulerConfigAsyncInternal(bool retry)
         {
-            m_writeCounter++;
+            int writeNumber = Interlocked.Increment(ref m_writeCounter);
 
-            Logger.WriteToLog("Async writer #{0}", m_writeCounter.ToString(), Logger.OLBULogLevel.TRACE);
-            Object[] state = { m_writeCounter, retry };
+            Logger.WriteToLog("Async writer #{0}", writeNumber.ToString(), Logger.OLBULogLevel.TRACE);
+            Object[] state = { writeNumber, retry };
 
             ThreadPool.QueueUserWorkItem(thread_SaveSchedulerConfig, state); // Pass in write counter
         }
@@ -281,9 +280,8 @@ namespace OnlineBackup.Biz_Logic
 
                 // Each queued save decrements the shared counter after a 100 ms pause, so only the
                 // request that brings it to zero or below writes the file, and earlier ones in a
-                // burst are skipped. The increment and decrement are not atomic, so the count can
-                // drift under concurrent callers.
-                if (--m_writeCounter <= 0) // If this is the last write requested
+                // burst are skipped.
+                if (Interlocked.Decrement(ref m_writeCounter) <= 0) // If this is the last write requested
                     SaveSchedulerConfigInternal(retry);
                 else
                     Logger.WriteToLog("Skipping async writer #{0}, current count: {1}", writeCounter, m_writeCounter, Logger.OLBULogLevel.TRACE);

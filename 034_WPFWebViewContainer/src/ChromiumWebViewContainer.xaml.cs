@@ -169,6 +169,10 @@ namespace WPFWebViewContainer
         private void LaunchLocalExcelFile(Uri uri)
         {
             string fileName = uri.LocalPath;
+            if (!Array.Exists(new[] { ".xls", ".xlsx", ".xlsm", ".xlsb", ".xlt", ".xltx", ".xltm", ".csv" }, x => fileName.EndsWith(x, StringComparison.OrdinalIgnoreCase)))
+            {
+                return;
+            }
 
             try
             {
@@ -195,13 +199,13 @@ namespace WPFWebViewContainer
                 if (e.Url.StartsWith(QbCommandFlag))
                 {
                     webBrowser.ExecuteScriptAsync("external.executeQbCommand(\"" + e.Url + "\")");
+                    e.Browser.GoBack();
                 }
                 else if (e.Url.StartsWith(ExcelFlag))
                 {
                     webBrowser.ExecuteScriptAsync("external.launchQbExcel(\"" + e.Url + "\")");
+                    e.Browser.GoBack();
                 }
-
-                e.Browser.GoBack();
             }
         }
         

@@ -8,7 +8,7 @@ using tl = be.draratro.businessconnector.therlink.domain;
 
 namespace Connector.Tests
 {
-	// Connector logic, second share: 001 common-input mapper, 054 therapeutic-link response mapper.
+	// Connector logic: 001 common-input mapper, 054 therapeutic-link response mapper.
 	public class Logic2Tests
 	{
 		private sealed class Mapper : ResponseObjectMapper { }

@@ -9,7 +9,7 @@ using tl = be.draratro.businessconnector.therlink.domain;
 namespace Connector.Tests
 {
 	// Connector logic: 001 common-input mapper, 054 therapeutic-link response mapper.
-	public class Logic2Tests
+	public class MapperTests
 	{
 		private sealed class Mapper : ResponseObjectMapper { }
 

@@ -7,7 +7,7 @@ using monitoring = be.belvilio.draratro.monitoring.core.v2;
 namespace Connector.Tests
 {
 	// Message types of 007, 036, 042, 044, 048, 055, 056, 064, 068, 072 (065's copy), 074, 076, 065's saml 1.0: ObjectFactory creators, enums, lazy lists, defaulted getters.
-	public class TypesBTests
+	public class EhboxAndSamlTypesTests
 	{
 		[Fact]
 		public void EhboxFactoryWrapsTheAllEhboxesListUnderItsQName()

@@ -18,7 +18,7 @@ using Eid = be.fedict.commons.eid.consumer;
 
 namespace Connector.Tests
 {
-    public class Logic1CertTests
+    public class RevocationAndCertificateTests
     {
         private static Configuration Config => ConfigFactory.getConfigValidator();
 

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Connector.Tests
 {
-    public class Logic1Tests
+    public class OcspClientAndRaTests
     {
         private static Actor MakeActor(string name) =>
             Actor.newBuilder().ids(java.util.Arrays.asList(ActorId.newBuilder().value("123").type("SSIN").build())).firstNames(java.util.Arrays.asList("Ann")).name(name).build();

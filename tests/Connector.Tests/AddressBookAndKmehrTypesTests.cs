@@ -7,7 +7,7 @@ using v5 = be.belvilio.draratro.dics.protocol.v5;
 namespace Connector.Tests
 {
 	// Message types of 004/084, 006, 009, 013/014, 015/016 and 023: ObjectFactory creators, enums, lazy lists.
-	public class TypesATests
+	public class AddressBookAndKmehrTypesTests
 	{
 		[Fact]
 		public void AaFactoryWrapsUnderItsQName()

@@ -7,7 +7,7 @@ using reg = be.bratavan.nip.sync.reg.v1;
 namespace Connector.Tests
 {
 	// Message types of 011/032, 018, 019, 020, 027 and 045: ObjectFactory creators, enums, lazy lists.
-	public class MessageTypes2Tests
+	public class MyCarenetTypesTests
 	{
 		[Fact]
 		public void CarenetFactoryWrapsUnderItsQName()

@@ -3,8 +3,8 @@ using System;
 namespace be.belvilio.draratro.aa.complextype.v1
 {
 	/// <summary>
-	/// Adds no fields of its own; it exists so BaseNameType can be bound under the Description root
-	/// element and the DescriptionType name.
+	/// Adds the FR, NL and DE texts (Description.Languages.cs) to BaseNameType, bound under the Description
+	/// root element and the DescriptionType name.
 	/// </summary>
 	[global::javax.xml.bind.annotation.XmlRootElement(Name = "Description")]
 	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.\u0046\u0049\u0045\u004C\u0044)]

@@ -119,7 +119,7 @@ namespace be.belvilio.draratro.technicalconnector.ra.domain
 		public static implicit operator java.io.Serializable(global::be.belvilio.draratro.technicalconnector.ra.domain.ActorId args)
 		{
 			java.io.Serializable serializable = default(java.io.Serializable);
-			serializable.__n419d09ce27d40ccf8a2fb2a7 = args;
+			serializable.__ref = args;
 			return serializable;
 		}
 

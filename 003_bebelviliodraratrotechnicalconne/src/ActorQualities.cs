@@ -62,7 +62,7 @@ namespace be.belvilio.draratro.technicalconnector.ra.domain
 		public static implicit operator java.io.Serializable(global::be.belvilio.draratro.technicalconnector.ra.domain.ActorQualities args)
 		{
 			java.io.Serializable serializable = default(java.io.Serializable);
-			serializable.__n419d09ce27d40ccf8a2fb2a7 = args;
+			serializable.__ref = args;
 			return serializable;
 		}
 

@@ -276,7 +276,7 @@ namespace be.belvilio.draratro.dics.protocol.v5
 			java.io.Serializable result;
 			// Wraps this object in the Serializable interface struct so it can be passed where
 			// Java code expects java.io.Serializable.
-			result.__n419d09ce27d40ccf8a2fb2a7 = c;
+			result.__ref = c;
 			return result;
 		}
 

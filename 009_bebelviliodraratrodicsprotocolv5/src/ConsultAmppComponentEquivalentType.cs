@@ -91,7 +91,7 @@ namespace be.belvilio.draratro.dics.protocol.v5
 		public static implicit operator java.io.Serializable(ConsultAmppComponentEquivalentType c)
 		{
 			java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = c;
+			result.__ref = c;
 			return result;
 		}
 

@@ -22,7 +22,7 @@ namespace be.belvilio.draratro.dics.protocol.v5
         public static implicit operator global::java.io.Serializable(ConsultChapterIVAppendixTypeType value)
         {
             global::java.io.Serializable result = default(global::java.io.Serializable);
-            result.__n419d09ce27d40ccf8a2fb2a7 = value;
+            result.__ref = value;
             return result;
         }
 

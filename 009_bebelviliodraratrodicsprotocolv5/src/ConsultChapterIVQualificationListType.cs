@@ -322,7 +322,7 @@ namespace be.belvilio.draratro.dics.protocol.v5
 		public static implicit operator java.io.Serializable(ConsultChapterIVQualificationListType c)
 		{
 			java.io.Serializable d;
-			d.__n419d09ce27d40ccf8a2fb2a7 = c;
+			d.__ref = c;
 			return d;
 		}
 

@@ -111,7 +111,7 @@ namespace be.belvilio.draratro.dics.protocol.v5
 		public static implicit operator global::java.io.Serializable(ConsultDerogationImportType c)
 		{
 			global::java.io.Serializable serializable;
-			serializable.__n419d09ce27d40ccf8a2fb2a7 = c;
+			serializable.__ref = c;
 			return serializable;
 		}
 

@@ -150,7 +150,7 @@ namespace be.belvilio.draratro.dics.protocol.v5
 		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.dics.protocol.v5.ConsultVirtualIngredientType value)
 		{
 			global::java.io.Serializable value1 = default(global::java.io.Serializable);
-			value1.__n419d09ce27d40ccf8a2fb2a7 = value;
+			value1.__ref = value;
 			return value1;
 		}
 		// .NET deserialization constructor. It restores the fields through IKVM's Java-style

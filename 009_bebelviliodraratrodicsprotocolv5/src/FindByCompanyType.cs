@@ -76,7 +76,7 @@ namespace be.belvilio.draratro.dics.protocol.v5
 			 value)
 		{
 			global::java.io.Serializable result = default(global::java.io.Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = value;
+			result.__ref = value;
 			return result;
 		}
 

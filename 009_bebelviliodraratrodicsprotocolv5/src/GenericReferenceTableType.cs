@@ -41,7 +41,7 @@ namespace be.belvilio.draratro.dics.protocol.v5
 		public static implicit operator global::java.io.Serializable(GenericReferenceTableType c)
 		{
 			global::java.io.Serializable __dummy = default(global::java.io.Serializable);
-			__dummy.__n419d09ce27d40ccf8a2fb2a7 = c;
+			__dummy.__ref = c;
 			return __dummy;
 		}
 		

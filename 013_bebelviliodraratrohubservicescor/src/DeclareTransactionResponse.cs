@@ -77,7 +77,7 @@ public class DeclareTransactionResponse : object, ISerializable, Serializable.__
     public static implicit operator Serializable(DeclareTransactionResponse h)
 	{
         Serializable result;
-        result.__n419d09ce27d40ccf8a2fb2a7 = h;
+        result.__ref = h;
         Serializable serializable = result;
         return serializable;
     }

@@ -62,7 +62,7 @@ public class FolderTypeUnbounded : object, Serializable.__Interface, ISerializab
 	public static implicit operator Serializable(FolderTypeUnbounded h)
 	{
 		Serializable result;
-		result.__n419d09ce27d40ccf8a2fb2a7 = h;
+		result.__ref = h;
 		Serializable serializable = result;
 		return serializable;
 	}

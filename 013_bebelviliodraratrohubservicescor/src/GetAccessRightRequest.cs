@@ -60,7 +60,7 @@ public class GetAccessRightRequest : object, ISerializable, Serializable.__Inter
     public static implicit operator Serializable(GetAccessRightRequest h)
 	{
         Serializable result;
-        result.__n419d09ce27d40ccf8a2fb2a7 = h;
+        result.__ref = h;
         Serializable serializable = result;
         return serializable;
     }

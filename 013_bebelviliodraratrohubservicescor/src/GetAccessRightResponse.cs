@@ -76,7 +76,7 @@ public class GetAccessRightResponse : object, ISerializable, Serializable.__Inte
     public static implicit operator Serializable(GetAccessRightResponse h)
 	{
         Serializable result;
-        result.__n419d09ce27d40ccf8a2fb2a7 = h;
+        result.__ref = h;
         Serializable serializable = result;
         return serializable;
     }

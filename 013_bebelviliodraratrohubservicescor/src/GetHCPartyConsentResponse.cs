@@ -76,7 +76,7 @@ public class GetHCPartyConsentResponse : object, ISerializable, Serializable.__I
     public static implicit operator Serializable(GetHCPartyConsentResponse h)
 	{
         Serializable result;
-        result.__n419d09ce27d40ccf8a2fb2a7 = h;
+        result.__ref = h;
         Serializable serializable = result;
         return serializable;
     }

@@ -60,7 +60,7 @@ public class GetHCPartyRequest : object, ISerializable, Serializable.__Interface
     public static implicit operator Serializable(GetHCPartyRequest h)
 	{
         Serializable result;
-        result.__n419d09ce27d40ccf8a2fb2a7 = h;
+        result.__ref = h;
         Serializable serializable = result;
         return serializable;
     }

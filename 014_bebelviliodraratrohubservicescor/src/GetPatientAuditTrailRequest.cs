@@ -77,7 +77,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		public static implicit operator Serializable(GetPatientAuditTrailRequest h)
 		{
 			Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = h;
+			result.__ref = h;
 			return result;
 		}
 

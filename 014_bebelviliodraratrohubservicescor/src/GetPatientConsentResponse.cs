@@ -98,7 +98,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		public static implicit operator Serializable(GetPatientConsentResponse h)
 		{
 			Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = h;
+			result.__ref = h;
 			return result;
 		}
 

@@ -65,7 +65,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
         public static implicit operator Serializable(PutPatientResponse h)
         {
             Serializable i;
-            i.__n419d09ce27d40ccf8a2fb2a7 = (PutPatientResponse) h;
+            i.__ref = (PutPatientResponse) h;
             return i;
         }
 

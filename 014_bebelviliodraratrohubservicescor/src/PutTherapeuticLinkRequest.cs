@@ -52,7 +52,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
         public static implicit operator Serializable(PutTherapeuticLinkRequest h)
         {
             Serializable i;
-            i.__n419d09ce27d40ccf8a2fb2a7 = (PutTherapeuticLinkRequest) h;
+            i.__ref = (PutTherapeuticLinkRequest) h;
             return i;
         }
 

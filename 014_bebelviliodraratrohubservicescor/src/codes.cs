@@ -157,7 +157,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		public static implicit operator java.io.Serializable(global::be.belvilio.draratro.hubservices.core.v3.SelectGetPatientAuditTrailType instance)
 		{
 			java.io.Serializable result = default(java.io.Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+			result.__ref = instance;
 			return result;
 		}
 
@@ -245,7 +245,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		public static implicit operator java.io.Serializable(global::be.belvilio.draratro.hubservices.core.v3.SelectGetPatientConsentType instance)
 		{
 			java.io.Serializable result = default(java.io.Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+			result.__ref = instance;
 			return result;
 		}
 
@@ -308,7 +308,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		public static implicit operator java.io.Serializable(global::be.belvilio.draratro.hubservices.core.v3.SelectGetPatientType instance)
 		{
 			java.io.Serializable result = default(java.io.Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+			result.__ref = instance;
 			return result;
 		}
 
@@ -408,7 +408,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		public static implicit operator java.io.Serializable(global::be.belvilio.draratro.hubservices.core.v3.SelectGetTransactionListType instance)
 		{
 			java.io.Serializable result = default(java.io.Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+			result.__ref = instance;
 			return result;
 		}
 
@@ -490,7 +490,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		public static implicit operator java.io.Serializable(global::be.belvilio.draratro.hubservices.core.v3.SelectGetTransactionType instance)
 		{
 			java.io.Serializable result = default(java.io.Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+			result.__ref = instance;
 			return result;
 		}
 
@@ -589,7 +589,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		public static implicit operator java.io.Serializable(global::be.belvilio.draratro.hubservices.core.v3.SelectRequestPublicationType instance)
 		{
 			java.io.Serializable result = default(java.io.Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+			result.__ref = instance;
 			return result;
 		}
 
@@ -672,7 +672,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		public static implicit operator java.io.Serializable(global::be.belvilio.draratro.hubservices.core.v3.SelectRevokeAccessRightType instance)
 		{
 			java.io.Serializable result = default(java.io.Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+			result.__ref = instance;
 			return result;
 		}
 
@@ -754,7 +754,7 @@ namespace be.belvilio.draratro.hubservices.core.v3
 		public static implicit operator java.io.Serializable(global::be.belvilio.draratro.hubservices.core.v3.SelectRevokeTransactionType instance)
 		{
 			java.io.Serializable result = default(java.io.Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+			result.__ref = instance;
 			return result;
 		}
 

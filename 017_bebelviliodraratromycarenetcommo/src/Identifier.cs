@@ -102,7 +102,7 @@ namespace be.belvilio.draratro.mycarenet.commons.core.v4
         public static implicit operator global::java.io.Serializable(Identifier i)
         {
             global::java.io.Serializable v;
-            v.__n419d09ce27d40ccf8a2fb2a7 = i;
+            v.__ref = i;
             return v;
         }
     }

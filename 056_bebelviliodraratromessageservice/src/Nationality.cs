@@ -60,7 +60,7 @@ namespace be.belvilio.draratro.messageservices.core.v1
         public static implicit operator global::java.io.Serializable(Nationality o)
         {
             global::java.io.Serializable wrapper;
-            wrapper.__n419d09ce27d40ccf8a2fb2a7 = o;
+            wrapper.__ref = o;
             return wrapper;
         }
         

@@ -132,7 +132,7 @@ namespace be.belvilio.draratro.mediprima.core.v1
 		public static implicit operator java.io.Serializable(MedicalCoverType d)
 		{
 			java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = d;
+			result.__ref = d;
 			return result;
 		}
 

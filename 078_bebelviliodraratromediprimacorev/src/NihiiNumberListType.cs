@@ -53,7 +53,7 @@ namespace be.belvilio.draratro.mediprima.core.v1
 		public static implicit operator java.io.Serializable(NihiiNumberListType d)
 		{
 			java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = d;
+			result.__ref = d;
 			return result;
 		}
 

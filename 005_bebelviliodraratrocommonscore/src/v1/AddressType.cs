@@ -135,7 +135,7 @@ namespace be.belvilio.draratro.commons.core.v1
 		{
 			global::java.io.Serializable result;
 			// Lets an instance be passed wherever java.io.Serializable is expected.
-			result.__n419d09ce27d40ccf8a2fb2a7 = i;
+			result.__ref = i;
 			return result;
 		}
 

@@ -94,7 +94,7 @@ namespace be.belvilio.draratro.commons.core.v1
 		public static implicit operator global::java.io.Serializable(IdentifierType i)
 		{
 			global::java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = i;
+			result.__ref = i;
 			// Lets an instance be passed wherever java.io.Serializable is expected.
 			return result;
 		}

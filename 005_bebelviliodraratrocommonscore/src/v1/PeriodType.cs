@@ -75,7 +75,7 @@ namespace be.belvilio.draratro.commons.core.v1
         public static implicit operator global::java.io.Serializable(PeriodType i)
         {
             global::java.io.Serializable result;
-            result.__n419d09ce27d40ccf8a2fb2a7 = i;
+            result.__ref = i;
             return result;
         }
 

@@ -119,7 +119,7 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		public static implicit operator Serializable(AbstractOptionalBirthType i)
 		{
 			Serializable result = default(Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = i;
+			result.__ref = i;
 			return result;
 		}
 

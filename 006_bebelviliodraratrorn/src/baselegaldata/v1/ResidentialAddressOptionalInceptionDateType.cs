@@ -245,7 +245,7 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
             // Wraps the instance in IKVM's Serializable value so it can be passed where Java code
             // expects java.io.Serializable.
             global::java.io.Serializable result;
-            result.__n419d09ce27d40ccf8a2fb2a7 = i;
+            result.__ref = i;
             return result;
         }
 

@@ -28,7 +28,7 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
         public static implicit operator global::java.io.Serializable(ResidentialAddressType i)
         {
             global::java.io.Serializable result;
-            result.__n419d09ce27d40ccf8a2fb2a7 = i;
+            result.__ref = i;
             return result;
         }
 

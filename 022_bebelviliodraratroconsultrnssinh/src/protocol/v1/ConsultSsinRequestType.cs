@@ -39,7 +39,7 @@ namespace be.belvilio.draratro.consultrn.ssinhistory.protocol.v1
 		public static implicit operator Serializable(ConsultSsinRequestType d)
 		{
 			Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = d;
+			result.__ref = d;
 			return result;
 		}
 

@@ -144,7 +144,7 @@ namespace be.belvilio.draratro.samcivics.schemas.v2
             global::java.io.Serializable value1;
             // Wraps this object in the IKVM value type for java.io.Serializable so it can pass
             // where Java code expects that interface.
-            value1.__n419d09ce27d40ccf8a2fb2a7 = value;
+            value1.__ref = value;
             return value1;
         }
 	}

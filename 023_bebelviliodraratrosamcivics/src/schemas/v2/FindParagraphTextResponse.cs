@@ -55,7 +55,7 @@ namespace be.belvilio.draratro.samcivics.schemas.v2
 		public static implicit operator global::java.io.Serializable(FindParagraphTextResponse value)
 		{
 			global::java.io.Serializable value1;
-            value1.__n419d09ce27d40ccf8a2fb2a7 = value;
+            value1.__ref = value;
 			return value1;
 		}
 	}

@@ -65,7 +65,7 @@ namespace be.belvilio.draratro.samcivics.type.v2
         // Lets this type be passed where java.io.Serializable is expected without an explicit
         // cast.
         [global::IKVM.Attributes.HideFromJava]
-        public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.samcivics.type.v2.MaximumAgeAuthorizedType i){global::java.io.Serializable j;j.__n419d09ce27d40ccf8a2fb2a7=i;return j;}
+        public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.samcivics.type.v2.MaximumAgeAuthorizedType i){global::java.io.Serializable j;j.__ref=i;return j;}
 
         // .NET serialization is routed through the Java serialization machinery so both runtimes
         // see the same field layout.

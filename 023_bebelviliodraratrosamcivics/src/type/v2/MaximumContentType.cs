@@ -64,7 +64,7 @@ namespace be.belvilio.draratro.samcivics.type.v2
         // Implicit conversion so instances can be passed wherever java.io.Serializable is
         // expected.
         [global::IKVM.Attributes.HideFromJava]
-        public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.samcivics.type.v2.MaximumContentType i){global::java.io.Serializable j;j.__n419d09ce27d40ccf8a2fb2a7=i;return j;}
+        public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.samcivics.type.v2.MaximumContentType i){global::java.io.Serializable j;j.__ref=i;return j;}
 
         // .NET serialization delegates to the Java serialization writer to keep one field layout.
         [global::IKVM.Attributes.HideFromJava]

@@ -61,7 +61,7 @@ namespace be.belvilio.draratro.samcivics.type.v2
 #pragma warning disable 0169
         // Implicit conversion to java.io.Serializable for calls that expect the Java interface.
         [global::IKVM.Attributes.HideFromJava]
-        public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.samcivics.type.v2.MaximumDurationType i){global::java.io.Serializable j;j.__n419d09ce27d40ccf8a2fb2a7=i;return j;}
+        public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.samcivics.type.v2.MaximumDurationType i){global::java.io.Serializable j;j.__ref=i;return j;}
 
         // Routes .NET serialization through the Java serialization writer.
         [global::IKVM.Attributes.HideFromJava]

@@ -60,7 +60,7 @@ namespace be.belvilio.draratro.samcivics.type.v2
 #pragma warning disable 0169
         // Implicit conversion to java.io.Serializable.
         [global::IKVM.Attributes.HideFromJava]
-        public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.samcivics.type.v2.MaximumStrengthType i){global::java.io.Serializable j;j.__n419d09ce27d40ccf8a2fb2a7=i;return j;}
+        public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.samcivics.type.v2.MaximumStrengthType i){global::java.io.Serializable j;j.__ref=i;return j;}
 
         // .NET serialization goes through the Java serialization writer.
         [global::IKVM.Attributes.HideFromJava]

@@ -64,7 +64,7 @@ namespace be.belvilio.draratro.samcivics.type.v2
 
 #pragma warning disable 0169
         [global::IKVM.Attributes.HideFromJava]
-        public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.samcivics.type.v2.ParagraphAndChildrenType i){global::java.io.Serializable j;j.__n419d09ce27d40ccf8a2fb2a7=i;return j;}
+        public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.samcivics.type.v2.ParagraphAndChildrenType i){global::java.io.Serializable j;j.__ref=i;return j;}
 
         // Chains to ParagraphType's deserialization constructor, which restores all fields,
         // including these lists.

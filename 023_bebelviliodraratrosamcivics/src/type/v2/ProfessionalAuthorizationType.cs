@@ -65,7 +65,7 @@ namespace be.belvilio.draratro.samcivics.type.v2
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(ProfessionalAuthorizationType i) {
 			global::java.io.Serializable __conversionTemp = default(global::java.io.Serializable);
-			__conversionTemp.__n419d09ce27d40ccf8a2fb2a7 = i;
+			__conversionTemp.__ref = i;
 			return __conversionTemp;
 		}
 		

@@ -36,7 +36,7 @@ public class TherapyType : global::be.belvilio.draratro.samcivics.type.v2.BaseTy
         public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.samcivics.type.v2.TherapyType o)
         {
             global::java.io.Serializable __dummy;
-            __dummy.__n419d09ce27d40ccf8a2fb2a7 = o;
+            __dummy.__ref = o;
             return __dummy;
         }
 }

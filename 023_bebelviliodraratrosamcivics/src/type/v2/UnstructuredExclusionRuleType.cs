@@ -72,7 +72,7 @@ public class UnstructuredExclusionRuleType : global::java.lang.Object, global::S
         public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.samcivics.type.v2.UnstructuredExclusionRuleType o)
         {
             global::java.io.Serializable __dummy;
-            __dummy.__n419d09ce27d40ccf8a2fb2a7 = o;
+            __dummy.__ref = o;
             return __dummy;
         }
 }

@@ -183,7 +183,7 @@ public class FindByPackageType : java.lang.Object, java.io.Serializable.__Interf
 	public static implicit operator java.io.Serializable(FindByPackageType obj)
 	{
 		java.io.Serializable serializable;
-		serializable.__n419d09ce27d40ccf8a2fb2a7 = obj;
+		serializable.__ref = obj;
 		return serializable;
 	}
 

@@ -82,7 +82,7 @@ public class FindByTherapeuticMoietyType : java.lang.Object, java.io.Serializabl
 	public static implicit operator java.io.Serializable(FindByTherapeuticMoietyType obj)
 	{
 		java.io.Serializable serializable;
-		serializable.__n419d09ce27d40ccf8a2fb2a7 = obj;
+		serializable.__ref = obj;
 		return serializable;
 	}
 

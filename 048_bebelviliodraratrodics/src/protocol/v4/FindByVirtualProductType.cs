@@ -81,7 +81,7 @@ public class FindByVirtualProductType : java.lang.Object, java.io.Serializable._
 	public static implicit operator java.io.Serializable(FindByVirtualProductType obj)
 	{
 		java.io.Serializable serializable;
-		serializable.__n419d09ce27d40ccf8a2fb2a7 = obj;
+		serializable.__ref = obj;
 		return serializable;
 	}
 

@@ -124,7 +124,7 @@ public class FindCommentedClassificationRequest : be.belvilio.draratro.commons.p
 	public static implicit operator java.io.Serializable(FindCommentedClassificationRequest obj)
 	{
 		java.io.Serializable serializable;
-		serializable.__n419d09ce27d40ccf8a2fb2a7 = obj;
+		serializable.__ref = obj;
 		return serializable;
 	}
 

@@ -95,7 +95,7 @@ public class FindCommentedClassificationResponse : be.belvilio.draratro.commons.
 	public static implicit operator java.io.Serializable(FindCommentedClassificationResponse obj)
 	{
 		java.io.Serializable serializable;
-		serializable.__n419d09ce27d40ccf8a2fb2a7 = obj;
+		serializable.__ref = obj;
 		return serializable;
 	}
 

@@ -141,7 +141,7 @@ public class FindCompanyRequest : be.belvilio.draratro.commons.protocol.v2.Reque
 	public static implicit operator java.io.Serializable(FindCompanyRequest obj)
 	{
 		java.io.Serializable serializable;
-		serializable.__n419d09ce27d40ccf8a2fb2a7 = obj;
+		serializable.__ref = obj;
 		return serializable;
 	}
 

@@ -94,7 +94,7 @@ public class FindCompanyResponse : be.belvilio.draratro.commons.protocol.v2.Stat
 	public static implicit operator java.io.Serializable(FindCompanyResponse obj)
 	{
 		java.io.Serializable serializable;
-		serializable.__n419d09ce27d40ccf8a2fb2a7 = obj;
+		serializable.__ref = obj;
 		return serializable;
 	}
 

@@ -809,7 +809,7 @@ namespace be.belvilio.draratro.dics.protocol.v4
 		public static implicit operator global::java.io.Serializable(FindReferencesResponse l)
 		{
 			global::java.io.Serializable m;
-			m.__n419d09ce27d40ccf8a2fb2a7 = l;
+			m.__ref = l;
 			return m;
 		}
 

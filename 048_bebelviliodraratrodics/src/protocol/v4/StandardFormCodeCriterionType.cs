@@ -56,7 +56,7 @@ namespace be.belvilio.draratro.dics.protocol.v4
 		public static implicit operator java.io.Serializable(StandardFormCodeCriterionType value)
 		{
 			java.io.Serializable __result;
-			__result.__n419d09ce27d40ccf8a2fb2a7 = value;
+			__result.__ref = value;
 			return __result;
 		}
 

@@ -48,7 +48,7 @@ namespace be.belvilio.draratro.consultrn._1_0.core
 			java.io.Serializable result;
 			// Wraps this instance in the Serializable struct so it can be passed where the Java
 			// interface type is expected.
-			result.__n419d09ce27d40ccf8a2fb2a7 = v;
+			result.__ref = v;
 			return result;
 		}
 

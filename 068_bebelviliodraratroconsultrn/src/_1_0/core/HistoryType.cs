@@ -77,7 +77,7 @@ namespace be.belvilio.draratro.consultrn._1_0.core
 		public static implicit operator java.io.Serializable(HistoryType v)
 		{
 			java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = v;
+			result.__ref = v;
 			return result;
 		}
 

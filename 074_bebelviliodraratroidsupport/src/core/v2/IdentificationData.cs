@@ -64,7 +64,7 @@ namespace be.belvilio.draratro.idsupport.core.v2
         [IKVM.Attributes.HideFromJavaAttribute]
         public static implicit operator java.io.Serializable(IdentificationData obj) {
             java.io.Serializable _sa = default(java.io.Serializable);
-            _sa.__n419d09ce27d40ccf8a2fb2a7 = obj;
+            _sa.__ref = obj;
             return _sa;
         }
 

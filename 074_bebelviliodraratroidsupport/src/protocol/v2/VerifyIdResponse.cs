@@ -56,7 +56,7 @@ namespace be.belvilio.draratro.idsupport.protocol.v2
         [IKVM.Attributes.HideFromJavaAttribute]
         public static implicit operator java.io.Serializable(VerifyIdResponse obj) {
             java.io.Serializable _sa = default(java.io.Serializable);
-            _sa.__n419d09ce27d40ccf8a2fb2a7 = obj;
+            _sa.__ref = obj;
             return _sa;
         }
 

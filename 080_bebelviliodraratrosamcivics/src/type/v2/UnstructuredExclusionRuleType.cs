@@ -81,7 +81,7 @@ namespace be.belvilio.draratro.samcivics.type.v2
         public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.samcivics.type.v2.UnstructuredExclusionRuleType o)
         {
             global::java.io.Serializable __dummy;
-            __dummy.__n419d09ce27d40ccf8a2fb2a7 = o;
+            __dummy.__ref = o;
             return __dummy;
         }
         

@@ -46,7 +46,7 @@ namespace be.belvilio.draratro.mycarenet.commons.core.v3
         public static implicit operator java.io.Serializable(RequestType c)
         {
             java.io.Serializable wrapper;
-            wrapper.__n419d09ce27d40ccf8a2fb2a7 = (object)c;
+            wrapper.__ref = (object)c;
             return wrapper;
         }
 

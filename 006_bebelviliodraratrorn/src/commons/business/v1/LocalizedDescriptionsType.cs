@@ -43,7 +43,7 @@ namespace be.belvilio.draratro.rn.commons.business.v1
         public static implicit operator java.io.Serializable(LocalizedDescriptionsType i)
         {
             java.io.Serializable q;
-            q.__n419d09ce27d40ccf8a2fb2a7 = i;
+            q.__ref = i;
             return q;
         }
 

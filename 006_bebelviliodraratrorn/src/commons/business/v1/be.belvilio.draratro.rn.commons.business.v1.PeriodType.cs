@@ -76,7 +76,7 @@ namespace be.belvilio.draratro.rn.commons.business.v1
             java.io.Serializable serializable;
             // Lets the instance be passed wherever java.io.Serializable is expected, by wrapping
             // the reference.
-            serializable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+            serializable.__ref = instance;
             return serializable;
         }
 

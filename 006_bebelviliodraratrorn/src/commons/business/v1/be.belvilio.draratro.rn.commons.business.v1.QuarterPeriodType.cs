@@ -62,7 +62,7 @@ namespace be.belvilio.draratro.rn.commons.business.v1
         public static implicit operator java.io.Serializable(QuarterPeriodType instance)
         {
             java.io.Serializable serializable;
-            serializable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+            serializable.__ref = instance;
             return serializable;
         }
 

@@ -89,7 +89,7 @@ namespace be.bratavan.nip.async.generic
 		public static implicit operator global::java.io.Serializable(RejectOutb i)
 		{
 			global::java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = i;
+			result.__ref = i;
 			return result;
 		}
 

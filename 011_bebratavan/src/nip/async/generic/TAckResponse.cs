@@ -61,7 +61,7 @@ namespace be.bratavan.nip.async.generic {
         public static implicit operator global::java.io.Serializable(TAckResponse i)
         {
             global::java.io.Serializable __dummy;
-            __dummy.__n419d09ce27d40ccf8a2fb2a7 = i;
+            __dummy.__ref = i;
             return __dummy;
         }
         

@@ -100,7 +100,7 @@ namespace be.bratavan.nip.async.generic {
         public static implicit operator global::java.io.Serializable(Responses i)
         {
             global::java.io.Serializable __dummy;
-            __dummy.__n419d09ce27d40ccf8a2fb2a7 = i;
+            __dummy.__ref = i;
             return __dummy;
         }
         
@@ -284,7 +284,7 @@ namespace be.bratavan.nip.async.generic {
         public static implicit operator global::java.io.Serializable(TAck i)
         {
             global::java.io.Serializable __dummy;
-            __dummy.__n419d09ce27d40ccf8a2fb2a7 = i;
+            __dummy.__ref = i;
             return __dummy;
         }
         

@@ -111,7 +111,7 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v3
 		public static implicit operator global::java.io.Serializable(InsertOoORequest f)
 		{
 			global::java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = f;
+			result.__ref = f;
 			return result;
 		}
 

@@ -105,7 +105,7 @@ namespace be.belvilio.draratro.ehbox.consultation.protocol.v3
 		public static implicit operator Serializable(OoO f)
 		{
 			global::java.io.Serializable __unboxed_object = default(global::java.io.Serializable);
-			__unboxed_object.__n419d09ce27d40ccf8a2fb2a7 = f;
+			__unboxed_object.__ref = f;
 			return __unboxed_object;
 		}
 

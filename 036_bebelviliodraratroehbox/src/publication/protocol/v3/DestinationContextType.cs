@@ -51,7 +51,7 @@ namespace be.belvilio.draratro.ehbox.publication.protocol.v3
 		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.ehbox.publication.protocol.v3.DestinationContextType value)
 		{
 			global::java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = value;
+			result.__ref = value;
 			return result;
 		}
 		

@@ -64,7 +64,7 @@ namespace be.belvilio.draratro.consultrn.commons.core.v3
         public static implicit operator java.io.Serializable(BirthRequestType v)
         {
             java.io.Serializable serializable;
-            serializable.__n419d09ce27d40ccf8a2fb2a7 = v;
+            serializable.__ref = v;
             return serializable;
         }
 

@@ -65,7 +65,7 @@ namespace be.belvilio.draratro.consultrn.commons.core.v3
 			java.io.Serializable ap;
 			// The conversion wraps this instance in the Java Serializable interface view without
 			// copying it, so both refer to one object.
-			ap.__n419d09ce27d40ccf8a2fb2a7 = v;
+			ap.__ref = v;
 			return ap;
 		}
 

@@ -101,7 +101,7 @@ namespace be.belvilio.draratro.consultrn.commons.core.v3
 		public static implicit operator java.io.Serializable(NationalityType v)
 		{
 			java.io.Serializable ap;
-			ap.__n419d09ce27d40ccf8a2fb2a7 = v;
+			ap.__ref = v;
 			return ap;
 		}
 

@@ -70,7 +70,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
 		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.aa.complextype.v1.Country val)
 		{
 			global::java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = val;
+			result.__ref = val;
 			return result;
 		}
 

@@ -77,7 +77,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
             // Wraps the instance so it can be passed where a java.io.Serializable value is
             // expected; the wrapper holds a reference, not a copy.
             Serializable serializable = new Serializable();
-            serializable.__n419d09ce27d40ccf8a2fb2a7 = professionV3;
+            serializable.__ref = professionV3;
             return serializable;
         }
 

@@ -65,7 +65,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
         public static implicit operator Serializable(QualityDescriberType qualityDescriberType)
         {
             Serializable serializable = new Serializable();
-            serializable.__n419d09ce27d40ccf8a2fb2a7 = qualityDescriberType;
+            serializable.__ref = qualityDescriberType;
             return serializable;
         }
 

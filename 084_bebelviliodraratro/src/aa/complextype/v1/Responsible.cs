@@ -39,7 +39,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
         public static implicit operator Serializable(Responsible responsible)
         {
             Serializable serializable = new Serializable();
-            serializable.__n419d09ce27d40ccf8a2fb2a7 = responsible;
+            serializable.__ref = responsible;
             return serializable;
         }
 

@@ -53,7 +53,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
         public static implicit operator Serializable(Speciality speciality)
         {
             Serializable serializable = new Serializable();
-            serializable.__n419d09ce27d40ccf8a2fb2a7 = speciality;
+            serializable.__ref = speciality;
             return serializable;
         }
 

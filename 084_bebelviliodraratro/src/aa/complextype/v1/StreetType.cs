@@ -52,7 +52,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
         public static implicit operator Serializable(StreetType streetType)
         {
             Serializable serializable = new Serializable();
-            serializable.__n419d09ce27d40ccf8a2fb2a7 = streetType;
+            serializable.__ref = streetType;
             return serializable;
         }
 

@@ -38,7 +38,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
         public static implicit operator Serializable(SupportedOrganization supportedOrganization)
         {
             Serializable serializable = new Serializable();
-            serializable.__n419d09ce27d40ccf8a2fb2a7 = supportedOrganization;
+            serializable.__ref = supportedOrganization;
             return serializable;
         }
 

@@ -39,7 +39,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
         public static implicit operator Serializable(SupportedOrganizationV2 supportedOrganizationV2)
         {
             Serializable serializable = new Serializable();
-            serializable.__n419d09ce27d40ccf8a2fb2a7 = supportedOrganizationV2;
+            serializable.__ref = supportedOrganizationV2;
             return serializable;
         }
 

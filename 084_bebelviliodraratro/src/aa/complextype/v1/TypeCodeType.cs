@@ -60,7 +60,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
         public static implicit operator Serializable(TypeCodeType typeCodeType)
         {
             Serializable serializable = new Serializable();
-            serializable.__n419d09ce27d40ccf8a2fb2a7 = typeCodeType;
+            serializable.__ref = typeCodeType;
             return serializable;
         }
 

@@ -80,7 +80,7 @@ namespace be.belvilio.draratro.dics.core.v4.reimbursementlaw.submit
         {
             global::java.io.Serializable l;
             // The Serializable view only wraps this same instance; no copy of the key is made.
-            l.__n419d09ce27d40ccf8a2fb2a7 = value;
+            l.__ref = value;
             return l;
         }
 

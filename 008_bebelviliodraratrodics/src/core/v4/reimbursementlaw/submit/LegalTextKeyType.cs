@@ -91,7 +91,7 @@ namespace be.belvilio.draratro.dics.core.v4.reimbursementlaw.submit
             global::java.io.Serializable l;
             // The returned Serializable wraps the instance itself, so changes made later through
             // setKey are visible through it.
-            l.__n419d09ce27d40ccf8a2fb2a7 = value;
+            l.__ref = value;
             return l;
         }
 

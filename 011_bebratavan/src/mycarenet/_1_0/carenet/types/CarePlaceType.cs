@@ -67,7 +67,7 @@ namespace be.bratavan.mycarenet._1_0.carenet.types
             
             
             global::java.io.Serializable v;
-            v.__n419d09ce27d40ccf8a2fb2a7 = i;
+            v.__ref = i;
             return v;
         }
         

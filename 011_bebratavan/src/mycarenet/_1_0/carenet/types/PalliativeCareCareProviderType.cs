@@ -45,7 +45,7 @@ namespace be.bratavan.mycarenet._1_0.carenet.types {
         [IKVM.Attributes.HideFromJava]
         public static implicit operator java.io.Serializable(PalliativeCareCareProviderType i) {
             java.io.Serializable v;
-            v.__n419d09ce27d40ccf8a2fb2a7 = i;
+            v.__ref = i;
             return v;
         }
         // .NET serialization is routed through IKVM's Java serialization so both paths produce the

@@ -94,7 +94,7 @@ namespace be.bratavan.mycarenet._1_0.carenet.types {
         [IKVM.Attributes.HideFromJava]
         public static implicit operator java.io.Serializable(PalliativeCareDetail i) {
             java.io.Serializable v;
-            v.__n419d09ce27d40ccf8a2fb2a7 = i;
+            v.__ref = i;
             return v;
         }
         // Serialization goes through IKVM so .NET and Java serialization share one field layout.

@@ -42,7 +42,7 @@ namespace be.bratavan.mycarenet._1_0.carenet.types {
         [IKVM.Attributes.HideFromJava]
         public static implicit operator java.io.Serializable(PeriodLength i) {
             java.io.Serializable v;
-            v.__n419d09ce27d40ccf8a2fb2a7 = i;
+            v.__ref = i;
             return v;
         }
         // Routes .NET serialization through IKVM's Java field writer.

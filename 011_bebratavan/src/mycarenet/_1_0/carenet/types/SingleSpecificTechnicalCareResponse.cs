@@ -191,7 +191,7 @@ namespace be.bratavan.mycarenet._1_0.carenet.types
 		public static implicit operator global::java.io.Serializable(SingleSpecificTechnicalCareResponse i)
 		{
 			global::java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = i;
+			result.__ref = i;
 			return result;
 		}
 

@@ -79,7 +79,7 @@ namespace be.belvilio.draratro.etee.kgss._1_0.protocol
 		private new global::java.io.Serializable __ikvm_ToSerializable()
 		{
 			global::java.io.Serializable ret;
-			ret.__n419d09ce27d40ccf8a2fb2a7 = this;
+			ret.__ref = this;
 			return ret;
 		}
 
@@ -131,7 +131,7 @@ namespace be.belvilio.draratro.etee.kgss._1_0.protocol
 		private new global::java.io.Serializable __ikvm_ToSerializable()
 		{
 			global::java.io.Serializable ret;
-			ret.__n419d09ce27d40ccf8a2fb2a7 = this;
+			ret.__ref = this;
 			return ret;
 		}
 
@@ -193,7 +193,7 @@ namespace be.belvilio.draratro.etee.kgss._1_0.protocol
 		private new global::java.io.Serializable __ikvm_ToSerializable()
 		{
 			global::java.io.Serializable ret;
-			ret.__n419d09ce27d40ccf8a2fb2a7 = this;
+			ret.__ref = this;
 			return ret;
 		}
 
@@ -288,7 +288,7 @@ namespace be.belvilio.draratro.etee.kgss._1_0.protocol
 		private new global::java.io.Serializable __ikvm_ToSerializable()
 		{
 			global::java.io.Serializable ret;
-			ret.__n419d09ce27d40ccf8a2fb2a7 = this;
+			ret.__ref = this;
 			return ret;
 		}
 
@@ -349,7 +349,7 @@ namespace be.belvilio.draratro.etee.kgss._1_0.protocol
 		private new global::java.io.Serializable __ikvm_ToSerializable()
 		{
 			global::java.io.Serializable ret;
-			ret.__n419d09ce27d40ccf8a2fb2a7 = this;
+			ret.__ref = this;
 			return ret;
 		}
 
@@ -399,7 +399,7 @@ namespace be.belvilio.draratro.etee.kgss._1_0.protocol
 		private new global::java.io.Serializable __ikvm_ToSerializable()
 		{
 			global::java.io.Serializable ret;
-			ret.__n419d09ce27d40ccf8a2fb2a7 = this;
+			ret.__ref = this;
 			return ret;
 		}
 
@@ -459,7 +459,7 @@ namespace be.belvilio.draratro.etee.kgss._1_0.protocol
 		private new global::java.io.Serializable __ikvm_ToSerializable()
 		{
 			global::java.io.Serializable ret;
-			ret.__n419d09ce27d40ccf8a2fb2a7 = this;
+			ret.__ref = this;
 			return ret;
 		}
 
@@ -564,7 +564,7 @@ namespace be.belvilio.draratro.etee.kgss._1_0.protocol
 		private new global::java.io.Serializable __ikvm_ToSerializable()
 		{
 			global::java.io.Serializable ret;
-			ret.__n419d09ce27d40ccf8a2fb2a7 = this;
+			ret.__ref = this;
 			return ret;
 		}
 
@@ -624,7 +624,7 @@ namespace be.belvilio.draratro.etee.kgss._1_0.protocol
 		private new global::java.io.Serializable __ikvm_ToSerializable()
 		{
 			global::java.io.Serializable ret;
-			ret.__n419d09ce27d40ccf8a2fb2a7 = this;
+			ret.__ref = this;
 			return ret;
 		}
 

@@ -174,7 +174,7 @@ namespace be.belvilio.draratro.etee.ra.revoke._1_0.protocol
         public static implicit operator global::java.io.Serializable(RevocableCertificatesDataResponse i)
         {
             global::java.io.Serializable v = default(global::java.io.Serializable);
-            v.__n419d09ce27d40ccf8a2fb2a7 = i;
+            v.__ref = i;
             return v;
         }
         

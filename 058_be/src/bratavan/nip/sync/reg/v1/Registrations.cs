@@ -84,7 +84,7 @@ namespace be.bratavan.nip.sync.reg.v1
 		public static implicit operator Serializable(Registrations obj)
 		{
 			Serializable serializable;
-			serializable.__n419d09ce27d40ccf8a2fb2a7 = obj;
+			serializable.__ref = obj;
 			return serializable;
 		}
 

@@ -97,7 +97,7 @@ namespace org.etsi.uri._01903.v1_3
         public static implicit operator global::java.io.Serializable(CompleteRevocationRefsType value)
         {
             global::java.io.Serializable serializable;
-            serializable.__n419d09ce27d40ccf8a2fb2a7 = (global::java.io.Serializable.__Interface)value;
+            serializable.__ref = (global::java.io.Serializable.__Interface)value;
             return serializable;
         }
 

@@ -87,7 +87,7 @@ public class OCSPIdentifierType : java.lang.Object, Serializable.__Interface, IS
 	public static implicit operator Serializable(OCSPIdentifierType g)
 	{
 		Serializable result = default(Serializable);
-		result.__n419d09ce27d40ccf8a2fb2a7 = g;
+		result.__ref = g;
 		return result;
 	}
 

@@ -65,7 +65,7 @@ public class OCSPRefType : java.lang.Object, Serializable.__Interface, ISerializ
 	public static implicit operator Serializable(OCSPRefType g)
 	{
 		Serializable result = default(Serializable);
-		result.__n419d09ce27d40ccf8a2fb2a7 = g;
+		result.__ref = g;
 		return result;
 	}
 

@@ -50,7 +50,7 @@ public class OCSPRefsType : java.lang.Object, Serializable.__Interface, ISeriali
 	public static implicit operator Serializable(OCSPRefsType g)
 	{
 		Serializable result = default(Serializable);
-		result.__n419d09ce27d40ccf8a2fb2a7 = g;
+		result.__ref = g;
 		return result;
 	}
 

@@ -50,7 +50,7 @@ public class OCSPValuesType : java.lang.Object, Serializable.__Interface, ISeria
 	public static implicit operator Serializable(OCSPValuesType g)
 	{
 		Serializable result = default(Serializable);
-		result.__n419d09ce27d40ccf8a2fb2a7 = g;
+		result.__ref = g;
 		return result;
 	}
 

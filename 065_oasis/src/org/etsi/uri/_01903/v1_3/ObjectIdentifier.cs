@@ -84,7 +84,7 @@ public class ObjectIdentifier : java.lang.Object, Serializable.__Interface, ISer
 	public static implicit operator Serializable(ObjectIdentifier g)
 	{
 		Serializable result = default(Serializable);
-		result.__n419d09ce27d40ccf8a2fb2a7 = g;
+		result.__ref = g;
 		return result;
 	}
 

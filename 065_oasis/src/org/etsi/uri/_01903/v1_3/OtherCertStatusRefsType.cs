@@ -49,7 +49,7 @@ public class OtherCertStatusRefsType : java.lang.Object, Serializable.__Interfac
 	public static implicit operator Serializable(OtherCertStatusRefsType g)
 	{
 		Serializable result = default(Serializable);
-		result.__n419d09ce27d40ccf8a2fb2a7 = g;
+		result.__ref = g;
 		return result;
 	}
 

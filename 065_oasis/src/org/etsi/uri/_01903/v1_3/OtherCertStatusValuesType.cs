@@ -49,7 +49,7 @@ public class OtherCertStatusValuesType : java.lang.Object, Serializable.__Interf
 	public static implicit operator Serializable(OtherCertStatusValuesType g)
 	{
 		Serializable result = default(Serializable);
-		result.__n419d09ce27d40ccf8a2fb2a7 = g;
+		result.__ref = g;
 		return result;
 	}
 

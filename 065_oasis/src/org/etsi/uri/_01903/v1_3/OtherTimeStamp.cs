@@ -30,7 +30,7 @@ public class OtherTimeStamp : GenericTimeStampType, Serializable.__Interface
 	public static implicit operator Serializable(OtherTimeStamp g)
 	{
 		Serializable result = default(Serializable);
-		result.__n419d09ce27d40ccf8a2fb2a7 = g;
+		result.__ref = g;
 		return result;
 	}
 

@@ -328,7 +328,7 @@ namespace org.etsi.uri._01903.v1_3
 		public static implicit operator global::java.io.Serializable(UnsignedSignatureProperties g)
 		{
 			global::java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = g;
+			result.__ref = g;
 			return result;
 		}
 

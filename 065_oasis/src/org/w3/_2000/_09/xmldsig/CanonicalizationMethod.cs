@@ -73,7 +73,7 @@ namespace org.w3._2000._09.xmldsig
 		public static implicit operator global::java.io.Serializable(CanonicalizationMethod g)
 		{
 			global::java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = g;
+			result.__ref = g;
 			return result;
 		}
 

@@ -149,7 +149,7 @@ public class PGPData
 	public static implicit operator java.io.Serializable(PGPData g)
 	{
 		java.io.Serializable i;
-		i.__n419d09ce27d40ccf8a2fb2a7 = g;
+		i.__ref = g;
 		return i;
 	}
 	

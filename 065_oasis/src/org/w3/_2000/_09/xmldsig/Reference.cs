@@ -212,7 +212,7 @@ public class Reference
 		// This lets a Reference be passed where a java.io.Serializable is expected. The wrapper
 		// holds this same object, not a copy.
 		java.io.Serializable i;
-		i.__n419d09ce27d40ccf8a2fb2a7 = g;
+		i.__ref = g;
 		return i;
 	}
 	

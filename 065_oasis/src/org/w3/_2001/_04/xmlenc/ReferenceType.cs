@@ -121,7 +121,7 @@ namespace org.w3._2001._04.xmlenc
 		public static implicit operator global::java.io.Serializable(ReferenceType o)
 		{
 			global::java.io.Serializable result = default(global::java.io.Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = o;
+			result.__ref = o;
 			return result;
 		}
 

@@ -58,7 +58,7 @@ namespace org.w3._2005._05.xmlmime
 			// The conversion wraps this object as a java.io.Serializable for Java-facing calls and
 			// makes no copy.
 			java.io.Serializable io_ser;
-			io_ser.__n419d09ce27d40ccf8a2fb2a7 = val;
+			io_ser.__ref = val;
 			return io_ser;
 		}
 		[System.Security.SecurityCritical, HideFromJava]

@@ -74,7 +74,7 @@ namespace oasis.names.tc.saml._1_0.assertion
         [global::IKVM.Attributes.HideFromJavaAttribute]
         public static implicit operator global::java.io.Serializable(Conditions o) {
             global::java.io.Serializable __value = default(global::java.io.Serializable);
-            __value.__n419d09ce27d40ccf8a2fb2a7 = o;
+            __value.__ref = o;
             return __value;
         }
         

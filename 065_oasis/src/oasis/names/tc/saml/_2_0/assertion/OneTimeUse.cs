@@ -40,7 +40,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		public static implicit operator java.io.Serializable(OneTimeUse _risc_box)
 		{
 			java.io.Serializable _loc;
-			_loc.__n419d09ce27d40ccf8a2fb2a7 = _risc_box;
+			_loc.__ref = _risc_box;
 			return _loc;
 		}
 

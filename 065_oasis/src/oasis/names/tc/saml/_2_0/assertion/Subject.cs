@@ -51,7 +51,7 @@ namespace oasis.names.tc.saml._2_0.assertion {
         [HideFromJava]
         public static implicit operator global::java.io.Serializable(Subject __obj) {
             global::java.io.Serializable __intf = new global::java.io.Serializable();
-            __intf.__n419d09ce27d40ccf8a2fb2a7 = __obj;
+            __intf.__ref = __obj;
             return __intf;
         }
 

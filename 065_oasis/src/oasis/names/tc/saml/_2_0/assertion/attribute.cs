@@ -100,7 +100,7 @@ namespace oasis.names.tc.saml._2_0.assertion
         {
             global::java.io.Serializable __dummy;
             // Wraps this object so it can pass where Java code expects a Serializable.
-            __dummy.__n419d09ce27d40ccf8a2fb2a7 = f;
+            __dummy.__ref = f;
             return __dummy;
         }
         

@@ -82,7 +82,7 @@ namespace oasis.names.tc.saml._2_0.assertion
         public static implicit operator global::java.io.Serializable(AuthzDecisionStatement f)
         {
             global::java.io.Serializable __dummy;
-            __dummy.__n419d09ce27d40ccf8a2fb2a7 = f;
+            __dummy.__ref = f;
             return __dummy;
         }
 

@@ -72,7 +72,7 @@ namespace oasis.names.tc.saml._2_0.protocol
 		public static implicit operator global::java.io.Serializable(Status g)
 		{
 			global::java.io.Serializable i;
-			i.__n419d09ce27d40ccf8a2fb2a7 = (object)g;
+			i.__ref = (object)g;
 			return i;
 		}
 		

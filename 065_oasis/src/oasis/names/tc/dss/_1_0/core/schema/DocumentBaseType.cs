@@ -112,7 +112,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
         public static implicit operator java.io.Serializable(DocumentBaseType g)
         {
             java.io.Serializable i;
-            i.__n419d09ce27d40ccf8a2fb2a7 = g;
+            i.__ref = g;
             return i;
         }
         

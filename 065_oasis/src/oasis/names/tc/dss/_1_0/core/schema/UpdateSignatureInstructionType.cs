@@ -48,7 +48,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
 		public static implicit operator Serializable(UpdateSignatureInstructionType g)
 		{
 			Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = g;
+			result.__ref = g;
 			return result;
 		}
 

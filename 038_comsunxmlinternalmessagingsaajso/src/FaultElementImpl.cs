@@ -42,7 +42,7 @@ namespace com.sun.xml.@internal.messaging.saaj.soap.impl
 			// Renaming faultstring to reason gives the message "Cannot change name for faultstring
 			// to reason".
 			global::System.String message = (new global::java.lang.StringBuilder()).append("Cannot change name for ").append(elementQName.getLocalPart()).append(" to ").append(qn.getLocalPart()).toString();
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.__suppressFillInStackTrace();
 			// Nothing is changed before this throw, so elementQName still holds the old name
 			// afterwards.
 			throw new global::javax.xml.soap.SOAPException(message);

@@ -70,7 +70,7 @@ namespace com.sun.corba.se.spi.activation {
             // Asks the object whether it supports the Locator id, which may need a remote call; a
             // no answer gives BAD_PARAM.
             if (!o._is_a(id())) {
-                java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                java.lang.Throwable.__suppressFillInStackTrace();
                 throw new global::org.omg.CORBA.BAD_PARAM();
             }
 

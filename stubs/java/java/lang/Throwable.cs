@@ -25,7 +25,7 @@ namespace java.lang
 
 		// Called by converted code right before it creates an exception to throw: the next Throwable
 		// made on this thread does not fill in its stack trace.
-		public static void __n350b49d78442d68bfb57f494() { suppressStackTrace = true; }
+		public static void __suppressFillInStackTrace() { suppressStackTrace = true; }
 
 		protected Throwable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { detailMessage = info.GetString("Message"); }
 		public virtual string getMessage() => detailMessage;

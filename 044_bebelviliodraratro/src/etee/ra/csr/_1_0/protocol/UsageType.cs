@@ -137,7 +137,7 @@ namespace be.belvilio.draratro.etee.ra.csr._1_0.protocol
             // The exception message is the rejected input itself, so an unknown value such as
             // "codage" can be seen in the error.
             string message = ((string)(v));
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.__suppressFillInStackTrace();
             throw new global::java.lang.IllegalArgumentException(((string)(message)));
         }
         

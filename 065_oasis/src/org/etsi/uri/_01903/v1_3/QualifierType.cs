@@ -88,7 +88,7 @@ public sealed class QualifierType : java.lang.Enum
 				continue;
 			}
 			string message = v;
-			Throwable.__n350b49d78442d68bfb57f494();
+			Throwable.__suppressFillInStackTrace();
 			throw new IllegalArgumentException(message);
 		}
 	}

@@ -105,7 +105,7 @@ namespace oasis.names.tc.saml._1_0.assertion
             // Unknown text, including null, ends in IllegalArgumentException carrying the rejected
             // value.
             string exceptionparameter = v;
-            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+            global::java.lang.Throwable.__suppressFillInStackTrace();
             throw new global::java.lang.IllegalArgumentException(exceptionparameter);
         }
         

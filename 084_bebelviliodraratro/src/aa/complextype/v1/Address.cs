@@ -7,7 +7,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
 	/// marshalling, so a new field must be added there too or the binding fails.
 	/// </summary>
 	[global::javax.xml.bind.annotation.XmlRootElement(Name = "Address")]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.\u0046\u0049\u0045\u004C\u0044)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "AddressType", PropOrder = new string[]
 	{
 		"bstCode",

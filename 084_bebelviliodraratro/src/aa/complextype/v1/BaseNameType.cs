@@ -11,7 +11,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
 		typeof(global::be.belvilio.draratro.aa.complextype.v1.NameType),
 		typeof(global::be.belvilio.draratro.aa.complextype.v1.Description)
 	})]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.\u0046\u0049\u0045\u004C\u0044)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "BaseNameType", PropOrder = new string[] { "value" })]
 	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
 	[global::System.Serializable]

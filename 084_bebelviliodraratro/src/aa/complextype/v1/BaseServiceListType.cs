@@ -2,7 +2,7 @@ using System;
 
 namespace be.belvilio.draratro.aa.complextype.v1
 {
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.\u0046\u0049\u0045\u004C\u0044)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "BaseServiceListType", PropOrder = new string[] { "baseServices" })]
 	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
 	[global::System.Serializable]

@@ -5,7 +5,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
 	/// <summary>
 	/// A single text value, tagged by a required resourceEnumeration attribute.
 	/// </summary>
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.\u0046\u0049\u0045\u004C\u0044)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "BaseServiceType", PropOrder = new string[] { "value" })]
 	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
 	[global::System.Serializable]

@@ -7,7 +7,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
 	/// that PropOrder sequence.
 	/// </summary>
 	[global::javax.xml.bind.annotation.XmlRootElement(Name = "Codification")]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.\u0046\u0049\u0045\u004C\u0044)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "CodificationType", PropOrder = new string[]
 	{
 		"code",

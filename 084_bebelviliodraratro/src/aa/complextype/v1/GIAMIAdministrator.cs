@@ -6,7 +6,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
 	/// Wraps one SAML 2.0 AttributeStatement describing the administrator.
 	/// </summary>
 	[global::javax.xml.bind.annotation.XmlRootElement(Name = "GIAMIAdministrator")]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.\u0046\u0049\u0045\u004C\u0044)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "GIAMIAdminType", PropOrder = new string[] { "attributeStatement" })]
 	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
 	[global::System.Serializable]

@@ -6,7 +6,7 @@ namespace be.belvilio.draratro.aa.complextype.v1
 	/// XmlSeeAlso makes JAXB bind GIAMIOrganization wherever this base type appears.
 	/// </summary>
 	[global::javax.xml.bind.annotation.XmlSeeAlso(new global::System.Type[] { typeof(global::be.belvilio.draratro.aa.complextype.v1.GIAMIOrganization) })]
-	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.\u0046\u0049\u0045\u004C\u0044)]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "GIAMIEntityType", PropOrder = new string[]
 	{
 		"attributeStatement",

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using IKVM.Attributes;
-using ms = be.belvilio.draratro.standards.kmehr.schema.v1;
+using kmehr = be.belvilio.draratro.standards.kmehr.schema.v1;
 using javax.xml.bind.annotation;
 
 namespace be.belvilio.draratro.hubservices.core.v2
@@ -26,7 +26,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
     [Serializable]
     [XmlAccessorTypeAttribute(new Object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new Object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;", "FIELD" } })]
     [XmlTypeAttribute(new Object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "AuthorWithPatientAndPersonType", "propOrder", new Object[] { (byte)91, "patient", "person" } })]
-    public class AuthorWithPatientAndPersonType : ms.AuthorType, global::java.io.Serializable.__Interface
+    public class AuthorWithPatientAndPersonType : kmehr.AuthorType, global::java.io.Serializable.__Interface
     {
 
         // Optional patient id; null means the element is omitted.
@@ -34,7 +34,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
         // Optional person; marshalled after patient per propOrder and after the inherited author
         // content.
-        protected internal ms.PersonTypeLight @person;
+        protected internal kmehr.PersonTypeLight @person;
 
         // Serialization version for this subclass; keep stable for existing serialized data.
         private const long serialVersionUID = 1L;
@@ -60,13 +60,13 @@ namespace be.belvilio.draratro.hubservices.core.v2
         }
 
         // Returns null when no person was set or bound.
-        public virtual ms.PersonTypeLight getPerson()
+        public virtual kmehr.PersonTypeLight getPerson()
         {
             return @person;
         }
 
         // Stores the reference as given; null removes the element from output.
-        public virtual void setPerson(ms.PersonTypeLight value)
+        public virtual void setPerson(kmehr.PersonTypeLight value)
         {
             @person = value;
         }

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Security;
 using IKVM.Attributes;
-using ms = be.belvilio.draratro.standards.kmehr.schema.v1;
+using kmehr = be.belvilio.draratro.standards.kmehr.schema.v1;
 using javax.xml.bind.annotation;
 
 namespace be.belvilio.draratro.hubservices.core.v2
@@ -35,7 +35,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
         protected internal global::be.belvilio.draratro.standards.kmehr.id.v1.IDKMEHR @id;
 
         // Optional author; null omits the element, and it is written after id per propOrder.
-        protected internal ms.AuthorType @author;
+        protected internal kmehr.AuthorType @author;
 
         // Serialization version; changing it breaks stored serialized data.
         private const long serialVersionUID = 1L;
@@ -61,14 +61,14 @@ namespace be.belvilio.draratro.hubservices.core.v2
         }
 
         // Returns null when no author was given.
-        public virtual ms.AuthorType getAuthor()
+        public virtual kmehr.AuthorType getAuthor()
         {
             return @author;
         }
 
         // Stores the reference as given, so later changes to the passed object show through this
         // entry.
-        public virtual void setAuthor(ms.AuthorType value)
+        public virtual void setAuthor(kmehr.AuthorType value)
         {
             this.author = value;
         }

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Security;
 using IKVM.Attributes;
-using ms = be.belvilio.draratro.standards.kmehr.schema.v1;
+using kmehr = be.belvilio.draratro.standards.kmehr.schema.v1;
 using javax.xml.bind.annotation;
 using javax.xml.bind.annotation.adapters;
 
@@ -41,7 +41,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
         protected internal global::java.util.List @cds;
 
         // Optional author written between the codes and the dates per propOrder.
-        protected internal ms.AuthorType @author;
+        protected internal kmehr.AuthorType @author;
 		
 		// Annotations for field begindate
 		[XmlElementAttribute(new Object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "type", new Object[] { (byte)99, "Ljava/lang/String, IKVM/OpenJDK/Core, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;" } })]
@@ -84,13 +84,13 @@ namespace be.belvilio.draratro.hubservices.core.v2
         }
 
         // Returns null when no author was set.
-        public virtual ms.AuthorType getAuthor()
+        public virtual kmehr.AuthorType getAuthor()
         {
             return @author;
         }
 
         // Stores the reference as given; null omits the element.
-        public virtual void setAuthor(ms.AuthorType value)
+        public virtual void setAuthor(kmehr.AuthorType value)
         {
             this.author = value;
         }

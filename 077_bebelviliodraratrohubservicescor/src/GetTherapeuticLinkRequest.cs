@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using ikvm.@internal;
 using JavaSerializableType = java.io.Serializable;
 using IKVM.Attributes;
-using DotNetColSection = java.util;
 
 namespace be.belvilio.draratro.hubservices.core.v2
 {
@@ -38,7 +37,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
         // the field.
         [global::javax.xml.bind.annotation.XmlElementAttribute(name="proof")]
         [global::IKVM.Attributes.Signature("Ljava/util/List<Lbe/belvilio/draratro/hubservices/core/v2/ProofType;>;")]
-        protected internal DotNetColSection.List prooves;
+        protected internal java.util.List prooves;
 
         // No initialization here: the list field stays null until getProoves is first called.
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -70,7 +69,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
         // there is no setter, and the XML binding fills the same field.
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.Signature("()Ljava/util/List<Lbe/belvilio/draratro/hubservices/core/v2/ProofType;>;")]
-        public virtual DotNetColSection.List getProoves()
+        public virtual java.util.List getProoves()
         {
             // Lazy creation means an untouched request emits no proof elements and callers never
             // see null.

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using ikvm.@internal;
 using JavaSerializableType = java.io.Serializable;
-using DotNetColSection = java.util;
 using be.belvilio.draratro.standards.kmehr.cd.v1;
 
 namespace be.belvilio.draratro.hubservices.core.v2
@@ -40,14 +39,14 @@ namespace be.belvilio.draratro.hubservices.core.v2
                     new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "patient", "type", new object[] { (byte)99, "Lbe/belvilio/draratro/hubservices/core/v2/PatientIdType, connector-utilities-hubservicesv2, Version=3/0/0/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;" } },
                     new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "hcparty", "type", new object[] { (byte)99, "Lbe/belvilio/draratro/hubservices/core/v2/HCPartyIdType, connector-utilities-hubservicesv2, Version=3/0/0/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;" } } } })]
         [global::IKVM.Attributes.Signature("Ljava/util/List<Ljava/io/Serializable;>;")]
-        protected internal DotNetColSection.List patientsAndHcparties;
+        protected internal java.util.List patientsAndHcparties;
         
         /// <summary>
         ///cd.theraepeuticlink
         /// </summary>
         [global::javax.xml.bind.annotation.XmlElementAttribute(name="cd")]
         [global::IKVM.Attributes.Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/cd/v1/CDTHERAPEUTICLINK;>;")]
-        protected internal DotNetColSection.List cds;
+        protected internal java.util.List cds;
         
         /// <summary>
         ///Requested begin date range
@@ -80,7 +79,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
         // through it, since there is no setter.
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.Signature("()Ljava/util/List<Ljava/io/Serializable;>;")]
-        public virtual DotNetColSection.List getPatientsAndHcparties()
+        public virtual java.util.List getPatientsAndHcparties()
         {
             if (((object)this.patientsAndHcparties == null))
             {
@@ -93,7 +92,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
         // element.
         [MethodImpl(MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.Signature("()Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/cd/v1/CDTHERAPEUTICLINK;>;")]
-        public virtual DotNetColSection.List getCds()
+        public virtual java.util.List getCds()
         {
             if (((object)this.cds == null))
             {

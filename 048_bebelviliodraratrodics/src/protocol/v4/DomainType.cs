@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using javax.xml.bind.annotation;
-using JD = org.joda.time.DateTime;
-using J = be.belvilio.draratro.commons.protocol.v2.RequestType;
-using W = be.belvilio.draratro.commons.protocol.v2.StatusResponseType;
-using W1 = be.draratro.technicalconnector.adapter.XmlDateAdapter;
 
 namespace be.belvilio.draratro.dics.protocol.v4 {
     /// <summary>

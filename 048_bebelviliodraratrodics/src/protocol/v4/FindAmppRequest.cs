@@ -2,10 +2,9 @@ using System;
 using System.Runtime.Serialization;
 using javax.xml.bind.annotation;
 using javax.xml.bind.annotation.adapters;
-using JD = org.joda.time.DateTime;
-using J = be.belvilio.draratro.commons.protocol.v2.RequestType;
-using W = be.belvilio.draratro.commons.protocol.v2.StatusResponseType;
-using W1 = be.draratro.technicalconnector.adapter.XmlDateAdapter;
+using DateTime = org.joda.time.DateTime;
+using RequestType = be.belvilio.draratro.commons.protocol.v2.RequestType;
+using XmlDateAdapter = be.draratro.technicalconnector.adapter.XmlDateAdapter;
 using T2 = be.belvilio.draratro.dics.core.v4.actual.common.DmppKeyType;
 
 namespace be.belvilio.draratro.dics.protocol.v4
@@ -41,7 +40,7 @@ namespace be.belvilio.draratro.dics.protocol.v4
     })]
     [XmlRootElement(name = "FindAmppRequest")]
 
-    public class FindAmppRequest : J, java.io.Serializable.__Interface
+    public class FindAmppRequest : RequestType, java.io.Serializable.__Interface
     {
         // Kept at 1 so earlier serialized requests stay readable.
         private const long serialVersionUID = 1L;
@@ -61,8 +60,8 @@ namespace be.belvilio.draratro.dics.protocol.v4
 
         // The adapter converts between the Joda DateTime and an xs:date, so only the date part
         // appears in the XML. The attribute is optional and left out when null.
-        [XmlAttribute(name = "SearchDate"), XmlJavaTypeAdapter(typeof(W1)), XmlSchemaType(name = "date")]
-        protected internal JD searchDate;
+        [XmlAttribute(name = "SearchDate"), XmlJavaTypeAdapter(typeof(XmlDateAdapter)), XmlSchemaType(name = "date")]
+        protected internal DateTime searchDate;
 
         public FindAmppRequest()
         {
@@ -99,12 +98,12 @@ namespace be.belvilio.draratro.dics.protocol.v4
             lang = value;
         }
 
-        public virtual JD getSearchDate()
+        public virtual DateTime getSearchDate()
         {
             return searchDate;
         }
 
-        public virtual void setSearchDate(JD value)
+        public virtual void setSearchDate(DateTime value)
         {
             searchDate = value;
         }

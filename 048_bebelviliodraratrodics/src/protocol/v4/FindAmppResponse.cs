@@ -4,10 +4,9 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using javax.xml.bind.annotation;
 using javax.xml.bind.annotation.adapters;
-using JD = org.joda.time.DateTime;
-using J = be.belvilio.draratro.commons.protocol.v2.RequestType;
-using W = be.belvilio.draratro.commons.protocol.v2.StatusResponseType;
-using W1 = be.draratro.technicalconnector.adapter.XmlDateAdapter;
+using DateTime = org.joda.time.DateTime;
+using StatusResponseType = be.belvilio.draratro.commons.protocol.v2.StatusResponseType;
+using XmlDateAdapter = be.draratro.technicalconnector.adapter.XmlDateAdapter;
 
 namespace be.belvilio.draratro.dics.protocol.v4
 {
@@ -38,7 +37,7 @@ namespace be.belvilio.draratro.dics.protocol.v4
     })]
     [XmlRootElement(name = "FindAmppResponse")]
 
-    public class FindAmppResponse : W, java.io.Serializable.__Interface
+    public class FindAmppResponse : StatusResponseType, java.io.Serializable.__Interface
     {
         // Kept at 1 for serialized-form compatibility.
         private const long serialVersionUID = 1L;
@@ -49,8 +48,8 @@ namespace be.belvilio.draratro.dics.protocol.v4
 
         // Required by the schema, so it must be set before marshalling; it is written as an
         // xs:date through the adapter.
-        [XmlAttribute(name = "SearchDate", required = true), XmlJavaTypeAdapter(typeof(W1)), XmlSchemaType(name = "date")]
-        protected internal JD searchDate;
+        [XmlAttribute(name = "SearchDate", required = true), XmlJavaTypeAdapter(typeof(XmlDateAdapter)), XmlSchemaType(name = "date")]
+        protected internal DateTime searchDate;
 
         public FindAmppResponse()
         {
@@ -68,12 +67,12 @@ namespace be.belvilio.draratro.dics.protocol.v4
             return ampps;
         }
 
-        public virtual JD getSearchDate()
+        public virtual DateTime getSearchDate()
         {
             return searchDate;
         }
 
-        public virtual void setSearchDate(JD value)
+        public virtual void setSearchDate(DateTime value)
         {
             searchDate = value;
         }

@@ -512,24 +512,24 @@ namespace QBWebConnector
 
         }
 
-        private string getIP(string a)
+        private string getIP(string url)
         {
-            int inttest = a.IndexOf("//");
-            if (inttest >= 0)
+            int schemeEnd = url.IndexOf("//");
+            if (schemeEnd >= 0)
             {
-                a = a.Substring((inttest + 2));
+                url = url.Substring((schemeEnd + 2));
             }
 
-            int inttest1 = a.IndexOfAny(new char[] { '/', '?', '#' });
-            if (inttest1 >= 0)
+            int authorityEnd = url.IndexOfAny(new char[] { '/', '?', '#' });
+            if (authorityEnd >= 0)
             {
-                a = a.Substring(0, inttest1);
+                url = url.Substring(0, authorityEnd);
             }
-            if (a.Contains(":"))
+            if (url.Contains(":"))
             {
-                a = a.Substring(0, a.IndexOf(":"));
+                url = url.Substring(0, url.IndexOf(":"));
             }
-            return a;
+            return url;
         }
 
         private bool IsThisNonRoutable(string ip)
@@ -540,19 +540,19 @@ namespace QBWebConnector
             classANetmask = this.Dot2LongIP("255.0.0.0");
             classBNetmask = this.Dot2LongIP("255.240.0.0");
             classCNetmask = this.Dot2LongIP("255.255.0.0");
-            bool flag = false;
+            bool nonRoutable = false;
             long ipInDecimal = this.Dot2LongIP(ip);
 
             if ((ipInDecimal & classANetmask) == classANonRoutable)
-                flag = true;
+                nonRoutable = true;
             else if ((ipInDecimal & classBNetmask) == classBNonRoutable)
-                flag = true;
+                nonRoutable = true;
             else if ((ipInDecimal & classCNetmask) == classCNonRoutable)
-                flag = true;
+                nonRoutable = true;
             else
-                flag = false;
+                nonRoutable = false;
 
-            return flag;
+            return nonRoutable;
         }
 
         // ParseURLHostDomain - Determine if the passed in host/domain string matches
@@ -782,7 +782,7 @@ namespace QBWebConnector
         {
             int i;
             string[] arrDec;
-            long num = 0;
+            long address = 0;
             if (DottedIP == "")
             {
                 return 0;
@@ -792,12 +792,12 @@ namespace QBWebConnector
                 arrDec = DottedIP.Split('.');
                 for (i = 0; i < arrDec.Length; i++)
                 {
-                    num <<= 8;
-                    num += (long.Parse(arrDec[i]) % 256);
+                    address <<= 8;
+                    address += (long.Parse(arrDec[i]) % 256);
                 }
             }
             
-            return num;
+            return address;
         }
 
         private bool CheckCertURL()

@@ -306,7 +306,7 @@ namespace QBWebConnector
         {
             int i;
             string[] arrDec;
-            long num = 0;
+            long address = 0;
             if (DottedIP == "")
                 return 0;
 
@@ -314,10 +314,10 @@ namespace QBWebConnector
 
             for (i = 0; i < arrDec.Length; i++)
             {
-                num <<= 8;
-                num += (long.Parse(arrDec[i]) % 256);
+                address <<= 8;
+                address += (long.Parse(arrDec[i]) % 256);
             }
-            return num;
+            return address;
         }
 
         private static bool IsThisNonRoutable(String ip)

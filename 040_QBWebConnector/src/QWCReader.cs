@@ -480,7 +480,7 @@ namespace QBWebConnector
 
             if (regexObj.IsMatch(appURL))
             {
-                bool retval = IsThisNonRoutable(getIP(appURL));
+                bool retval = IsThisNonRoutable(GetHost(appURL));
                 if (retval == true)
                     return true;
                 else
@@ -493,7 +493,7 @@ namespace QBWebConnector
             }
             else if (regexObj.IsMatch(AppSupport))
             {
-                bool retval = IsThisNonRoutable(getIP(AppSupport));
+                bool retval = IsThisNonRoutable(GetHost(AppSupport));
                 // a private Support URL does not exempt the Service URL from the remaining checks
                 if (retval == true)
                     return false;
@@ -512,7 +512,7 @@ namespace QBWebConnector
 
         }
 
-        private string getIP(string url)
+        private string GetHost(string url)
         {
             int schemeEnd = url.IndexOf("//");
             if (schemeEnd >= 0)

@@ -156,7 +156,7 @@ namespace QBWebConnector
 
             if (re.IsMatch(AppURL))
             {
-                if (IsThisNonRoutable(GetIP(AppURL)))
+                if (IsThisNonRoutable(GetHost(AppURL)))
                     return true;
                 else
                     return false;
@@ -277,7 +277,7 @@ namespace QBWebConnector
             return ret;
         }
 
-        private static String GetIP(String URI)
+        private static String GetHost(String URI)
         {
             //Strip out the protocol
             int pFrom = URI.IndexOf("//");

@@ -1062,7 +1062,7 @@ namespace ROAHelper.Utils
         public static byte[] GetOAuth2TokenArray(string id)
         {
 
-            byte[] array;
+            byte[] bytes;
             FileStream fileStream = null;
 
             try
@@ -1071,8 +1071,8 @@ namespace ROAHelper.Utils
 
                 // The buffer is sized from the file length, so the whole file is read at once. An
                 // empty file yields a zero-length array, and any failure yields null.
-                array = new byte[fileStream.Length];
-                fileStream.Read(array, 0, array.Length);
+                bytes = new byte[fileStream.Length];
+                fileStream.Read(bytes, 0, bytes.Length);
 
                 fileStream.Close();
             }
@@ -1098,7 +1098,7 @@ namespace ROAHelper.Utils
                 return null;
             }
 
-            return array;
+            return bytes;
         }
 
         /// <summary>

@@ -25,15 +25,15 @@ namespace ROAHelper.Utils
         }
         public static bool IsInternetConnectionAvailable()
         {
-            bool flag = false;
+            bool connected = false;
             // The seed value is overwritten by WinINet. Only the return value is used; the flags
             // it reports are ignored.
             InternetConnectionState_e dwFlag = InternetConnectionState_e.INTERNET_CONNECTION_OFFLINE;
             if (InternetGetConnectedState(ref dwFlag, 0))
             {
-                flag = true;
+                connected = true;
             }
-            return flag;
+            return connected;
         }
         private ShowExpiryMessage()
         {

@@ -208,13 +208,13 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
 
         public virtual bool IsAppSubscribed(string channelId)
         {
-            bool flag = false;
+            bool subscribed = false;
             if (ConnectionMetadata.IsTopicSubscribed(channelId))
             {
-                flag = true;
+                subscribed = true;
             }
 
-            return flag;
+            return subscribed;
         }
 
         public virtual bool IsAppSubscribed(string channelId, TimeSpan timeout)
@@ -325,10 +325,10 @@ namespace Intuit.QBDT.Webconnector.BusinessModel.Services.RemoteService
 
         public virtual bool IsConnected(ref bool authenticated)
         {
-            bool flag = false;
+            bool channelOpen = false;
             authenticated = AuthProvider.IsTokenValid();
-            flag = ConnectionStatus.IsOpen();
-            return authenticated && flag;
+            channelOpen = ConnectionStatus.IsOpen();
+            return authenticated && channelOpen;
         }
 
         public virtual bool VerifySubscriber(string channelId, bool cleanup)

@@ -77,20 +77,20 @@ public abstract class AbstractEndToEndCrypto : java.lang.Object, ConfigurableImp
     {
         if (Boolean.TRUE.equals(config.getBooleanProperty(PROP_DUMP_MESSAGES, Boolean.FALSE)))
         {
-            int num = config.getIntegerProperty(PROP_DUMP_FIRST_CHARS, Integer.valueOf(50)).intValue();
-            string text;
+            int dumpFirstChars = config.getIntegerProperty(PROP_DUMP_FIRST_CHARS, Integer.valueOf(50)).intValue();
+            string dump;
             // A shorter message is logged whole. Otherwise subarray's end index is exclusive, so
-            // num - 1 bytes are kept: with the default 50, bytes 0 to 48.
-            if (paramArrayOfByte.Length < num)
+            // dumpFirstChars - 1 bytes are kept: with the default 50, bytes 0 to 48.
+            if (paramArrayOfByte.Length < dumpFirstChars)
             {
                 // Bytes are turned into text with the platform default charset.
-                text = java.lang.String.newhelper(paramArrayOfByte);
+                dump = java.lang.String.newhelper(paramArrayOfByte);
             }
             else
             {
-                text = java.lang.String.newhelper(ArrayUtils.subarray(paramArrayOfByte, 0, num - 1));
+                dump = java.lang.String.newhelper(ArrayUtils.subarray(paramArrayOfByte, 0, dumpFirstChars - 1));
             }
-            var s = text;
+            var s = dump;
             LOG.debug("{}: {}", msg, s);
         }
     }

@@ -90,8 +90,7 @@ public abstract class AbstractEndToEndCrypto : java.lang.Object, ConfigurableImp
             {
                 dump = java.lang.String.newhelper(ArrayUtils.subarray(paramArrayOfByte, 0, dumpFirstChars - 1));
             }
-            var s = dump;
-            LOG.debug("{}: {}", msg, s);
+            LOG.debug("{}: {}", msg, dump);
         }
     }
 

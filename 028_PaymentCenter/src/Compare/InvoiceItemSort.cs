@@ -47,15 +47,15 @@ namespace PaymentCenter.Compare
         {
             if (Column == InvSortColumn.Aging)
             {
-                double d1 = ((InvoiceItem)x).AgingInDouble;
-                double d2 = ((InvoiceItem)y).AgingInDouble;
-                return DoubleCompare(d1, d2);
+                double age1 = ((InvoiceItem)x).AgingInDouble;
+                double age2 = ((InvoiceItem)y).AgingInDouble;
+                return DoubleCompare(age1, age2);
             }
             else if (Column == InvSortColumn.Balance)
             {
-                double b1 = ((InvoiceItem)x).OpenBalanceInDouble;
-                double b2 = ((InvoiceItem)y).OpenBalanceInDouble;
-                return DoubleCompare(b1, b2);
+                double balance1 = ((InvoiceItem)x).OpenBalanceInDouble;
+                double balance2 = ((InvoiceItem)y).OpenBalanceInDouble;
+                return DoubleCompare(balance1, balance2);
             }
             // A column value not handled above treats all items as equal.
             return 0;

@@ -57,9 +57,9 @@ namespace PaymentCenter.Compare
         {
             if (Column == SortColumn.Name)
             {
-                string s1 = ((PaymentItem)x).Name;
-                string s2 = ((PaymentItem)y).Name;
-                return StringCompare(s1, s2);
+                string name1 = ((PaymentItem)x).Name;
+                string name2 = ((PaymentItem)y).Name;
+                return StringCompare(name1, name2);
             }
             else if (Column == SortColumn.Aging)
             {
@@ -71,9 +71,9 @@ namespace PaymentCenter.Compare
             }
             else if (Column == SortColumn.Balance)
             {
-                double b1 = ((PaymentItem)x).TotalAmountInDouble;
-                double b2 = ((PaymentItem)y).TotalAmountInDouble;
-                return DoubleCompare(b1, b2);
+                double balance1 = ((PaymentItem)x).TotalAmountInDouble;
+                double balance2 = ((PaymentItem)y).TotalAmountInDouble;
+                return DoubleCompare(balance1, balance2);
             }
             return 0;
         }

@@ -81,7 +81,7 @@ namespace DevDefined.OAuth.Framework
             if (Nonce == null)
                 Nonce = Guid.NewGuid().ToString("N");
             if (Timestamp == null)
-                Timestamp = ((long)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds).ToString();
+                Timestamp = DateTimeOffset.UtcNow.ToUnixTimeSeconds().ToString();
             string key = UriUtility.UrlEncode(consumerSecret ?? "") + "&" + UriUtility.UrlEncode(tokenSecret ?? "");
             using (var hmac = new HMACSHA1(Encoding.ASCII.GetBytes(key)))
                 Signature = Convert.ToBase64String(hmac.ComputeHash(Encoding.ASCII.GetBytes(GenerateSignatureBase())));

@@ -66,7 +66,7 @@ namespace mshtml
         /// <summary>Text set here is kept as markup, not parsed into elements.</summary>
         public string innerHTML
         {
-            get { return string.Concat(children.Select(c => c is HTMLElement ? ((HTMLElement)c).outerHTML : (string)c)); }
+            get { return string.Concat(children.Select(c => c is HTMLElement element ? element.outerHTML : (string)c)); }
             set { children.Clear(); if (!string.IsNullOrEmpty(value)) children.Add(value); }
         }
 

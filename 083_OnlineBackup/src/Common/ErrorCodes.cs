@@ -8,10 +8,10 @@ namespace Common
     {
         public const uint OM_OPERATIONCANCELED = OnlineBackup.BuErrorCode.kBuErrUserCancel;
         public const uint OM_BACKUPSERVERERROR = OnlineBackup.BuErrorCode.kBuErrTCPIP_NoBackupServer;
-        public const uint OM_FILEDOESNOTEXIST = 2;          // OnlineBackupErrorCodes.FileNotFound
-        public const uint OM_DRIVENOTREADY = 21;            // OnlineBackupErrorCodes.DeviceNotReady
-        public const uint OM_PATHISANUNC = 2001;            // OnlineBackupErrorCodes.UncPathNotSupported
-        public const uint OM_DIRECTORYDOESNOTEXIST = 2003;  // OnlineBackupErrorCodes.DirectoryNotFound
+        public const uint OM_FILEDOESNOTEXIST = (uint)OnlineBackup.OnlineBackupErrorCodes.FileNotFound;
+        public const uint OM_DRIVENOTREADY = (uint)OnlineBackup.OnlineBackupErrorCodes.DeviceNotReady;
+        public const uint OM_PATHISANUNC = (uint)OnlineBackup.OnlineBackupErrorCodes.UncPathNotSupported;
+        public const uint OM_DIRECTORYDOESNOTEXIST = (uint)OnlineBackup.OnlineBackupErrorCodes.DirectoryNotFound;
         public const uint OM_BACKUPSETNOTFOUND = 0x10000001;
         public const uint OM_SOLUTIONBACKUPSETNOTFOUND = 0x10000002;
         public const uint OM_OSFIREWALLERROR = 0x10000003;

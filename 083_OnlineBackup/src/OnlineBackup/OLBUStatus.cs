@@ -8,9 +8,9 @@ namespace OnlineBackup
     {
         // Codes the backup engine returns from a test backup (see BuErrorCode and OnlineBackupErrorCodes).
         public const uint IDP_ENCRYPTION_ERROR = BuErrorCode.kBuErrENG_InvalidMd5;
-        public const uint IDP_NOT_AUTHORIZED = 1007;           // OnlineBackupErrorCodes.NeedsSolutionAuthentication
-        public const uint IDP_AUTHENTICATION_ERROR = 1005;     // OnlineBackupErrorCodes.AuthenticationFailure
-        public const uint IDP_AUTHORIZATION_ERROR = 1004;      // OnlineBackupErrorCodes.UnknownAuthenticationFailure
+        public const uint IDP_NOT_AUTHORIZED = (uint)OnlineBackupErrorCodes.NeedsSolutionAuthentication;
+        public const uint IDP_AUTHENTICATION_ERROR = (uint)OnlineBackupErrorCodes.AuthenticationFailure;
+        public const uint IDP_AUTHORIZATION_ERROR = (uint)OnlineBackupErrorCodes.UnknownAuthenticationFailure;
         public const uint IDP_SERVER_ERROR = BuErrorCode.kBuErrTCPIP_NoBackupServer;
         public const uint IDP_CONNECTION_ERROR = BuErrorCode.kBuErrTCPIP_NoServer;
         public const uint IDP_WORKSPACE_LIMIT_ERROR = BuErrorCode.kBuErrENG_CapExceeded;

@@ -3505,7 +3505,7 @@ namespace OnlineBackup.Utilities
                                     case Constant.TEST_BACKUP_CANCEL:
                                         detailInfoArr.Add(kDiagnosticsTestBackupCanceled);
                                         break;                                    
-                                    case Constant.BACKUP_CANCELLED_BY_USER:
+                                    case Constant.BACKUP_TOKEN_EXPIRED:
                                         detailInfoArr.Add(kDiagnosticsTestBackupSessionExpired);
                                         break;
                                     default:

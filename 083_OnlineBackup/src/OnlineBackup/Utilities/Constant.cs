@@ -56,6 +56,6 @@ namespace OnlineBackup.Utilities
         public const uint BACKUP_CANCELLED7 = BuErrorCode.kBuErrComm_TelnetBackupServerBusy;
         public const uint TEST_BACKUP_ESTIMATION_FAILED = 0x20000900;
         public const uint TEST_BACKUP_CANCEL = BuErrorCode.kBuErrUserCancel;
-        public const uint BACKUP_CANCELLED_BY_USER = (uint)OnlineBackupErrorCodes.TokenExpired;
+        public const uint BACKUP_TOKEN_EXPIRED = (uint)OnlineBackupErrorCodes.TokenExpired;
     }
 }

@@ -613,16 +613,16 @@ namespace olbu
                 string[] valueNames = registryKey.GetValueNames();
                 for (int i = 0; i < valueNames.Length; i++)
                 {
-                    string text = valueNames[i];
-                    string[] array = registryKey.GetValue(text).ToString().Split(new char[]
+                    string valueName = valueNames[i];
+                    string[] fields = registryKey.GetValue(valueName).ToString().Split(new char[]
                     {
                         '|'
                     });
                     // Each registry value is "|"-separated. Only the first field, the file path,
                     // is kept, and only if that file exists.
-                    if (Enumerable.Count<string>(array) > 0 && File.Exists(array[0]))
+                    if (Enumerable.Count<string>(fields) > 0 && File.Exists(fields[0]))
                     {
-                        list.Add(array[0]);
+                        list.Add(fields[0]);
                     }
                 }
             }
@@ -633,14 +633,14 @@ namespace olbu
         {
             Dictionary<string, int> dictionary = new Dictionary<string, int>();
             List<string> list = new List<string>();
-            foreach (string current in inputList)
+            foreach (string item in inputList)
             {
                 // Keeps the first occurrence and the original order, comparing case-sensitively.
                 // For example, [a, b, a] becomes [a, b].
-                if (!dictionary.ContainsKey(current))
+                if (!dictionary.ContainsKey(item))
                 {
-                    dictionary.Add(current, 0);
-                    list.Add(current);
+                    dictionary.Add(item, 0);
+                    list.Add(item);
                 }
             }
             return list;
@@ -653,31 +653,30 @@ namespace olbu
         {
             if (setList != null && Enumerable.Count<string>(setList.BackupFileList) > 0)
             {
-                // Sized to the whole list. Only the first num slots get UNC paths, and the null
+                // Sized to the whole list. Only the first uncCount slots get UNC paths, and the null
                 // slots left over are skipped below.
-                string[] array = new string[Enumerable.Count<string>(setList.BackupFileList)];
-                int num = 0;
+                string[] uncPaths = new string[Enumerable.Count<string>(setList.BackupFileList)];
+                int uncCount = 0;
                 string[] backupFileList = setList.BackupFileList;
                 for (int i = 0; i < backupFileList.Length; i++)
                 {
-                    string text = backupFileList[i];
+                    string file = backupFileList[i];
                     // UNC paths start with two backslashes. Mapped-drive paths are kept.
-                    if (text.StartsWith("\\\\"))
+                    if (file.StartsWith("\\\\"))
                     {
-                        array[num++] = text;
+                        uncPaths[uncCount++] = file;
                     }
                 }
-                if (num > 0)
+                if (uncCount > 0)
                 {
-                    string text2 = "";
-                    string[] array2 = array;
-                    for (int j = 0; j < array2.Length; j++)
+                    string removedText = "";
+                    for (int j = 0; j < uncPaths.Length; j++)
                     {
-                        string text3 = array2[j];
-                        if (!string.IsNullOrEmpty(text3))
+                        string path = uncPaths[j];
+                        if (!string.IsNullOrEmpty(path))
                         {
-                            setList.RemoveFileOrFolderFromBackupList(text3, false);
-                            text2 = text2 + text3 + "\n";
+                            setList.RemoveFileOrFolderFromBackupList(path, false);
+                            removedText = removedText + path + "\n";
                         }
                     }
                     // Written once after all removals, then the user is shown which files were
@@ -685,7 +684,7 @@ namespace olbu
                     setList.WriteBackupSetToDisk();
                     // the alert is made in a method of its own, so that the list is flushed where WPF is absent (Mono)
                     void Alert() {
-                    IDPAlert iDPAlert = new IDPAlert(IDPAlert.ButtonOptions.OK, "NorvaTo\nNo Network Files Allowed", "In order to backup a network file, you need to first map the drive in your explorer, and then select this file using the drive rather than the network name.", text2 + "\nfile(s) removed from the backup list in the " + setList.BackupSetName + " set.");
+                    IDPAlert iDPAlert = new IDPAlert(IDPAlert.ButtonOptions.OK, "NorvaTo\nNo Network Files Allowed", "In order to backup a network file, you need to first map the drive in your explorer, and then select this file using the drive rather than the network name.", removedText + "\nfile(s) removed from the backup list in the " + setList.BackupSetName + " set.");
                     iDPAlert.SetTracking("FlushNetworkFiles");
                     iDPAlert.ShowDialog();
                     }
@@ -700,37 +699,36 @@ namespace olbu
             {
                 // Collects missing files and files not ending in .qbw, then removes them all and
                 // writes once.
-                string[] array = new string[Enumerable.Count<string>(setList.BackupFileList)];
-                int num = 0;
+                string[] toRemove = new string[Enumerable.Count<string>(setList.BackupFileList)];
+                int removeCount = 0;
                 string[] backupFileList = setList.BackupFileList;
                 for (int i = 0; i < backupFileList.Length; i++)
                 {
-                    string text = backupFileList[i];
-                    if (!(File.Exists(text)))
+                    string file = backupFileList[i];
+                    if (!(File.Exists(file)))
                     {
-                        array[num++] = text;
+                        toRemove[removeCount++] = file;
                     }
                     else
                     {
                         // Searches only the last four characters, so a file is kept only when its
                         // path ends in ".qbw" in any letter case. Missing files are removed as
                         // well.
-                        int num2 = text.ToLower().IndexOf(".qbw", text.Length - 4);
-                        if (num2 == -1)
+                        int qbwIndex = file.ToLower().IndexOf(".qbw", file.Length - 4);
+                        if (qbwIndex == -1)
                         {
-                            array[num++] = text;
+                            toRemove[removeCount++] = file;
                         }
                     }
                 }
-                if (num > 0)
+                if (removeCount > 0)
                 {
-                    string[] array2 = array;
-                    for (int j = 0; j < array2.Length; j++)
+                    for (int j = 0; j < toRemove.Length; j++)
                     {
-                        string text2 = array2[j];
-                        if (!string.IsNullOrEmpty(text2))
+                        string path = toRemove[j];
+                        if (!string.IsNullOrEmpty(path))
                         {
-                            setList.RemoveFileOrFolderFromBackupList(text2, false);
+                            setList.RemoveFileOrFolderFromBackupList(path, false);
                         }
                     }
                     setList.WriteBackupSetToDisk();

@@ -1061,18 +1061,18 @@ namespace olbu
             FileSetDefinition fileSetDefinition;
             OLBUSetList qBSetList = OLBUViewModel.Instance.GetQBSetList(out fileSetDefinition);
             qBSetList.BeginBatchOperation();
-            bool flag = false;
-            foreach (CompanyFileDef current in this.CompanyFileDefCollection)
+            bool changed = false;
+            foreach (CompanyFileDef row in this.CompanyFileDefCollection)
             {
-                if (current.Selected != setting)
+                if (row.Selected != setting)
                 {
-                    current.Selected = setting;
-                    flag = true;
+                    row.Selected = setting;
+                    changed = true;
                 }
             }
             // Each row change goes through def_PropertyChanged, which edits the set list. The
             // batch is saved only if at least one row actually changed.
-            qBSetList.EndBatchOperation(flag ? OLBUSetList.BatchEndOperation.SaveBackupSet : OLBUSetList.BatchEndOperation.DontSaveBackupSet);
+            qBSetList.EndBatchOperation(changed ? OLBUSetList.BatchEndOperation.SaveBackupSet : OLBUSetList.BatchEndOperation.DontSaveBackupSet);
         }
 
         private void AddFileToCompanyFileDefCollection(string filename, bool selectedforbackup)
@@ -1367,12 +1367,12 @@ namespace olbu
             try
             {
                 OnlineBackupManager instance = null;
-                string[] array = null;
-                bool flag = false;
+                string[] serverSets = null;
+                bool declinedRestore = false;
                 try
                 {
                     instance = OnlineBackupManager.GetInstance();
-                    array = instance.GetListOfBackupSets();
+                    serverSets = instance.GetListOfBackupSets();
                 }
                 catch (Exception ex)
                 {
@@ -1400,7 +1400,7 @@ namespace olbu
                                 // Answering No clears SetListRestored and records that defaults
                                 // should not be pre-selected for sets missing on the server.
                                 instance.SetListRestored = false;
-                                flag = true;
+                                declinedRestore = true;
                                 Logger.WriteToLog("User is reinstalling and will redo the configuration", Logger.OLBULogLevel.INFO);
                             }
                         }
@@ -1412,95 +1412,94 @@ namespace olbu
                     }
                     // Migration is needed only when the server has the old QB set name and not the
                     // current one.
-                    bool flag2 = OLBUViewModel.isDataSetMigrationNeeded(array);
-                    bool flag3 = false;
+                    bool migrationNeeded = OLBUViewModel.isDataSetMigrationNeeded(serverSets);
+                    bool foundOnServer = false;
                     for (int i = 0; i < OLBUViewModel.defaultSetListDef.Length; i++)
                     {
                         // The old QB set never gets a row of its own. It is reached only through
                         // the migration match below.
                         if (!(OLBUViewModel.defaultSetListDef[i].Name.Equals(OLBUViewModel.defaultQBOldData.Name)))
                         {
-                            if (array != null)
+                            if (serverSets != null)
                             {
                                 try
                                 {
-                                    string[] array2 = array;
-                                    for (int j = 0; j < array2.Length; j++)
+                                    for (int j = 0; j < serverSets.Length; j++)
                                     {
-                                        string text = array2[j];
+                                        string serverSet = serverSets[j];
                                         try
                                         {
                                             // A set matches by exact name. When migration is
                                             // needed, the server's old QB set name also matches
                                             // the current QB row, so the old data is loaded into
                                             // the "FenriVex Desktop Data" entry.
-                                            if ((text.CompareTo(OLBUViewModel.defaultSetListDef[i].Name) == 0) || (flag2 && text.Equals(OLBUViewModel.defaultQBOldData.Name) && OLBUViewModel.defaultSetListDef[i].Name.Equals(OLBUViewModel.defaultQBData.Name)))
+                                            if ((serverSet.CompareTo(OLBUViewModel.defaultSetListDef[i].Name) == 0) || (migrationNeeded && serverSet.Equals(OLBUViewModel.defaultQBOldData.Name) && OLBUViewModel.defaultSetListDef[i].Name.Equals(OLBUViewModel.defaultQBData.Name)))
                                             {
-                                                OLBUSetList invalid = null;
-                                                if (text.CompareTo(OLBUViewModel.defaultQBData.Name) == 0)
+                                                OLBUSetList setList = null;
+                                                if (serverSet.CompareTo(OLBUViewModel.defaultQBData.Name) == 0)
                                                 {
                                                     this.InitCompanyFileCollection();
                                                     if (OLBUViewModel.QBDefCollectionFileSetList != null && Enumerable.Count<string>(OLBUViewModel.QBDefCollectionFileSetList.BackupFileList) != 0)
                                                     {
-                                                        invalid = OLBUViewModel.QBDefCollectionFileSetList;
+                                                        setList = OLBUViewModel.QBDefCollectionFileSetList;
                                                     }
                                                 }
-                                                else if (flag2 && text.Equals(OLBUViewModel.defaultQBOldData.Name))
+                                                else if (migrationNeeded && serverSet.Equals(OLBUViewModel.defaultQBOldData.Name))
                                                 {
                                                     this.InitCompanyFileCollection(OLBUViewModel.defaultQBOldData.Name);
                                                     if (OLBUViewModel.QBDefCollectionFileSetList != null && Enumerable.Count<string>(OLBUViewModel.QBDefCollectionFileSetList.BackupFileList) != 0)
                                                     {
-                                                        invalid = OLBUViewModel.QBDefCollectionFileSetList;
+                                                        setList = OLBUViewModel.QBDefCollectionFileSetList;
                                                     }
-                                                    invalid.BackupSetSelected = true;
+                                                    setList.BackupSetSelected = true;
                                                 }
                                                 else
                                                 {
-                                                    invalid = new OLBUSetList(OnlineBackupConstants.WorkingPath);
-                                                    invalid.LoadBackupSetList(OLBUViewModel.defaultSetListDef[i].Name);
+                                                    setList = new OLBUSetList(OnlineBackupConstants.WorkingPath);
+                                                    setList.LoadBackupSetList(OLBUViewModel.defaultSetListDef[i].Name);
                                                     // Lists loaded from disk are stripped of UNC paths
                                                     // before they are shown.
-                                                    this.FlushNetworkFiles(invalid);
+                                                    this.FlushNetworkFiles(setList);
                                                 }
-                                                if (invalid != null && Enumerable.Count<string>(invalid.BackupFileList) > 0)
+                                                if (setList != null && Enumerable.Count<string>(setList.BackupFileList) > 0)
                                                 {
-                                                    invalid.BackupSetSelected = true;
-                                                    invalid.WriteBackupSetToDisk();
+                                                    setList.BackupSetSelected = true;
+                                                    setList.WriteBackupSetToDisk();
                                                 }
-                                                if (invalid != null)
+                                                if (setList != null)
                                                 {
                                                     // A set is shown as selected if it has files or its
                                                     // persisted flag is set. This lets folder-only sets
                                                     // such as Custom Data stay selected.
-                                                    if ((Enumerable.Count<string>(invalid.BackupFileList) > 0 || invalid.BackupSetSelected))
+                                                    if ((Enumerable.Count<string>(setList.BackupFileList) > 0 || setList.BackupSetSelected))
                                                     {
-                                                        this.setupData(OLBUViewModel.defaultSetListDef[i].Name, OLBUViewModel.defaultSetListDef[i].Description, OLBUViewModel.defaultSetListDef[i].Icon, OLBUViewModel.defaultSetListDef[i].DefaultSelect, OLBUViewModel.defaultSetListDef[i].Path, OLBUViewModel.defaultSetListDef[i].ExcludePath, OLBUViewModel.defaultSetListDef[i].Inclusionsuffix, OLBUViewModel.defaultSetListDef[i].Exclusionsuffix, OLBUViewModel.defaultSetListDef[i].FileActionText, invalid, true);
-                                                        if ((text.CompareTo(OLBUViewModel.defaultMyCustomData.Name) == 0))
+                                                        this.setupData(OLBUViewModel.defaultSetListDef[i].Name, OLBUViewModel.defaultSetListDef[i].Description, OLBUViewModel.defaultSetListDef[i].Icon, OLBUViewModel.defaultSetListDef[i].DefaultSelect, OLBUViewModel.defaultSetListDef[i].Path, OLBUViewModel.defaultSetListDef[i].ExcludePath, OLBUViewModel.defaultSetListDef[i].Inclusionsuffix, OLBUViewModel.defaultSetListDef[i].Exclusionsuffix, OLBUViewModel.defaultSetListDef[i].FileActionText, setList, true);
+                                                        if ((serverSet.CompareTo(OLBUViewModel.defaultMyCustomData.Name) == 0))
                                                         {
-                                                            this.CheckCustomFolder(invalid);
+                                                            this.CheckCustomFolder(setList);
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        this.setupData(OLBUViewModel.defaultSetListDef[i].Name, OLBUViewModel.defaultSetListDef[i].Description, OLBUViewModel.defaultSetListDef[i].Icon, OLBUViewModel.defaultSetListDef[i].DefaultSelect, OLBUViewModel.defaultSetListDef[i].Path, OLBUViewModel.defaultSetListDef[i].ExcludePath, OLBUViewModel.defaultSetListDef[i].Inclusionsuffix, OLBUViewModel.defaultSetListDef[i].Exclusionsuffix, OLBUViewModel.defaultSetListDef[i].FileActionText, invalid, false);
+                                                        this.setupData(OLBUViewModel.defaultSetListDef[i].Name, OLBUViewModel.defaultSetListDef[i].Description, OLBUViewModel.defaultSetListDef[i].Icon, OLBUViewModel.defaultSetListDef[i].DefaultSelect, OLBUViewModel.defaultSetListDef[i].Path, OLBUViewModel.defaultSetListDef[i].ExcludePath, OLBUViewModel.defaultSetListDef[i].Inclusionsuffix, OLBUViewModel.defaultSetListDef[i].Exclusionsuffix, OLBUViewModel.defaultSetListDef[i].FileActionText, setList, false);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    invalid = new OLBUSetList(OnlineBackupConstants.WorkingPath);
-                                                    this.setupData(OLBUViewModel.defaultSetListDef[i].Name, OLBUViewModel.defaultSetListDef[i].Description, OLBUViewModel.defaultSetListDef[i].Icon, OLBUViewModel.defaultSetListDef[i].DefaultSelect, OLBUViewModel.defaultSetListDef[i].Path, OLBUViewModel.defaultSetListDef[i].ExcludePath, OLBUViewModel.defaultSetListDef[i].Inclusionsuffix, OLBUViewModel.defaultSetListDef[i].Exclusionsuffix, OLBUViewModel.defaultSetListDef[i].FileActionText, invalid, false);
+                                                    setList = new OLBUSetList(OnlineBackupConstants.WorkingPath);
+                                                    this.setupData(OLBUViewModel.defaultSetListDef[i].Name, OLBUViewModel.defaultSetListDef[i].Description, OLBUViewModel.defaultSetListDef[i].Icon, OLBUViewModel.defaultSetListDef[i].DefaultSelect, OLBUViewModel.defaultSetListDef[i].Path, OLBUViewModel.defaultSetListDef[i].ExcludePath, OLBUViewModel.defaultSetListDef[i].Inclusionsuffix, OLBUViewModel.defaultSetListDef[i].Exclusionsuffix, OLBUViewModel.defaultSetListDef[i].FileActionText, setList, false);
                                                 }
-                                                flag3 = true;
+                                                foundOnServer = true;
                                                 break;
                                             }
                                         }
                                         catch (Exception ex3)
                                         {
-                                            Logger.WriteToLog("Error loading list: {0}", text, ex3);
+                                            Logger.WriteToLog("Error loading list: {0}", serverSet, ex3);
                                         }
                                     }
                                     OLBUSetList list;
-                                    if (!flag3)
+                                    if (!foundOnServer)
                                     {
                                         try
                                         {
@@ -1513,18 +1512,18 @@ namespace olbu
                                                     list = OLBUViewModel.QBDefCollectionFileSetList;
                                                 }
                                             }
-                                            // When the user declined the restore prompt (flag),
+                                            // When the user declined the restore prompt (declinedRestore),
                                             // sets that were not found on the server start
                                             // unselected instead of using their DefaultSelect
                                             // value.
-                                            this.setupData(OLBUViewModel.defaultSetListDef[i].Name, OLBUViewModel.defaultSetListDef[i].Description, OLBUViewModel.defaultSetListDef[i].Icon, !flag && OLBUViewModel.defaultSetListDef[i].DefaultSelect, OLBUViewModel.defaultSetListDef[i].Path, OLBUViewModel.defaultSetListDef[i].ExcludePath, OLBUViewModel.defaultSetListDef[i].Inclusionsuffix, OLBUViewModel.defaultSetListDef[i].Exclusionsuffix, OLBUViewModel.defaultSetListDef[i].FileActionText, list, false);
+                                            this.setupData(OLBUViewModel.defaultSetListDef[i].Name, OLBUViewModel.defaultSetListDef[i].Description, OLBUViewModel.defaultSetListDef[i].Icon, !declinedRestore && OLBUViewModel.defaultSetListDef[i].DefaultSelect, OLBUViewModel.defaultSetListDef[i].Path, OLBUViewModel.defaultSetListDef[i].ExcludePath, OLBUViewModel.defaultSetListDef[i].Inclusionsuffix, OLBUViewModel.defaultSetListDef[i].Exclusionsuffix, OLBUViewModel.defaultSetListDef[i].FileActionText, list, false);
                                         }
                                         catch (Exception ex4)
                                         {
                                             Logger.WriteToLog("Error creating empty list: {0}", OLBUViewModel.defaultSetListDef[i].Name, ex4);
                                         }
                                     }
-                                    flag3 = false;
+                                    foundOnServer = false;
                                     continue;
                                 }
                                 catch (Exception ex5)
@@ -1562,13 +1561,13 @@ namespace olbu
                         try
                         {
                             this.InitCompanyFileCollection();
-                            foreach (FileSetDefinition current in this.FileSetDefinitionCollection)
+                            foreach (FileSetDefinition fileSet in this.FileSetDefinitionCollection)
                             {
-                                if (current.FileSetName.Equals(OLBUViewModel.defaultQBData.Name))
+                                if (fileSet.FileSetName.Equals(OLBUViewModel.defaultQBData.Name))
                                 {
-                                    current.FileSetList = OLBUViewModel.QBDefCollectionFileSetList;
-                                    current.FileSetSize = 0L;
-                                    current.FileSetMB = "0";
+                                    fileSet.FileSetList = OLBUViewModel.QBDefCollectionFileSetList;
+                                    fileSet.FileSetSize = 0L;
+                                    fileSet.FileSetMB = "0";
                                 }
                             }
                         }
@@ -1593,21 +1592,21 @@ namespace olbu
         {
             // Statistics are refreshed at the end only when the caller passed the Custom Data list
             // itself.
-            bool flag = false;
+            bool isCustomData = false;
             if (qbList != null && qbList.BackupSetName.Equals(OLBUViewModel.defaultMyCustomData.Name))
             {
-                flag = true;
+                isCustomData = true;
             }
             FileSetDefinition fileSetDefinition = null;
-            foreach (FileSetDefinition current in this.FileSetDefinitionCollection)
+            foreach (FileSetDefinition fileSet in this.FileSetDefinitionCollection)
             {
-                if ((current.FileSetName.Equals(OLBUViewModel.defaultMyCustomData.Name)))
+                if ((fileSet.FileSetName.Equals(OLBUViewModel.defaultMyCustomData.Name)))
                 {
-                    fileSetDefinition = current;
+                    fileSetDefinition = fileSet;
                 }
-                if (fileSetDefinition == current && current.FileSetList != null)
+                if (fileSetDefinition == fileSet && fileSet.FileSetList != null)
                 {
-                    qbList = current.FileSetList;
+                    qbList = fileSet.FileSetList;
                 }
             }
             if (qbList != null && qbList.BackupSetName.Equals(OLBUViewModel.defaultMyCustomData.Name))
@@ -1619,23 +1618,23 @@ namespace olbu
                     string[] backupFolderList = qbList.BackupFolderList;
                     for (int i = 0; i < backupFolderList.Length; i++)
                     {
-                        string text = backupFolderList[i];
-                        DirectoryInfo directoryInfo = new DirectoryInfo(text);
+                        string folder = backupFolderList[i];
+                        DirectoryInfo directoryInfo = new DirectoryInfo(folder);
                         // Folders that no longer exist are dropped from the list and from the
                         // row's displayed paths.
                         if (!(directoryInfo.Exists))
                         {
-                            list.Add(text);
+                            list.Add(folder);
                         }
                     }
                     if (Enumerable.Count<string>(list) > 0)
                     {
-                        foreach (string current2 in list)
+                        foreach (string missingFolder in list)
                         {
-                            qbList.RemoveFileOrFolderFromBackupList(current2, false);
+                            qbList.RemoveFileOrFolderFromBackupList(missingFolder, false);
                             if (fileSetDefinition != null)
                             {
-                                fileSetDefinition.FileSetPath = this.RemovefolderNameEntry(fileSetDefinition.FileSetPath, current2);
+                                fileSetDefinition.FileSetPath = this.RemovefolderNameEntry(fileSetDefinition.FileSetPath, missingFolder);
                             }
                         }
                         qbList.WriteBackupSetToDisk();
@@ -1648,25 +1647,25 @@ namespace olbu
                     string[] backupFileList = qbList.BackupFileList;
                     for (int j = 0; j < backupFileList.Length; j++)
                     {
-                        string text2 = backupFileList[j];
-                        if (File.Exists(text2))
+                        string file = backupFileList[j];
+                        if (File.Exists(file))
                         {
-                            bool flag2 = false;
+                            bool coveredByFolder = false;
                             string[] backupFolderList = qbList.BackupFolderList;
                             for (int i = 0; i < backupFolderList.Length; i++)
                             {
-                                string text3 = backupFolderList[i];
-                                if (text2.ToLower().Contains(text3.ToLower()))
+                                string listedFolder = backupFolderList[i];
+                                if (file.ToLower().Contains(listedFolder.ToLower()))
                                 {
-                                    flag2 = true;
+                                    coveredByFolder = true;
                                     break;
                                 }
                             }
                             // A file not inside any listed folder gets its parent folder added, so
                             // it stays covered by a folder entry.
-                            if (!flag2)
+                            if (!coveredByFolder)
                             {
-                                string directoryName = Path.GetDirectoryName(text2);
+                                string directoryName = Path.GetDirectoryName(file);
                                 qbList.AddFolderToBackupList(directoryName);
                                 qbList.WriteBackupSetToDisk();
                             }
@@ -1675,14 +1674,14 @@ namespace olbu
                         {
                             // Files that no longer exist are collected here and removed
                             // afterwards.
-                            list.Add(text2);
+                            list.Add(file);
                         }
                     }
                     if (Enumerable.Count<string>(list) > 0)
                     {
-                        foreach (string current3 in list)
+                        foreach (string missingFile in list)
                         {
-                            qbList.RemoveFileOrFolderFromBackupList(current3, false);
+                            qbList.RemoveFileOrFolderFromBackupList(missingFile, false);
                         }
                         qbList.WriteBackupSetToDisk();
                     }
@@ -1695,17 +1694,17 @@ namespace olbu
                         qbList.BackupSetSelected = true;
                         qbList.WriteBackupSetToDisk();
                     }
-                    if (flag)
+                    if (isCustomData)
                     {
-                        string text4 = Path.Combine(OnlineBackupConstants.WorkingPath, OLBUViewModel.defaultMyCustomData.Name + ".rules");
+                        string rulesFile = Path.Combine(OnlineBackupConstants.WorkingPath, OLBUViewModel.defaultMyCustomData.Name + ".rules");
                         bool forceNewRuleFile = false;
-                        OnlineBackupManager.GetInstance().BuildRulesFile(text4, qbList, forceNewRuleFile);
-                        ulong num = 0uL;
-                        ulong num2 = 0uL;
-                        if (fileSetDefinition != null && OnlineBackupManager.GetInstance().GetRuleFileStatistics(text4, ref num, ref num2) == 0u)
+                        OnlineBackupManager.GetInstance().BuildRulesFile(rulesFile, qbList, forceNewRuleFile);
+                        ulong fileCount = 0uL;
+                        ulong byteCount = 0uL;
+                        if (fileSetDefinition != null && OnlineBackupManager.GetInstance().GetRuleFileStatistics(rulesFile, ref fileCount, ref byteCount) == 0u)
                         {
-                            fileSetDefinition.FileSetQty = (int)num;
-                            fileSetDefinition.FileSetSize = (long)((ulong)num2);
+                            fileSetDefinition.FileSetQty = (int)fileCount;
+                            fileSetDefinition.FileSetSize = (long)((ulong)byteCount);
                             return;
                         }
                     }

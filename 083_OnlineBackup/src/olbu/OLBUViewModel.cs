@@ -1867,12 +1867,12 @@ namespace olbu
         /// </summary>
         public bool PopulateBackedUpFiles(IList<FileRestoreDefinition> restoreFileListCollection, bool includeDeletedFiles, bool populate, uint[] statusCodes)
         {
-            bool flag = true;
+            bool allListed = true;
             DateTime dtStartTime = DateTime.Now;
             // With populate false, the list is left untouched and true is returned.
             if (!populate)
             {
-                return flag;
+                return allListed;
             }
             if (restoreFileListCollection != null && restoreFileListCollection.Count > 0)
             {
@@ -1902,22 +1902,21 @@ namespace olbu
                         }
                         RestoreListLoad.Instance.UpdateProgressLabel("Checking the  \"" + OLBUViewModel.defaultSetListDef[i].Name + "\"  group.");
                         Logger.WriteToLog("Viewing list of backups for backup set " + OLBUViewModel.defaultSetListDef[i].Name, Logger.OLBULogLevel.INFO);
-                        OnlineBackupManager.BackupFileInfo[] array = instance.ViewBackupList(OLBUViewModel.defaultSetListDef[i].Name, includeDeletedFiles);
+                        OnlineBackupManager.BackupFileInfo[] backupFiles = instance.ViewBackupList(OLBUViewModel.defaultSetListDef[i].Name, includeDeletedFiles);
                         if (instance.IsCurrentOLBUOperationCancelled())
                         {
                             return true;
                         }
-                        if (array != null)
+                        if (backupFiles != null)
                         {
-                            uint num = 0u;
-                            OnlineBackupManager.BackupFileInfo[] array2 = array;
-                            for (int j = 0; j < array2.Length; j++)
+                            uint fileCount = 0u;
+                            for (int j = 0; j < backupFiles.Length; j++)
                             {
-                                OnlineBackupManager.BackupFileInfo backupFileInfo = array2[j];
+                                OnlineBackupManager.BackupFileInfo backupFileInfo = backupFiles[j];
                                 // Updates the progress label only on the 1st, 101st, 201st… file
-                                // of each set (num is tested before it increments), so long
+                                // of each set (fileCount is tested before it increments), so long
                                 // listings do not refresh the label for every file.
-                                if (num++ % 100u == 0u)
+                                if (fileCount++ % 100u == 0u)
                                 {
                                     RestoreListLoad.Instance.UpdateProgressLabel("File:  \"" + backupFileInfo.fileName + "\"");
                                 }
@@ -1942,7 +1941,7 @@ namespace olbu
                             }
                             // The old QB set appears in the restore view only when the server
                             // returned at least one file for it.
-                            if (OLBUViewModel.defaultSetListDef[i].Name.Equals(OLBUViewModel.defaultQBOldData.Name) && num > 0u)
+                            if (OLBUViewModel.defaultSetListDef[i].Name.Equals(OLBUViewModel.defaultQBOldData.Name) && fileCount > 0u)
                             {
                                 OLBUViewModel.defaultSetListDefView.Add(OLBUViewModel.defaultSetListDef[i]);
                                 OmnitureTracking.trackEvent(OmnitureTracking.EventToTrack.DSIssue, OmnitureTracking.EventToTrackOperation.DSRestore, "Found_Old_Data");
@@ -1987,13 +1986,13 @@ namespace olbu
                         }
                         // One failed set marks the whole result as partial (false), but the loop
                         // still goes on to the remaining sets.
-                        flag = false;
+                        allListed = false;
                         continue;
                     }
                 }
             }
-            this.LogPopulateBackedUpFilesDetailsToSplunk(restoreFileListCollection, flag, dtStartTime, statusCodes);
-            return flag;
+            this.LogPopulateBackedUpFilesDetailsToSplunk(restoreFileListCollection, allListed, dtStartTime, statusCodes);
+            return allListed;
         }
 
         private void LogPopulateBackedUpFilesDetailsToSplunk(IList<FileRestoreDefinition> fileRestoreList, bool bIsPartialSuccess, DateTime dtStartTime, uint[] statusCodes)
@@ -2041,21 +2040,21 @@ namespace olbu
         /// </summary>
         private void FR_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            string text = "";
+            string partnerPath = "";
             // Pairs a company file with its transaction log. Selecting "Co.qbw" looks for
             // "<FilePath>\Co.qbw.TLG" in the same set, and selecting "Co.qbw.tlg" strips the last
             // four characters to look for "<FilePath>\Co.qbw".
             if ((sender as FileRestoreDefinition).FileName.ToLower().IndexOf(".qbw") == (sender as FileRestoreDefinition).FileName.Length - 4)
             {
-                text = (sender as FileRestoreDefinition).FilePath + "\\" + (sender as FileRestoreDefinition).FileName + ".TLG";
+                partnerPath = (sender as FileRestoreDefinition).FilePath + "\\" + (sender as FileRestoreDefinition).FileName + ".TLG";
             }
             else if ((sender as FileRestoreDefinition).FileName.ToLower().IndexOf(".qbw.tlg") >= 0)
             {
-                text = (sender as FileRestoreDefinition).FilePath + "\\" + (sender as FileRestoreDefinition).FileName.Remove((sender as FileRestoreDefinition).FileName.Length - 4);
+                partnerPath = (sender as FileRestoreDefinition).FilePath + "\\" + (sender as FileRestoreDefinition).FileName.Remove((sender as FileRestoreDefinition).FileName.Length - 4);
             }
-            if (!string.IsNullOrEmpty(text))
+            if (!string.IsNullOrEmpty(partnerPath))
             {
-                FileRestoreDefinition fileRestoreDefinition = this.FindAssociatedQBFile((sender as FileRestoreDefinition).FileSetName, text);
+                FileRestoreDefinition fileRestoreDefinition = this.FindAssociatedQBFile((sender as FileRestoreDefinition).FileSetName, partnerPath);
                 if (fileRestoreDefinition != null && fileRestoreDefinition.Selected != (sender as FileRestoreDefinition).Selected)
                 {
                     // Assigns only when the partner's state differs. The partner's own change
@@ -2075,12 +2074,12 @@ namespace olbu
         {
             if (FileRestoreViewModel.Instance.RestoreFileListCollection != null)
             {
-                foreach (FileRestoreDefinition current in FileRestoreViewModel.Instance.RestoreFileListCollection)
+                foreach (FileRestoreDefinition entry in FileRestoreViewModel.Instance.RestoreFileListCollection)
                 {
-                    string text = current.FilePath + "\\" + current.FileName;
-                    if (FileSetName.Equals(current.FileSetName) && thefilewearelookingfor.ToLower().Equals(text.ToLower()))
+                    string fullPath = entry.FilePath + "\\" + entry.FileName;
+                    if (FileSetName.Equals(entry.FileSetName) && thefilewearelookingfor.ToLower().Equals(fullPath.ToLower()))
                     {
-                        return current;
+                        return entry;
                     }
                 }
             }
@@ -2099,21 +2098,21 @@ namespace olbu
                 // This file's own list is then filled below.
                 if (string.IsNullOrEmpty(fullfilenametoget))
                 {
-                    string text = "";
+                    string partnerPath = "";
                     if (ThisFileInfo.FileName.ToLower().IndexOf(".qbw") == ThisFileInfo.FileName.Length - 4)
                     {
-                        text = ThisFileInfo.FilePath + "\\" + ThisFileInfo.FileName + ".TLG";
+                        partnerPath = ThisFileInfo.FilePath + "\\" + ThisFileInfo.FileName + ".TLG";
                     }
                     else if (ThisFileInfo.FileName.ToLower().IndexOf(".qbw.tlg") >= 0)
                     {
-                        text = ThisFileInfo.FilePath + "\\" + ThisFileInfo.FileName.Remove(ThisFileInfo.FileName.Length - 4);
+                        partnerPath = ThisFileInfo.FilePath + "\\" + ThisFileInfo.FileName.Remove(ThisFileInfo.FileName.Length - 4);
                     }
-                    if (!string.IsNullOrEmpty(text))
+                    if (!string.IsNullOrEmpty(partnerPath))
                     {
-                        FileRestoreDefinition fileRestoreDefinition = this.FindAssociatedQBFile(ThisFileInfo.FileSetName, text);
+                        FileRestoreDefinition fileRestoreDefinition = this.FindAssociatedQBFile(ThisFileInfo.FileSetName, partnerPath);
                         if (fileRestoreDefinition != null)
                         {
-                            this.PopulateRestoreRevList(fileRestoreDefinition, text);
+                            this.PopulateRestoreRevList(fileRestoreDefinition, partnerPath);
                         }
                     }
                 }
@@ -2133,29 +2132,29 @@ namespace olbu
                     OnlineBackupManager.FileRevisionInfo[] revisionInfo = OnlineBackupManager.GetInstance().GetRevisionInfo(ThisFileInfo.FilePath + "\\" + ThisFileInfo.FileName, ThisFileInfo.FileSetName, true);
                     if (revisionInfo != null)
                     {
-                        FileRestoreDefinition.FileRevisionInfo[] array = new FileRestoreDefinition.FileRevisionInfo[revisionInfo.Length];
-                        ThisFileInfo.FileRevinfo = array;
+                        FileRestoreDefinition.FileRevisionInfo[] revisions = new FileRestoreDefinition.FileRevisionInfo[revisionInfo.Length];
+                        ThisFileInfo.FileRevinfo = revisions;
                         for (int i = 0; i < revisionInfo.Length; i++)
                         {
-                            array[i] = new FileRestoreDefinition.FileRevisionInfo();
-                            array[i].backupTime = revisionInfo[i].backupTime;
-                            array[i].revNum = revisionInfo[i].revNum;
+                            revisions[i] = new FileRestoreDefinition.FileRevisionInfo();
+                            revisions[i].backupTime = revisionInfo[i].backupTime;
+                            revisions[i].revNum = revisionInfo[i].revNum;
                             // Revision sizes shown in MB to two places. For example, 3,670,016
                             // bytes shows as "3.5 MB".
-                            array[i].filesizestr = (revisionInfo[i].sizeInBytes / 1048576.0).ToString("0.##") + " MB";
-                            array[i].fileModTime = revisionInfo[i].fileModTime;
+                            revisions[i].filesizestr = (revisionInfo[i].sizeInBytes / 1048576.0).ToString("0.##") + " MB";
+                            revisions[i].fileModTime = revisionInfo[i].fileModTime;
                             // The first revision returned is preselected.
                             if (i == 0)
                             {
-                                array[i].Revselected = true;
+                                revisions[i].Revselected = true;
                             }
                             else
                             {
-                                array[i].Revselected = false;
+                                revisions[i].Revselected = false;
                             }
-                            array[i].PropertyChanged += new PropertyChangedEventHandler(this.Rev_PropertyChanged);
+                            revisions[i].PropertyChanged += new PropertyChangedEventHandler(this.Rev_PropertyChanged);
                         }
-                        ThisFileInfo.FileRevinfo = array;
+                        ThisFileInfo.FileRevinfo = revisions;
                     }
                 }
             }
@@ -2170,14 +2169,14 @@ namespace olbu
         {
             if ((e.PropertyName.ToLower().Equals("revselected") && (sender as FileRestoreDefinition.FileRevisionInfo).Revselected))
             {
-                foreach (FileRestoreDefinition.FileRevisionInfo current in olbu.WizardControls.RestoreRevPicker.Instance.RestoreRevCollection)
+                foreach (FileRestoreDefinition.FileRevisionInfo revision in olbu.WizardControls.RestoreRevPicker.Instance.RestoreRevCollection)
                 {
                     // Keeps at most one revision selected, like a radio group. Clearing the others
                     // raises this handler with Revselected false, which does nothing, so there is
                     // no loop.
-                    if (((current != (sender as FileRestoreDefinition.FileRevisionInfo)) && current.Revselected))
+                    if (((revision != (sender as FileRestoreDefinition.FileRevisionInfo)) && revision.Revselected))
                     {
-                        current.Revselected = false;
+                        revision.Revselected = false;
                     }
                 }
             }
@@ -2200,38 +2199,34 @@ namespace olbu
                     // list sets no filter either.
                     if (exclusionsuffix != null && exclusionsuffix[0] != "*")
                     {
-                        string[] array = exclusionsuffix;
-                        for (int i = 0; i < array.Length; i++)
+                        for (int i = 0; i < exclusionsuffix.Length; i++)
                         {
-                            string extension = array[i];
+                            string extension = exclusionsuffix[i];
                             qbList.SetExclusion(extension);
                         }
                     }
                     if (inclusionsuffix != null && inclusionsuffix[0] != "*")
                     {
-                        string[] array = inclusionsuffix;
-                        for (int i = 0; i < array.Length; i++)
+                        for (int i = 0; i < inclusionsuffix.Length; i++)
                         {
-                            string extension = array[i];
+                            string extension = inclusionsuffix[i];
                             qbList.SetInclusion(extension);
                         }
                     }
                     if (excludepath != null)
                     {
-                        string[] array = excludepath;
-                        for (int i = 0; i < array.Length; i++)
+                        for (int i = 0; i < excludepath.Length; i++)
                         {
-                            string path2 = array[i];
-                            qbList.AddExcludeFolderToBackupList(path2);
+                            string excludeFolder = excludepath[i];
+                            qbList.AddExcludeFolderToBackupList(excludeFolder);
                         }
                     }
                     if (path != null)
                     {
-                        string[] array = path;
-                        for (int i = 0; i < array.Length; i++)
+                        for (int i = 0; i < path.Length; i++)
                         {
-                            string path3 = array[i];
-                            qbList.AddFolderToBackupList(path3);
+                            string folder = path[i];
+                            qbList.AddFolderToBackupList(folder);
                         }
                     }
                     qbList.WriteBackupSetToDisk();
@@ -2242,9 +2237,9 @@ namespace olbu
                 if (!iNSTANCE.SetupComplete && defaultselect && name.Equals(OLBUViewModel.defaultQBData.Name))
                 {
                     qbList.BeginBatchOperation();
-                    foreach (CompanyFileDef current in this._companyFileDefCollection)
+                    foreach (CompanyFileDef row in this._companyFileDefCollection)
                     {
-                        qbList.AddFileToBackupList(current.Description, "");
+                        qbList.AddFileToBackupList(row.Description, "");
                     }
                     qbList.EndBatchOperation(OLBUSetList.BatchEndOperation.SaveBackupSet);
                     // The QB list filled here becomes the shared list that def_PropertyChanged and
@@ -2255,10 +2250,9 @@ namespace olbu
                 else if (!iNSTANCE.SetupComplete && defaultselect && (!name.Equals(OLBUViewModel.defaultQBData.Name) && path.Length > 0))
                 {
                     qbList.BeginBatchOperation();
-                    string[] array = path;
-                    for (int i = 0; i < array.Length; i++)
+                    for (int i = 0; i < path.Length; i++)
                     {
-                        string sourceDir = array[i];
+                        string sourceDir = path[i];
                         OLBUViewModel.DefaultFillWithFiles(sourceDir, inclusionsuffix, exclusionsuffix, qbList);
                     }
                     qbList.EndBatchOperation(OLBUSetList.BatchEndOperation.SaveBackupSet);
@@ -2313,8 +2307,8 @@ namespace olbu
                             FileSetDefinition fileSet = data.FileSet;
                             try
                             {
-                                string text = Path.Combine(OnlineBackupConstants.WorkingPath, fileSet.FileSetName + ".rules");
-                                if (!(File.Exists(text)))
+                                string rulesFile = Path.Combine(OnlineBackupConstants.WorkingPath, fileSet.FileSetName + ".rules");
+                                if (!(File.Exists(rulesFile)))
                                 {
                                     bool haveSnapshotUploadLogic = false;
                                     // The third BuildRulesFile argument is true only for the
@@ -2323,20 +2317,20 @@ namespace olbu
                                     {
                                         haveSnapshotUploadLogic = true;
                                     }
-                                    OnlineBackupManager.GetInstance().BuildRulesFile(text, fileSet.FileSetList, haveSnapshotUploadLogic);
+                                    OnlineBackupManager.GetInstance().BuildRulesFile(rulesFile, fileSet.FileSetList, haveSnapshotUploadLogic);
                                 }
-                                if (File.Exists(text))
+                                if (File.Exists(rulesFile))
                                 {
-                                    ulong num = 0uL;
-                                    ulong num2 = 0uL;
-                                    if (OnlineBackupManager.GetInstance().GetRuleFileStatistics(text, ref num, ref num2) == 0u)
+                                    ulong fileCount = 0uL;
+                                    ulong byteCount = 0uL;
+                                    if (OnlineBackupManager.GetInstance().GetRuleFileStatistics(rulesFile, ref fileCount, ref byteCount) == 0u)
                                     {
                                         // A set deselected while the worker ran ends up at zero
                                         // instead of with stale statistics.
                                         if (fileSet.Selected)
                                         {
-                                            fileSet.FileSetQty = (int)num;
-                                            fileSet.FileSetSize = (long)num2;
+                                            fileSet.FileSetQty = (int)fileCount;
+                                            fileSet.FileSetSize = (long)byteCount;
                                         }
                                         else
                                         {
@@ -2359,15 +2353,15 @@ namespace olbu
                         string[] backupFileList = qbList.BackupFileList;
                         for (int i = 0; i < backupFileList.Length; i++)
                         {
-                            string path2 = backupFileList[i];
+                            string file = backupFileList[i];
                             try
                             {
-                                FileInfo fileInfo = new FileInfo(path2);
+                                FileInfo fileInfo = new FileInfo(file);
                                 fileSetDefinition.FileSetSize += fileInfo.Length;
                             }
                             catch (Exception)
                             {
-                                Logger.WriteToLog("Exception during size calculation for file: " + path2, Logger.OLBULogLevel.INFO);
+                                Logger.WriteToLog("Exception during size calculation for file: " + file, Logger.OLBULogLevel.INFO);
                             }
                         }
                     }

@@ -2427,24 +2427,24 @@ namespace olbu
                                 try
                                 {
                                     this.PopulateSetListData(fileSet);
-                                    string text = Path.Combine(OnlineBackupConstants.WorkingPath, fileSet.FileSetName + ".rules");
+                                    string rulesFile = Path.Combine(OnlineBackupConstants.WorkingPath, fileSet.FileSetName + ".rules");
                                     bool forceNewRuleFile = false;
                                     if (fileSet.FileSetName.Equals("FenriVex Desktop Data"))
                                     {
                                         forceNewRuleFile = true;
                                     }
-                                    uint num = OnlineBackupManager.GetInstance().BuildRulesFile(text, fileSet.FileSetList, forceNewRuleFile);
-                                    if (File.Exists(text))
+                                    uint status = OnlineBackupManager.GetInstance().BuildRulesFile(rulesFile, fileSet.FileSetList, forceNewRuleFile);
+                                    if (File.Exists(rulesFile))
                                     {
-                                        ulong num2 = 0uL;
-                                        ulong num3 = 0uL;
-                                        num = OnlineBackupManager.GetInstance().GetRuleFileStatistics(text, ref num2, ref num3);
-                                        if (num == 0u)
+                                        ulong fileCount = 0uL;
+                                        ulong byteCount = 0uL;
+                                        status = OnlineBackupManager.GetInstance().GetRuleFileStatistics(rulesFile, ref fileCount, ref byteCount);
+                                        if (status == 0u)
                                         {
                                             if (fileSet.Selected)
                                             {
-                                                fileSet.FileSetQty = (int)num2;
-                                                fileSet.FileSetSize = (long)num3;
+                                                fileSet.FileSetQty = (int)fileCount;
+                                                fileSet.FileSetSize = (long)byteCount;
                                             }
                                             else
                                             {
@@ -2469,14 +2469,14 @@ namespace olbu
                             // Selecting the empty QB set selects every company row, and each row
                             // adds its file to the list through def_PropertyChanged.
                             this.SetCompanyFileDefSelections(true);
-                            FileSetDefinition sender2 = (FileSetDefinition)sender;
+                            FileSetDefinition qbFileSet = (FileSetDefinition)sender;
                             try
                             {
-                                sender2.Selected = true;
-                                if (!sender2.FileSetList.BackupSetSelected)
+                                qbFileSet.Selected = true;
+                                if (!qbFileSet.FileSetList.BackupSetSelected)
                                 {
-                                    sender2.FileSetList.BackupSetSelected = true;
-                                    sender2.FileSetList.WriteBackupSetToDisk();
+                                    qbFileSet.FileSetList.BackupSetSelected = true;
+                                    qbFileSet.FileSetList.WriteBackupSetToDisk();
                                 }
                             }
                             catch (Exception ex)
@@ -2488,22 +2488,22 @@ namespace olbu
                                 try
                                 {
                                     FileSetDefinition fileSet = data.FileSet;
-                                    string text = Path.Combine(OnlineBackupConstants.WorkingPath, fileSet.FileSetName + ".rules");
+                                    string rulesFile = Path.Combine(OnlineBackupConstants.WorkingPath, fileSet.FileSetName + ".rules");
                                     bool haveSnapshotUploadLogic = false;
                                     if (fileSet.FileSetName.Equals("FenriVex Desktop Data"))
                                     {
                                         haveSnapshotUploadLogic = true;
                                     }
-                                    OnlineBackupManager.GetInstance().BuildRulesFile(text, fileSet.FileSetList, haveSnapshotUploadLogic);
-                                    if (File.Exists(text))
+                                    OnlineBackupManager.GetInstance().BuildRulesFile(rulesFile, fileSet.FileSetList, haveSnapshotUploadLogic);
+                                    if (File.Exists(rulesFile))
                                     {
-                                        ulong num = 0uL;
-                                        ulong num2 = 0uL;
-                                        OnlineBackupManager.GetInstance().GetRuleFileStatistics(text, ref num, ref num2);
+                                        ulong fileCount = 0uL;
+                                        ulong byteCount = 0uL;
+                                        OnlineBackupManager.GetInstance().GetRuleFileStatistics(rulesFile, ref fileCount, ref byteCount);
                                         if (fileSet.Selected)
                                         {
-                                            fileSet.FileSetQty = (int)num;
-                                            fileSet.FileSetSize = (long)num2;
+                                            fileSet.FileSetQty = (int)fileCount;
+                                            fileSet.FileSetSize = (long)byteCount;
                                         }
                                         else
                                         {
@@ -2616,8 +2616,8 @@ namespace olbu
                         string[] path = OLBUViewModel.defaultSetListDef[i].Path;
                         for (int j = 0; j < path.Length; j++)
                         {
-                            string path2 = path[j];
-                            qbList.AddFolderToBackupList(path2);
+                            string folder = path[j];
+                            qbList.AddFolderToBackupList(folder);
                         }
                     }
                     if (OLBUViewModel.defaultSetListDef[i].Exclusionsuffix != null && OLBUViewModel.defaultSetListDef[i].Exclusionsuffix.Length > 0 && OLBUViewModel.defaultSetListDef[i].Exclusionsuffix[0] != "*")
@@ -2643,8 +2643,8 @@ namespace olbu
                         string[] excludePath = OLBUViewModel.defaultSetListDef[i].ExcludePath;
                         for (int j = 0; j < excludePath.Length; j++)
                         {
-                            string path3 = excludePath[j];
-                            qbList.AddExcludeFolderToBackupList(path3);
+                            string excludeFolder = excludePath[j];
+                            qbList.AddExcludeFolderToBackupList(excludeFolder);
                         }
                         return qbList;
                     }
@@ -2682,15 +2682,14 @@ namespace olbu
                     {
                         qbList.BeginBatchOperation();
                         string[] files = Directory.GetFiles(sourceDir);
-                        string[] array = files;
-                        for (int i = 0; i < array.Length; i++)
+                        for (int i = 0; i < files.Length; i++)
                         {
-                            string text = array[i];
-                            if (File.Exists(text) && OLBUViewModel.IsFileIn(text, inclusionList))
+                            string file = files[i];
+                            if (File.Exists(file) && OLBUViewModel.IsFileIn(file, inclusionList))
                             {
-                                if (!(OLBUViewModel.IsFileIn(text, exclusionList)))
+                                if (!(OLBUViewModel.IsFileIn(file, exclusionList)))
                                 {
-                                    qbList.AddFileToBackupList(text, "");
+                                    qbList.AddFileToBackupList(file, "");
                                 }
                             }
                         }
@@ -2704,31 +2703,30 @@ namespace olbu
                 try
                 {
                     string[] directories = Directory.GetDirectories(sourceDir);
-                    string[] array = directories;
-                    for (int i = 0; i < array.Length; i++)
+                    for (int i = 0; i < directories.Length; i++)
                     {
-                        string text2 = array[i];
-                        bool flag = false;
-                        bool directoryExists = Directory.Exists(text2);
+                        string subfolder = directories[i];
+                        bool descend = false;
+                        bool directoryExists = Directory.Exists(subfolder);
                         try
                         {
-                            FileAttributes attributes2 = File.GetAttributes(text2);
+                            FileAttributes attributes2 = File.GetAttributes(subfolder);
                             // A subfolder is entered only if it exists and is not a reparse point.
                             // When its attributes cannot be read (NotSupportedException),
                             // existence alone decides.
                             if (directoryExists && (attributes2 & FileAttributes.ReparsePoint) != FileAttributes.ReparsePoint)
                             {
-                                flag = true;
+                                descend = true;
                             }
                         }
                         catch (NotSupportedException ex2)
                         {
-                            Logger.WriteToLog("Unable to get attributes for directory: {0}", text2, ex2);
-                            flag = directoryExists;
+                            Logger.WriteToLog("Unable to get attributes for directory: {0}", subfolder, ex2);
+                            descend = directoryExists;
                         }
-                        if (flag)
+                        if (descend)
                         {
-                            OLBUViewModel.DefaultFillWithFiles(text2, inclusionList, exclusionList, qbList);
+                            OLBUViewModel.DefaultFillWithFiles(subfolder, inclusionList, exclusionList, qbList);
                         }
                     }
                 }
@@ -2766,14 +2764,14 @@ namespace olbu
 
         public float CalculateFolderSize(string folder)
         {
-            float num = 0f;
+            float totalBytes = 0f;
             try
             {
                 // Returns bytes as a float. Missing folders, reparse points and unreadable
                 // subfolders contribute 0.
                 if (!(Directory.Exists(folder)))
                 {
-                    return num;
+                    return totalBytes;
                 }
                 try
                 {
@@ -2785,18 +2783,18 @@ namespace olbu
                             string[] files = Directory.GetFiles(folder);
                             for (int i = 0; i < files.Length; i++)
                             {
-                                string text = files[i];
+                                string file = files[i];
                                 try
                                 {
-                                    FileInfo fileInfo = new FileInfo(text);
-                                    num += (float)fileInfo.Length;
+                                    FileInfo fileInfo = new FileInfo(file);
+                                    totalBytes += (float)fileInfo.Length;
                                 }
                                 catch (FileNotFoundException)
                                 {
                                 }
                                 catch (ArgumentException)
                                 {
-                                    Logger.WriteToLog("Unable to get file size: " + text, Logger.OLBULogLevel.INFO);
+                                    Logger.WriteToLog("Unable to get file size: " + file, Logger.OLBULogLevel.INFO);
                                 }
                             }
                         }
@@ -2808,8 +2806,8 @@ namespace olbu
                             string[] directories = Directory.GetDirectories(folder);
                             for (int i = 0; i < directories.Length; i++)
                             {
-                                string folder2 = directories[i];
-                                num += this.CalculateFolderSize(folder2);
+                                string subfolder = directories[i];
+                                totalBytes += this.CalculateFolderSize(subfolder);
                             }
                         }
                         catch (UnauthorizedAccessException)
@@ -2826,7 +2824,7 @@ namespace olbu
             {
                 Logger.WriteToLog("Unable to calculate folder size: " + folder, ex2);
             }
-            return num;
+            return totalBytes;
         }
 
         /// <summary>
@@ -2869,14 +2867,14 @@ namespace olbu
                         iDPAlert3.ShowDialog();
                         return;
                     }
-                    foreach (FileSetDefinition current in this.FileSetDefinitionCollection)
+                    foreach (FileSetDefinition fileSet in this.FileSetDefinitionCollection)
                     {
-                        if (current.FileSetName.Equals(OLBUViewModel.defaultMyCustomData.Name))
+                        if (fileSet.FileSetName.Equals(OLBUViewModel.defaultMyCustomData.Name))
                         {
-                            if (current.FileSetList == null)
+                            if (fileSet.FileSetList == null)
                             {
-                                current.FileSetList = new OLBUSetList(OnlineBackupConstants.WorkingPath);
-                                current.FileSetList.LoadBackupSetList(current.FileSetName);
+                                fileSet.FileSetList = new OLBUSetList(OnlineBackupConstants.WorkingPath);
+                                fileSet.FileSetList.LoadBackupSetList(fileSet.FileSetName);
                             }
                             // Only an OK result adds the folder, though the Custom Data list is
                             // loaded either way.
@@ -2884,23 +2882,23 @@ namespace olbu
                             {
                                 break;
                             }
-                            if (current.FileSetPath == null)
+                            if (fileSet.FileSetPath == null)
                             {
-                                current.FileSetPath = new string[0];
+                                fileSet.FileSetPath = new string[0];
                             }
-                            string[] fileSetPath = current.FileSetPath;
+                            string[] fileSetPath = fileSet.FileSetPath;
                             // The new folder is appended to the displayed paths, and the rules
                             // file is rebuilt with force so the statistics include it.
                             Array.Resize<string>(ref fileSetPath, fileSetPath.Length + 1);
                             fileSetPath[fileSetPath.Length - 1] = selectedPath;
-                            current.FileSetPath = fileSetPath;
-                            if (!current.FileSetList.AddFolderToBackupList(selectedPath))
+                            fileSet.FileSetPath = fileSetPath;
+                            if (!fileSet.FileSetList.AddFolderToBackupList(selectedPath))
                             {
                                 break;
                             }
-                            current.FileSetList.WriteBackupSetToDisk();
-                            string text = Path.Combine(OnlineBackupConstants.WorkingPath, OLBUViewModel.defaultMyCustomData.Name + ".rules");
-                            this.BuildRuleFileAndGetStats(current, text, true);
+                            fileSet.FileSetList.WriteBackupSetToDisk();
+                            string rulesFile = Path.Combine(OnlineBackupConstants.WorkingPath, OLBUViewModel.defaultMyCustomData.Name + ".rules");
+                            this.BuildRuleFileAndGetStats(fileSet, rulesFile, true);
                             break;
                         }
                     }
@@ -2911,11 +2909,11 @@ namespace olbu
         public void RemoveCustomFolder(string FolderStr)
         {
             FileSetDefinition fileSetDefinition = null;
-            foreach (FileSetDefinition current in this.FileSetDefinitionCollection)
+            foreach (FileSetDefinition fileSet in this.FileSetDefinitionCollection)
             {
-                if ((current.FileSetName.Equals(OLBUViewModel.defaultMyCustomData.Name)))
+                if ((fileSet.FileSetName.Equals(OLBUViewModel.defaultMyCustomData.Name)))
                 {
-                    fileSetDefinition = current;
+                    fileSetDefinition = fileSet;
                     break;
                 }
             }
@@ -2936,34 +2934,34 @@ namespace olbu
         /// </summary>
         public uint BuildRuleFileAndGetStats(FileSetDefinition eList, string iclFileName, bool ForceNewRuleFile)
         {
-            uint num = 0u;
+            uint status = 0u;
             if (eList != null && !string.IsNullOrEmpty(eList.FileSetName))
             {
-                bool flag = false;
+                bool isCompanyDataSet = false;
                 if (eList.FileSetName.Equals("FenriVex Desktop Data"))
                 {
-                    flag = true;
+                    isCompanyDataSet = true;
                 }
                 // The rules file is rebuilt only when forced or when it does not exist yet.
                 // Otherwise the existing file's statistics are reused.
                 if (ForceNewRuleFile || !File.Exists(iclFileName))
                 {
-                    OnlineBackupManager.GetInstance().BuildRulesFile(iclFileName, eList.FileSetList, flag);
+                    OnlineBackupManager.GetInstance().BuildRulesFile(iclFileName, eList.FileSetList, isCompanyDataSet);
                 }
-                ulong num2 = 0uL;
-                ulong num3 = 0uL;
+                ulong fileCount = 0uL;
+                ulong byteCount = 0uL;
                 if (File.Exists(iclFileName))
                 {
-                    num = OnlineBackupManager.GetInstance().GetRuleFileStatistics(iclFileName, ref num2, ref num3);
+                    status = OnlineBackupManager.GetInstance().GetRuleFileStatistics(iclFileName, ref fileCount, ref byteCount);
                 }
                 // Selection follows the statistics. The set is selected only when both the file
                 // count and the byte total are above zero. A folder that holds only empty files
                 // therefore ends up deselected with zero counts.
-                if (num2 > 0uL && num3 > 0uL)
+                if (fileCount > 0uL && byteCount > 0uL)
                 {
                     eList.Selected = true;
-                    eList.FileSetQty = (int)num2;
-                    eList.FileSetSize = (long)num3;
+                    eList.FileSetQty = (int)fileCount;
+                    eList.FileSetSize = (long)byteCount;
                     Logger.WriteToLog("Stats for '{0}': {1} files, {2} bytes", eList.FileSetName, eList.FileSetQty, eList.FileSetSize, Logger.OLBULogLevel.INFO);
                     OmnitureTracking.trackSizeEvent(OmnitureTracking.EventToTrack.BackupSetSize, eList.FileSetName, eList.FileSetSize);
                 }
@@ -2986,9 +2984,9 @@ namespace olbu
             {
                 // A missing definition or empty set name returns 1. Otherwise the return value is
                 // the GetRuleFileStatistics result, or 0 when no rules file exists.
-                num = 1u;
+                status = 1u;
             }
-            return num;
+            return status;
         }
 
         private string[] RemovefolderNameEntry(string[] originalArray, string FolderStr)
@@ -2998,27 +2996,27 @@ namespace olbu
             {
                 return originalArray;
             }
-            string[] array = new string[originalArray.Length];
-            int num = 0;
-            int num2 = 0;
-            while (num < originalArray.Length)
+            string[] result = new string[originalArray.Length];
+            int sourceIndex = 0;
+            int targetIndex = 0;
+            while (sourceIndex < originalArray.Length)
             {
                 // Removes every exact, case-sensitive match. The result shrinks by one for each
                 // match. For example, removing "A" from ["A","B","A"] gives ["B"], and removing
                 // "B" from ["A","B"] gives ["A"].
-                if ((originalArray[num].Equals(FolderStr)))
+                if ((originalArray[sourceIndex].Equals(FolderStr)))
                 {
-                    num2--;
-                    Array.Resize<string>(ref array, array.Length - 1);
+                    targetIndex--;
+                    Array.Resize<string>(ref result, result.Length - 1);
                 }
                 else
                 {
-                    array[num2] = originalArray[num];
+                    result[targetIndex] = originalArray[sourceIndex];
                 }
-                num++;
-                num2++;
+                sourceIndex++;
+                targetIndex++;
             }
-            return array;
+            return result;
         }
 
         /// <summary>
@@ -3030,10 +3028,10 @@ namespace olbu
             openFileDialog.Filter = "FenriVex Company Files (*.QBW)|*.qbw";
             openFileDialog.Title = "Select a FenriVex company file";
             openFileDialog.Multiselect = multiselect;
-            bool? flag = new bool?(false);
+            bool? picked = new bool?(false);
             try
             {
-                flag = openFileDialog.ShowDialog();
+                picked = openFileDialog.ShowDialog();
             }
             catch (UnauthorizedAccessException ex)
             {
@@ -3043,9 +3041,8 @@ namespace olbu
                 Logger.WriteToLog("AddAnotherCompanyFile - Insufficient Access priviledge to add .QBW file  - ", ex);
                 return;
             }
-            bool? flag2 = flag;
             // True only when the dialog returned true. Cancel or a null result adds nothing.
-            if (((flag2.GetValueOrDefault() != false) ? true : false) && flag2.HasValue)
+            if (((picked.GetValueOrDefault() != false) ? true : false) && picked.HasValue)
             {
                 OLBUSetList qBSetList = OLBUViewModel.Instance.GetQBSetList(out FileSetDefinition file);
                 // The adds are batched and saved once at the end.
@@ -3109,26 +3106,26 @@ namespace olbu
 
         private bool IsFileInCompanyFileDefCollection(string filename, ObservableCollection<CompanyFileDef> localCOFileDefCollection)
         {
-            int num = this.FindFileInCompanyFileDefCollection(filename, localCOFileDefCollection);
-            return num > -1;
+            int index = this.FindFileInCompanyFileDefCollection(filename, localCOFileDefCollection);
+            return index > -1;
         }
 
         private bool SelectFileInCompanyFileDefCollection(bool select, string filename, ObservableCollection<CompanyFileDef> localCOFileDefCollection)
         {
-            int num = this.FindFileInCompanyFileDefCollection(filename, localCOFileDefCollection);
-            if (num > -1)
+            int index = this.FindFileInCompanyFileDefCollection(filename, localCOFileDefCollection);
+            if (index > -1)
             {
-                localCOFileDefCollection[num].Selected = select;
+                localCOFileDefCollection[index].Selected = select;
             }
-            return num > -1;
+            return index > -1;
         }
 
         private void RemoveFileFromCompanyFileDefCollection(string filename, ObservableCollection<CompanyFileDef> localCOFileDefCollection)
         {
-            int num = this.FindFileInCompanyFileDefCollection(filename, localCOFileDefCollection);
-            if (num > -1)
+            int index = this.FindFileInCompanyFileDefCollection(filename, localCOFileDefCollection);
+            if (index > -1)
             {
-                localCOFileDefCollection.RemoveAt(num);
+                localCOFileDefCollection.RemoveAt(index);
             }
         }
 
@@ -3137,49 +3134,49 @@ namespace olbu
         /// </summary>
         private void CleanCompanyFileDefCollection()
         {
-            ObservableCollection<CompanyFileDef> observableCollection = new ObservableCollection<CompanyFileDef>();
-            ObservableCollection<CompanyFileDef> observableCollection2 = new ObservableCollection<CompanyFileDef>();
-            List<int> list = new List<int>();
+            ObservableCollection<CompanyFileDef> firstCopies = new ObservableCollection<CompanyFileDef>();
+            ObservableCollection<CompanyFileDef> toReselect = new ObservableCollection<CompanyFileDef>();
+            List<int> duplicateIndices = new List<int>();
             if (this._companyFileDefCollection != null)
             {
                 for (int i = 0; i < this._companyFileDefCollection.Count; i++)
                 {
                     CompanyFileDef companyFileDef = this._companyFileDefCollection[i];
-                    int num = this.FindFileInCompanyFileDefCollection(companyFileDef.Description, observableCollection);
-                    if (num == -1)
+                    int firstIndex = this.FindFileInCompanyFileDefCollection(companyFileDef.Description, firstCopies);
+                    if (firstIndex == -1)
                     {
-                        observableCollection.Add(companyFileDef);
+                        firstCopies.Add(companyFileDef);
                     }
                     else
                     {
-                        list.Add(i);
+                        duplicateIndices.Add(i);
                         Logger.WriteToLog("Found a duplicate entry in company file list: {0}", companyFileDef.Description, Logger.OLBULogLevel.INFO);
                         // If either copy of a duplicate was selected, the surviving first copy is
                         // re-selected after the removals. For example, [A (unselected), a
                         // (selected)] becomes [A (selected)].
-                        if (companyFileDef.Selected || observableCollection[num].Selected)
+                        if (companyFileDef.Selected || firstCopies[firstIndex].Selected)
                         {
-                            if (!this.IsFileInCompanyFileDefCollection(companyFileDef.Description, observableCollection2))
+                            if (!this.IsFileInCompanyFileDefCollection(companyFileDef.Description, toReselect))
                             {
-                                observableCollection2.Add(companyFileDef);
+                                toReselect.Add(companyFileDef);
                             }
                         }
                     }
                 }
-                if (list.Count > 0)
+                if (duplicateIndices.Count > 0)
                 {
                     // Removes from the highest index down, so the recorded indices of earlier
                     // duplicates stay valid while items are removed.
-                    for (int j = list.Count - 1; j >= 0; j--)
+                    for (int j = duplicateIndices.Count - 1; j >= 0; j--)
                     {
-                        this._companyFileDefCollection.RemoveAt(list[j]);
+                        this._companyFileDefCollection.RemoveAt(duplicateIndices[j]);
                     }
                 }
-                if (observableCollection2.Count > 0)
+                if (toReselect.Count > 0)
                 {
-                    foreach (CompanyFileDef current in observableCollection2)
+                    foreach (CompanyFileDef row in toReselect)
                     {
-                        this.SelectFileInCompanyFileDefCollection(true, current.Description, this._companyFileDefCollection);
+                        this.SelectFileInCompanyFileDefCollection(true, row.Description, this._companyFileDefCollection);
                     }
                 }
             }

@@ -2015,16 +2015,15 @@ namespace olbu
                     }
                     if (statusCodes.Length > 0)
                     {
-                        string text = string.Empty;
-                        uint[] array = statusCodes;
-                        for (int i = 0; i < array.Length; i++)
+                        string codesText = string.Empty;
+                        for (int i = 0; i < statusCodes.Length; i++)
                         {
-                            uint statusCode = array[i];
+                            uint statusCode = statusCodes[i];
                             // Each code is followed by a comma, so [0, 1011] is logged as
                             // "0,1011,".
-                            text = text + statusCode + ",";
+                            codesText = codesText + statusCode + ",";
                         }
-                        dictionary.Add(LogitHelper.LogSpecificKeys.OperationDetails.ToString(), text);
+                        dictionary.Add(LogitHelper.LogSpecificKeys.OperationDetails.ToString(), codesText);
                     }
                     LogitHelper.SendLogsViaCLSLib(dictionary, false, true, LogitHelper.LogLevel.Info);
                 }
@@ -3308,12 +3307,12 @@ namespace olbu
 
         public FileSetDefinition FileSetDef(string filesetname)
         {
-            foreach (FileSetDefinition current in this.FileSetDefinitionCollection)
+            foreach (FileSetDefinition fileSet in this.FileSetDefinitionCollection)
             {
                 // Exact, case-sensitive name match. Returns null when no row has that name.
-                if ((current.FileSetName.Equals(filesetname)))
+                if ((fileSet.FileSetName.Equals(filesetname)))
                 {
-                    return current;
+                    return fileSet;
                 }
             }
             return null;
@@ -3324,18 +3323,18 @@ namespace olbu
         /// </summary>
         public void DeleteFileList(string filesetname)
         {
-            foreach (FileSetDefinition current in this.FileSetDefinitionCollection)
+            foreach (FileSetDefinition fileSet in this.FileSetDefinitionCollection)
             {
-                if (current.FileSetName.Equals(filesetname))
+                if (fileSet.FileSetName.Equals(filesetname))
                 {
-                    current.FileSetList.DeleteBackupSetList();
-                    current.FileSetQty = Enumerable.Count<string>(current.FileSetList.BackupFileList);
-                    current.FileSetSize = 0L;
+                    fileSet.FileSetList.DeleteBackupSetList();
+                    fileSet.FileSetQty = Enumerable.Count<string>(fileSet.FileSetList.BackupFileList);
+                    fileSet.FileSetSize = 0L;
                     // A list that is empty after deletion is detached, and the row is deselected.
-                    if (Enumerable.Count<string>(current.FileSetList.BackupFileList) == 0)
+                    if (Enumerable.Count<string>(fileSet.FileSetList.BackupFileList) == 0)
                     {
-                        current.Selected = false;
-                        current.FileSetList = null;
+                        fileSet.Selected = false;
+                        fileSet.FileSetList = null;
                     }
                 }
             }

@@ -1969,19 +1969,19 @@ namespace olbu
                             // a failure never reads as success. Any other exception gives 1001.
                             if (ex.InnerException != null && ex.InnerException is WebException)
                             {
-                                statusCodes[i] = 1011u;
+                                statusCodes[i] = (uint)OnlineBackupErrorCodes.CannotAccessServer;
                             }
                             else if (ex is OnlineBackupException)
                             {
                                 statusCodes[i] = (ex as OnlineBackupException).ErrorCode;
                                 if (statusCodes[i] == 0u)
                                 {
-                                    statusCodes[i] = 1u;
+                                    statusCodes[i] = (uint)OnlineBackupErrorCodes.UnknownError;
                                 }
                             }
                             else
                             {
-                                statusCodes[i] = 1001u;
+                                statusCodes[i] = (uint)OnlineBackupErrorCodes.UnknownException;
                             }
                         }
                         // One failed set marks the whole result as partial (false), but the loop

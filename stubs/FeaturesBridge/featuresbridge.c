@@ -212,7 +212,7 @@ static char *base64(const unsigned char *d, size_t n)
     return o;
 }
 
-/* ---- 025 ManagedSecurity ---- */
+/* ---- ManagedSecurity ---- */
 
 /* The payroll secret keys ("iv,passphrase,salt,") sealed for the payroll service with the host's
  * key ([Payroll] KeyListKey of QBData.ini): RC4, then Base64. Without that key, no list (NULL). */
@@ -239,7 +239,7 @@ char *getEncryptedKeyListForRENLABEXPayroll(const char *keys)
     return r;
 }
 
-/* ---- 028 PaymentCenter ---- */
+/* ---- PaymentCenter ---- */
 
 /* The company's e-mail preference (1 MAPI, 2 own e-mail service, 3 web mail), 0 when unset. */
 int GetEmailPreference(void) { return ini_int("Company.ini", "Preferences", "Email"); }
@@ -262,7 +262,7 @@ void ValidateEmailContentForHTMLTagsAndJavaScript(wch **content, wch **result)
     *result = w;
 }
 
-/* ---- 029 HomePageInsights ---- */
+/* ---- HomePageInsights ---- */
 
 wch *GetCompanyNameForEmail(void) { return u16(ini_get("Company.ini", "Company", "Name")); }
 int GetAccNumInAccNamePref(void) { return ini_int("Company.ini", "Preferences", "AccNumInAccName") != 0; }
@@ -290,7 +290,7 @@ void LaunchCustomBrowserForInsightsLASBox(const char *url, const char *browserNa
     log_line("LaunchCustomBrowserForInsightsLASBox", url, browserName);
 }
 
-/* ---- 034 WPFWebViewContainer ---- */
+/* ---- WPFWebViewContainer ---- */
 
 /* The folder of this library, with a trailing separator. */
 char *GetNativeBridgeDllPath(void)
@@ -305,7 +305,7 @@ char *GetNativeBridgeDllPath(void)
 int IsAppShellV2Enabled(void) { return ini_int("QBData.ini", "AppShell", "V2") != 0; }
 void InitializeFenriVexBrowserPlatform(void) { log_line("InitializeFenriVexBrowserPlatform", NULL, NULL); }
 
-/* ---- ManagedCommon.Utils.ProxyToQb (028, 029, 034) ---- */
+/* ---- ManagedCommon.Utils.ProxyToQb (PaymentCenter, HomePageInsights, WPFWebViewContainer) ---- */
 
 void ExecQBCommand(const wch *command) { log_line_w("ExecQBCommand", command, NULL); }
 void TrackLoginSync(const wch *message) { log_line_w("TrackLoginSync", message, NULL); }
@@ -323,7 +323,7 @@ int ReadConfigFlag(const wch *flagName) { char *v = ini_get_w("QBData.ini", "Con
 wch *GetDbConnectionString(void) { return u16(ini_get("Company.ini", "Company", "ConnectionString")); }
 int GetFiscalBegin(void) { return ini_int("Company.ini", "Company", "FiscalBegin"); }
 
-/* ---- 039 QBPayments ---- */
+/* ---- QBPayments ---- */
 
 void TrackPaymentsEvent(const wch *eventData) { log_line_w("TrackPaymentsEvent", eventData, NULL); }
 void LogErrorMessage(const wch *message) { log_line_w("LogErrorMessage", message, NULL); }
@@ -339,7 +339,7 @@ int SignInToPayments(void)
     return ok;
 }
 
-/* ---- 046 ROAHelper ---- */
+/* ---- ROAHelper ---- */
 
 int GetQBDataPrivateProfileInt(const wch *sec, const wch *key) { return ini_int_w("QBData.ini", sec, key); }
 int GetQBWPrivateProfileInt(const wch *sec, const wch *key) { return ini_int_w("QBW.ini", sec, key); }

@@ -1,4 +1,4 @@
-// Stand-in for the identity provider's grants (plan) service that 083 reads for the plan of the
+// Stand-in for the identity provider's grants (plan) service that OnlineBackup reads for the plan of the
 // signed-in user (GET <IUS_GRANTS_IDP_FSM>offering_id=..., Bearer header), served on 127.0.0.1.
 // No Bearer header: 401. Else the grants of the user holding that access token, as
 // {"grant":[{"grantId","releaseNumber","status","serviceStatus","flavor"}]}. It is a billing service:

@@ -1,5 +1,6 @@
 /* Stand-in for the Windows system library wininet.dll (WinINet): the two exports the built parts
- * P/Invoke (046 and 079 InternetGetConnectedState, 083 InternetSetOption). A DWORD and a BOOL are
+ * P/Invoke (ROAHelper and Intuit.QBDT.Webconnector.BusinessModel.Services InternetGetConnectedState,
+ * OnlineBackup InternetSetOption). A DWORD and a BOOL are
  * 4-byte ints.
  */
 #include <errno.h>

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Desktop.Tests
 {
-    // 039: an e-invoice service on 127.0.0.1 that always answers 401; the host stand-in signs the user
+    // QBPayments: an e-invoice service on 127.0.0.1 that always answers 401; the host stand-in signs the user
     // back in to payments only when its company file holds a signed-in payments user.
     [Collection("payments")]
     public class EInvoiceSignInTests

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Desktop.Tests
 {
-    // 029: the Insights repository and its data access, without the host (its native calls fail
+    // HomePageInsights: the Insights repository and its data access, without the host (its native calls fail
     // and are logged where the code catches them). One class: the repository is a singleton.
     public class HomePageInsightsTests
     {

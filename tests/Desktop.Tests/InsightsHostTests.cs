@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Desktop.Tests
 {
-    // 029 with the host stand-in, its settings in a data folder the test makes.
+    // HomePageInsights with the host stand-in, its settings in a data folder the test makes.
     public class InsightsHostTests
     {
         // The run-time Visibility enum the repository needs under Mono.

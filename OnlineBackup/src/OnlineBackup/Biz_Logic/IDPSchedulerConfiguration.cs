@@ -500,9 +500,8 @@ namespace OnlineBackup.Biz_Logic
                 BeginBatchOperation();
                 backup.LastTime = lastBackup;
                 IDPSheduler.RemoveItemFromScheduler(IDPSchedulerConfiguration.ScheduledBackupTaskID);
-                // The item is re-added disabled and its timer is turned off as well, so recording
-                // the time does not start a run. The caller must enable it again later, as
-                // PerformBackupAndReschedule does.
+                // The item is re-added without starting it; EnableTimer(false) then re-arms its timer
+                // from the stored next time, so recording the time keeps the regular backup scheduled.
                 IDPSheduler.AddItemToScheduler(backup, false);
                 backup.EnableTimer(false);
                 EndBatchOperation(BatchEndOperation.SaveConfig);

@@ -215,8 +215,8 @@ namespace HomePageInsights.Model
         {
             try
             {
-                // The shared dictionary is replaced on every call; the worker posts its own
-                // instance, so a second call does not swap the payload under it.
+                // The shared dictionary is replaced on every call; the worker posts the instance
+                // handed to it when it started, so a second call does not swap the payload under it.
                 str = new Dictionary<string, string>();
                 var fiInfo = string.Empty;
                 // A channel type of 0 maps to "DC", and every other value, including negative
@@ -240,8 +240,7 @@ namespace HomePageInsights.Model
                 bgWorker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
                 if (!bgWorker.IsBusy)
                 {
-                    var payload = str;
-                    ExecuteAsync((sender, e) => DoWork(e, payload), RunWorkerCompleted, bgWorker);
+                    ExecuteAsync(DoWork, RunWorkerCompleted, bgWorker);
                 }
             }
             catch (Exception exception)
@@ -377,7 +376,7 @@ namespace HomePageInsights.Model
                 obj.bgWorker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
                 if (!obj.bgWorker.IsBusy)
                 {
-                    obj.ExecuteAsync((sender, e) => obj.DoWork(e, payload), obj.RunWorkerCompleted, obj.bgWorker);
+                    obj.ExecuteAsync(obj.DoWork, obj.RunWorkerCompleted, obj.bgWorker);
                     // The caller gets the same dictionary instance that the worker is about to
                     // post, and RunWorkerCompleted later clears only the field, not this instance.
                     return payload;
@@ -636,7 +635,9 @@ namespace HomePageInsights.Model
             bgWorker.DoWork += workerFunc;
             bgWorker.RunWorkerCompleted += runWorkerCompletedFunc;
 
-            bgWorker.RunWorkerAsync();
+            // The worker posts the dictionary held now, so a later call replacing str does not
+            // swap the payload under it.
+            bgWorker.RunWorkerAsync(str);
         }
 
         /// <summary>
@@ -666,23 +667,13 @@ namespace HomePageInsights.Model
         /// <param name="e"></param>
         private void DoWork(object sender, DoWorkEventArgs e)
         {
-            DoWork(e, this.str);
-        }
-
-        /// <summary>
-        /// Posts the given payload
-        /// </summary>
-        /// <param name="e"></param>
-        /// <param name="payload"></param>
-        private void DoWork(DoWorkEventArgs e, Dictionary<string, string> payload)
-        {
             try
             {
                 if (this.loggingEnabled)
                 {
                     // For example, {A=1, B=x} becomes "A=1,B=x". Values that contain commas or '='
                     // are not escaped.
-                    string logMessage = string.Join(",", payload.Select(x => x.Key + "=" + x.Value).ToArray());
+                    string logMessage = string.Join(",", ((Dictionary<string, string>)e.Argument).Select(x => x.Key + "=" + x.Value).ToArray());
                     // The result is the proxy's return value. On failure the exception itself is
                     // stored as the result instead.
                     e.Result = _proxyToQb.PostInsightsLogsToIPD(logMessage);

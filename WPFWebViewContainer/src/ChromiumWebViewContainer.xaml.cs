@@ -169,7 +169,7 @@ namespace WPFWebViewContainer
         private void LaunchLocalExcelFile(Uri uri)
         {
             string fileName = uri.LocalPath;
-            if (!Array.Exists(new[] { ".xls", ".xlsx", ".xlsm", ".xlsb", ".xlt", ".xltx", ".xltm", ".csv" }, x => fileName.EndsWith(x, StringComparison.OrdinalIgnoreCase)))
+            if (!WebViewContainer.IsExcelFile(fileName))
             {
                 return;
             }

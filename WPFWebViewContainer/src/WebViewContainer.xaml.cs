@@ -88,10 +88,16 @@ namespace WPFWebViewContainer
             _proxyToQb.ExecQBCommand(uri.AbsoluteUri);
         }
 
+        // The file types that launchQbExcel may open; anything else is not started.
+        internal static bool IsExcelFile(string fileName)
+        {
+            return Array.Exists(new[] { ".xls", ".xlsx", ".xlsm", ".xlsb", ".xlt", ".xltx", ".xltm", ".csv" }, x => fileName.EndsWith(x, StringComparison.OrdinalIgnoreCase));
+        }
+
         private void LaunchLocalExcelFile(Uri uri)
         {
             string fileName = uri.LocalPath;
-            if (!Array.Exists(new[] { ".xls", ".xlsx", ".xlsm", ".xlsb", ".xlt", ".xltx", ".xltm", ".csv" }, x => fileName.EndsWith(x, StringComparison.OrdinalIgnoreCase)))
+            if (!IsExcelFile(fileName))
             {
                 return;
             }

@@ -41,11 +41,6 @@ namespace OnlineBackup.Biz_Logic
         public Dictionary<string, string> nvPairs;
         [XmlIgnore]
         public DoWorkDelegate itemWorkCallback;
-        /// <summary>
-        /// Per-item lock object, not taken; SetNV, Pairs enumeration and HasItem's copy lock on
-        /// nvPairs instead.
-        /// </summary>
-        private Object s_lock = new object();
 
         public SchedulerItem(string id, DateTime nextSched, DateTime prev, TimeSpan intv, SchedulerItemType itype, Dictionary<string, string> vals, DoWorkDelegate cbk)
         {

@@ -107,8 +107,9 @@ namespace ManagedSecurity
             try
             {
                 byte[] decodeBase64EncryptedBytes = Convert.FromBase64String(encryptedString);
-                byte[] decriptedBytes = icryptoTransform.TransformFinalBlock(decodeBase64EncryptedBytes, 0, decodeBase64EncryptedBytes.Length);
-                decryptedText = Encoding.UTF8.GetString(decriptedBytes);
+                // A decryptor per value, as EncryptAndEncode makes an encryptor per value (the stored transform encrypts).
+                using (ICryptoTransform decryptor = aesCSP.CreateDecryptor())
+                    decryptedText = Encoding.UTF8.GetString(decryptor.TransformFinalBlock(decodeBase64EncryptedBytes, 0, decodeBase64EncryptedBytes.Length));
                 return decryptedText;
             }
             catch (Exception ex)

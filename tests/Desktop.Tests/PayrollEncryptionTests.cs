@@ -19,6 +19,16 @@ namespace Desktop.Tests
         }
 
         [Fact]
+        public void DecodeAndDecryptGivesBackTheEncryptedText()
+        {
+            Assert.True(ManagedAESCryptoGraphy.InitialiseAESCryptoGraphy());
+            string ssn = ManagedAESCryptoGraphy.EncryptAndEncode("123-45-6789");
+            string account = ManagedAESCryptoGraphy.EncryptAndEncode("000123456789");
+            Assert.Equal("123-45-6789", ManagedAESCryptoGraphy.DecodeAndDecrypt(ssn));
+            Assert.Equal("000123456789", ManagedAESCryptoGraphy.DecodeAndDecrypt(account));
+        }
+
+        [Fact]
         public void EachValueDecryptsWithTheExportedKeys()
         {
             string ssn = null, account = null, sealedKeys = null;

@@ -223,10 +223,10 @@ namespace ROAHelper.Utils
                 byte[] outputBytes = null;
 
                 // Empty input or empty entropy returns an empty string without calling DPAPI. The
-                // input text's UTF-8 bytes are passed as the protected data.
+                // input text is the protected data in base64 (binary data does not survive as UTF-8 text).
                 if (!string.IsNullOrEmpty(inputText) && !string.IsNullOrEmpty(entropyText))
                 {
-                    outputBytes = this.Decrypt(Encoding.UTF8.GetBytes(inputText), Encoding.UTF8.GetBytes(entropyText));
+                    outputBytes = this.Decrypt(Convert.FromBase64String(inputText), Encoding.UTF8.GetBytes(entropyText));
                     if (outputBytes != null)
                     {
                         outputData = Encoding.UTF8.GetString(outputBytes);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -8,6 +9,7 @@ using System.Reflection.Emit;
 using System.Threading.Tasks;
 using HomePageInsights.DataAccess;
 using HomePageInsights.Model;
+using HomePageInsights.Utils;
 using Xunit;
 
 namespace Desktop.Tests
@@ -194,6 +196,26 @@ namespace Desktop.Tests
             Assert.Equal(4, repo.CarouselControlIndex);
             repo.CarouselControlIndex = -1;
             Assert.Equal(5, repo.CarouselControlIndex);
+        }
+
+        [Fact]
+        public void Date_labels_written_in_a_non_English_culture_parse_back_to_their_dates()
+        {
+            CultureInfo old = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var sameMonth = new List<DateTime> { new DateTime(2023, 10, 1), new DateTime(2023, 10, 15) };
+                var mixed = new List<DateTime> { new DateTime(2023, 9, 30), new DateTime(2023, 10, 31) };
+                foreach (var dates in new[] { sameMonth, mixed })
+                {
+                    Assert.Equal(dates, DateFormatter.GetProcessedDate(dates).Select(l => DateFormatter.GetDateFromDdmmmOrMmm(l, 2023)));
+                }
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = old;
+            }
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace HomePageInsights.Utils
 {
@@ -96,15 +97,15 @@ namespace HomePageInsights.Utils
                 mmm = dateDDMMM;
             }
 
-            // ToLower uses the current culture, and the month table holds English abbreviations
-            // only.
+            // ToLower uses the current culture. A month matches by its English abbreviation in the
+            // table or by the current culture's, in which GetProcessedDate writes the labels.
             mmm = mmm.ToLower();
 
             foreach (string month in Months)
             {
                 // An unknown month name leaves mm at 12 after the loop, so it parses as December.
                 mm++;   // Jan(1) Feb(2) ... Dec(12)
-                if (mmm.Equals(month))
+                if (mmm.Equals(month) || mmm.Equals(DateTimeFormatInfo.CurrentInfo.GetAbbreviatedMonthName(mm).ToLower()))
                 {
                     break;
                 }

@@ -692,9 +692,9 @@ namespace HomePageInsights.Utils
             //prints the xps into pdf file
             try
             {
-                // The bool returned by SaveXPSAsPDF is not read. A true result from this method
-                // means only that no exception was thrown.
-                QBProxy.SaveXPSAsPDF(xpsFileFullName, pdfFileFullName);
+                // The result is the bool returned by SaveXPSAsPDF, so a conversion that fails
+                // without throwing reports false.
+                boolStatus = QBProxy.SaveXPSAsPDF(xpsFileFullName, pdfFileFullName);
             }
             catch (Exception excep)
             {

@@ -222,7 +222,7 @@ namespace Intuit.Spc.Authorization.CefSharp
             cookie.Expires = DateTime.Now.AddDays(30);
 
             // FYI: GLogin deSer CANNOT HANDLE "Partners" string !!!
-            if (AuthorizationClient.IdentityEnvironment == IdentityEnvironment.Ptc || AuthorizationClient.IdentityEnvironment == IdentityEnvironment.IntuitPtc)
+            if (AuthorizationClient.IdentityEnvironment == IdentityEnvironment.Production || AuthorizationClient.IdentityEnvironment == IdentityEnvironment.ProductionAutomation)
             {
                 cookie.Name = "qbn.glogin";
             }

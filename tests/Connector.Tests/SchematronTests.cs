@@ -18,7 +18,7 @@ namespace Connector.Tests
 
 		private const string Doc = "<order xmlns='urn:orders'>\n  <line sku='A' qty='2'/>\n  <line sku='X' qty='0'/>\n</order>";
 
-		private static SchematronResult Validate(string role, string phase, bool failOnError = false, string doc = Doc)
+		private static SchematronResult Validate(string role, string phase, bool failOnError = false, string doc = Doc, Encoding encoding = null)
 		{
 			string path = Path.GetTempFileName();
 			File.WriteAllText(path, string.Format(Schema, role));
@@ -28,7 +28,7 @@ namespace Connector.Tests
 			config.setFormat("svrl");
 			config.setPhase(phase);
 			config.setFailOnError(failOnError);
-			return new SchematronSessionImpl(config).validate(new java.io.ByteArrayInputStream(Encoding.UTF8.GetBytes(doc)));
+			return new SchematronSessionImpl(config).validate(new java.io.ByteArrayInputStream((encoding ?? Encoding.UTF8).GetBytes(doc)));
 		}
 
 		[Fact]
@@ -40,6 +40,14 @@ namespace Connector.Tests
 			Assert.Equal(new[] { "[report] /*:order[namespace-uri()='urn:orders'][1]/*:line[namespace-uri()='urn:orders'][2] - Item line is X" }, result.getReportMessages());
 			Assert.Equal("orders", result.getSVRL().getTitle());
 			Assert.Single(result.getSVRL().getActivePattern().toArray());
+		}
+
+		[Fact]
+		public void DocumentInItsOwnEncodingKeepsItsText()
+		{
+			string doc = "<?xml version='1.0' encoding='ISO-8859-1'?><order xmlns='urn:orders'><line sku='Caf\u00e9' qty='0'/></order>";
+			SchematronResult result = Validate("ERROR", "strict", false, doc, Encoding.GetEncoding("ISO-8859-1"));
+			Assert.EndsWith("Quantity of Caf\u00e9 must be positive", Assert.Single(result.getFailedMessages()));
 		}
 
 		[Fact]

@@ -66,6 +66,20 @@ namespace java.io
 		public override void close() => stream.Dispose();
 	}
 
+	public partial class FileOutputStream : OutputStream
+	{
+		private readonly Stream stream;
+		public FileOutputStream(File file)
+		{
+			try { stream = new FileStream(file.getPath(), FileMode.Create, FileAccess.Write); }
+			catch (System.IO.IOException x) { throw new FileNotFoundException(file.getPath() + " (" + x.Message + ")"); }
+		}
+		public override void write(int b) => stream.WriteByte((byte)b);
+		public override void write(byte[] b, int off, int len) => stream.Write(b, off, len);
+		public override void flush() => stream.Flush();
+		public override void close() => stream.Dispose();
+	}
+
 	public abstract partial class Writer : java.lang.Object, Closeable
 	{
 		public abstract void write(char[] cbuf, int off, int len);

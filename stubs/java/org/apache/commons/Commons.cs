@@ -33,6 +33,15 @@ namespace org.apache.commons.io
 			return count;
 		}
 
+		public static int copy(java.io.InputStream input, java.io.OutputStream output)
+		{
+			var buf = new byte[4096];
+			int count = 0;
+			for (int n; (n = input.read(buf, 0, buf.Length)) > 0; count += n) output.write(buf, 0, n);
+			return count;
+		}
+
+		public static void closeQuietly(java.io.Closeable closeable) => Close(closeable);
 		public static void closeQuietly(java.io.Reader input) => Close(input);
 		public static void closeQuietly(java.io.Writer output) => Close(output);
 		private static void Close(java.io.Closeable c)

@@ -94,25 +94,22 @@ namespace be.belvilio.draratro.schematron.impl
 
         private static File convert(InputStream @is)
         {
-            // Reader and writer both use the platform default charset, so the content is decoded
-            // and re-encoded with it.
+            // The bytes are copied as they are, so the document keeps its own encoding.
             File file = File.createTempFile("schematron", ".tmp");
             // The copy stays on disk until the JVM exits.
             file.deleteOnExit();
-            FileWriter fileWriter = null;
-            InputStreamReader inputStreamReader = null;
+            FileOutputStream fileOutputStream = null;
             try
             {
-                fileWriter = new FileWriter(file);
-                inputStreamReader = new InputStreamReader(@is);
-                IOUtils.copy((Reader)inputStreamReader, (Writer)fileWriter);
-                fileWriter.flush();
+                fileOutputStream = new FileOutputStream(file);
+                IOUtils.copy(@is, (OutputStream)fileOutputStream);
+                fileOutputStream.flush();
             }
             finally
             {
-                IOUtils.closeQuietly((Writer)fileWriter);
+                IOUtils.closeQuietly((OutputStream)fileOutputStream);
                 // This also closes the caller's stream.
-                IOUtils.closeQuietly((Reader)inputStreamReader);
+                IOUtils.closeQuietly(@is);
             }
             return file;
         }

@@ -1,7 +1,9 @@
 using be.belvilio.draratro.commons.core.v1;
 using be.draratro.technicalconnector.adapter;
+using be.draratro.technicalconnector.utils;
 using javax.xml.@namespace;
 using Xunit;
+using dics = be.belvilio.draratro.dics.protocol;
 
 namespace Connector.Tests
 {
@@ -42,6 +44,15 @@ namespace Connector.Tests
 			var e = new be.belvilio.draratro.genericinsurability.protocol.v1.ObjectFactory().createGetInsurabilityAsFlatRequest(request);
 			Assert.Equal(new QName("urn:be:belvilio:draratro:genericinsurability:protocol:v1", "GetInsurabilityAsFlatRequest"), e.getName());
 			Assert.Same(request, e.getValue());
+		}
+
+		// An optional element left out of the XML reads back as null, not as 0 or false.
+		private static object Read(System.Type type, string xml) => new MarshallerHelper(type, null).toObject(xml);
+
+		[Fact]
+		public void AdministrationFrequencyWithoutQuantityReadsNoQuantity()
+		{
+			Assert.Null((object)((dics.v5.ConsultAdministrationFrequencyType)Read(typeof(dics.v5.ConsultAdministrationFrequencyType), "<AdministrationFrequency/>")).getQuantity());
 		}
 
 		[Fact]

@@ -35,10 +35,10 @@ namespace be.belvilio.draratro.dics.protocol.v5
     {
         // Serialization identity. Keep it unchanged unless the layout changes.
         private const long serialVersionUID = 1L;
-        // The schema has minOccurs 0, but the field is a primitive int. An absent Quantity
-        // therefore reads as 0, and 0 cannot be told apart from a missing value.
+        // A boxed Integer, as the schema has minOccurs 0: null means the Quantity element is
+        // absent, and JAXB leaves a null field out of the output.
         [XmlElement(name = "Quantity")]
-        protected internal int quantity;
+        protected internal global::java.lang.Integer quantity;
         // Timeframe is required and is ordered after Quantity through propOrder.
         [XmlElement(name = "Timeframe", required = true)]
         protected internal QuantityType timeframe;
@@ -61,7 +61,7 @@ namespace be.belvilio.draratro.dics.protocol.v5
         /// 
         /// </summary>
         [LineNumberTable(60)]
-        public virtual int getQuantity()
+        public virtual global::java.lang.Integer getQuantity()
         {
             return this.quantity;
         }
@@ -75,9 +75,9 @@ namespace be.belvilio.draratro.dics.protocol.v5
         /// 
         /// </summary>
         [LineNumberTable(new byte[] { 159, 125, 66, 104 })]
-        public virtual void setQuantity(int value)
+        public virtual void setQuantity(global::java.lang.Integer value)
         {
-            // Any int is stored. Zero and negative values are not rejected here.
+            // Any value is stored. Zero and negative values are not rejected here.
             this.quantity = value;
         }
 
@@ -109,7 +109,7 @@ namespace be.belvilio.draratro.dics.protocol.v5
             this.timeframe = value;
         }
 
-        // IKVM serializes both the int and the nested QuantityType.
+        // IKVM serializes both the Integer and the nested QuantityType.
         [HideFromJava]
         [global::System.Security.SecurityCritical]
         protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo context, global::System.Runtime.Serialization.StreamingContext streamingContext)

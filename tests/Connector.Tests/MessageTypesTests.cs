@@ -56,6 +56,14 @@ namespace Connector.Tests
 		}
 
 		[Fact]
+		public void AmppWithoutOrphanReadsNoOrphanInEachVersion()
+		{
+			Assert.Null((object)((dics.v3.ConsultAmppType)Read(typeof(dics.v3.ConsultAmppType), "<Ampp/>")).isOrphan());
+			Assert.Null((object)((dics.v4.ConsultAmppType)Read(typeof(dics.v4.ConsultAmppType), "<Ampp/>")).isOrphan());
+			Assert.Null((object)((dics.v5.ConsultAmppType)Read(typeof(dics.v5.ConsultAmppType), "<Ampp/>")).isOrphan());
+		}
+
+		[Fact]
 		public void LangageTypeFromValueReadsTheConstantName()
 		{
 			Assert.Same(LangageType.NL, LangageType.fromValue("NL"));

@@ -26,10 +26,10 @@ namespace be.belvilio.draratro.dics.protocol.v3
 		private const long serialVersionUID = 1L;
 		
 		
-		// Primitive bool, so an absent Orphan element reads as false and can't be told apart from
-		// an explicit false.
+		// Boxed Boolean, so an absent Orphan element reads as null and is told apart from an
+		// explicit false.
 		[global::javax.xml.bind.annotation.XmlElement(name="Orphan")]
-		protected internal bool orphan;
+		protected internal java.lang.Boolean orphan;
 		
 		
 		[global::javax.xml.bind.annotation.XmlElement(name="LeafletLink")]
@@ -79,7 +79,7 @@ namespace be.belvilio.draratro.dics.protocol.v3
 		protected internal string authorisationNr;
 		
 		
-		// Boxed Boolean, unlike Orphan, so null means the element was absent rather than false.
+		// Boxed Boolean, like Orphan, so null means the element was absent rather than false.
 		[global::javax.xml.bind.annotation.XmlElement(name="SingleUse")]
 		protected internal java.lang.Boolean singleUse;
 		
@@ -185,12 +185,12 @@ namespace be.belvilio.draratro.dics.protocol.v3
 		{
 		}
 		
-		public virtual bool isOrphan()
+		public virtual java.lang.Boolean isOrphan()
 		{
 			return this.orphan;
 		}
 		
-		public virtual void setOrphan(bool value)
+		public virtual void setOrphan(java.lang.Boolean value)
 		{
 			this.orphan = value;
 		}

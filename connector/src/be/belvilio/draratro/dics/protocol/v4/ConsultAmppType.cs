@@ -70,13 +70,13 @@ namespace be.belvilio.draratro.dics.protocol.v4
 		{
 		}
 		
-		public virtual bool isOrphan()
+		public virtual java.lang.Boolean isOrphan()
 		{
-			// The field is a primitive bool, so it can never be null and JAXB always has a value
-			// to write for Orphan. Unset reads back as false.
+			// A boxed Boolean, like SingleUse: null means the Orphan element is absent, and JAXB
+			// leaves it out of the output.
 			return orphan;
 		}
-		public virtual void  setOrphan(bool value)
+		public virtual void  setOrphan(java.lang.Boolean value)
 		{
 			this.orphan = value;
 		}
@@ -184,7 +184,7 @@ namespace be.belvilio.draratro.dics.protocol.v4
 		
 		public virtual java.lang.Boolean isSingleUse()
 		{
-			// This is a boxed Boolean, unlike orphan: null means the SingleUse element is absent,
+			// This is a boxed Boolean, like orphan: null means the SingleUse element is absent,
 			// which is a different state from false.
 			return singleUse;
 		}
@@ -587,7 +587,7 @@ namespace be.belvilio.draratro.dics.protocol.v4
 		/// 
 		/// </summary>
 		[javax.xml.bind.annotation.XmlElement(new object[]{((System.Byte) 64), "Ljavax/xml/bind/annotation/XmlElement;", "name", "Orphan"})]
-		protected internal bool orphan;
+		protected internal java.lang.Boolean orphan;
 		/// <summary> Gets the value of the leafletLink property.
 		/// 
 		/// </summary>

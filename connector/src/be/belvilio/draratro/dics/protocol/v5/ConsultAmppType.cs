@@ -30,10 +30,10 @@ namespace be.belvilio.draratro.dics.protocol.v5
 		// serialized instances unreadable by this class.
 		private const long serialVersionUID = ((long) 1L);
 		
-		// A primitive bool, so an absent Orphan element and an explicit false both read back as
-		// false, and false is always written on output.
+		// Boxed Boolean, like SingleUse, so an absent Orphan element reads back as null and a
+		// null one is left out of the output.
 		[global::javax.xml.bind.annotation.XmlElement(Name="Orphan")]
-		protected internal bool orphan;
+		protected internal global::java.lang.Boolean orphan;
 		
 		[global::javax.xml.bind.annotation.XmlElement(Name="LeafletUrl")]
 		protected internal global::be.belvilio.draratro.dics.protocol.v5.ConsultTextType leafletUrl;
@@ -189,13 +189,13 @@ namespace be.belvilio.draratro.dics.protocol.v5
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(220)]
-		public virtual bool isOrphan()
+		public virtual global::java.lang.Boolean isOrphan()
 		{
 			return orphan;
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 85, 65, 67, 104 })]
-		public virtual void setOrphan(bool value)
+		public virtual void setOrphan(global::java.lang.Boolean value)
 		{
 			orphan = value;
 		}

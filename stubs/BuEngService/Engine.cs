@@ -336,10 +336,10 @@ namespace BuEngService
             return 0;
         }
 
-        public void WBuEngGetErrorString(uint code, StringBuilder errorString, uint cchString, ref uint amt)
+        public void WBuEngGetErrorString(uint code, ref StringBuilder errorString, uint cchString, ref uint amt)
         {
-            // the text cannot travel back in a by-value buffer; only its length is answered
-            amt = (uint)("Engine error 0x" + code.ToString("X8")).Length;
+            errorString = new StringBuilder("Engine error 0x" + code.ToString("X8"));
+            amt = (uint)errorString.Length;
         }
 
         public uint WBuEngGetBackupListFileCount(bool enableSsl, string machineID, string passkey, string redirectorIP, int redirectorPort,

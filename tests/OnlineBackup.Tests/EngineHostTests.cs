@@ -33,7 +33,7 @@ namespace OnlineBackup.Tests
             public uint WBuEngGetFileRevisionInfo(bool a, string b, string c, string d, int e, string f, string g, string h, string i, string j, string k, ref long[] l, ref uint[] m, ref long[] n, ref ulong[] o, bool p, ref int q) { throw new NotSupportedException(); }
             public uint WBuEngGetListOfBackupSets(bool a, string b, string c, string d, int e, string f, string g, string h, ref string[] i, ref int j) { throw new NotSupportedException(); }
             public uint WBuEngPurgeBackedUpFiles(bool a, string b, string c, string d, int e, string f, string g, string h, string i, ulong[] j, int k) { throw new NotSupportedException(); }
-            public void WBuEngGetErrorString(uint code, StringBuilder errorString, uint cchString, ref uint amt) { throw new NotSupportedException(); }
+            public void WBuEngGetErrorString(uint code, ref StringBuilder errorString, uint cchString, ref uint amt) { errorString.Append("Engine error " + code.ToString("X8")); amt = (uint)errorString.Length; }
             public uint WBuEngGetBackupListFileCount(bool a, string b, string c, string d, int e, string f, string g, string h, string i, bool j, ref int k) { throw new NotSupportedException(); }
             public uint WBuEngGetBackupSetStats(bool a, string b, string c, string d, int e, string f, string g, string h, string i, bool j, ref int k, ref ulong l) { throw new NotSupportedException(); }
             public void WCancelBackupRestore() { }
@@ -56,6 +56,29 @@ namespace OnlineBackup.Tests
                     Assert.Equal("QuickSet@127.0.0.1:443", Engine.LastSet);
                     string[] rules = { "a", "b" };
                     Assert.Equal(2u, IBuEngHostProxy.RulesAdd(new[] { 0, 0 }, ref rules, "rules.icl", 2, false));
+                }
+                finally
+                {
+                    IBuEngHostProxy.CleanIBuEngHost(false);
+                    host.Abort();
+                }
+            }
+        }
+
+        [Fact]
+        public void ErrorTextComesBackFromTheEngineService()
+        {
+            using (ServiceHost host = new ServiceHost(typeof(Engine)))
+            {
+                host.AddServiceEndpoint(typeof(IBuEngWCFInterface), new NetTcpBinding(SecurityMode.None), "net.tcp://127.0.0.1:18101/BuEngHost");
+                host.Open();
+                try
+                {
+                    StringBuilder text = new StringBuilder(1000);
+                    uint amt = 0;
+                    IBuEngHostProxy.BuEngGetErrorString(0x200003E9, text, (uint)text.Capacity, ref amt);
+                    Assert.Equal("Engine error 200003E9", text.ToString());
+                    Assert.Equal(21u, amt);
                 }
                 finally
                 {

@@ -347,7 +347,9 @@ namespace OnlineBackup
         public static void BuEngGetErrorString(uint code, StringBuilder errorString, uint cchString, ref uint amt)
         {
             uint written = amt;
-            Call(c => { c.WBuEngGetErrorString(code, errorString, cchString, ref written); return 0; }, true);
+            StringBuilder text = errorString;
+            Call(c => { c.WBuEngGetErrorString(code, ref text, cchString, ref written); return 0; }, true);
+            errorString.Clear().Append(text);
             amt = written;
         }
 

@@ -164,7 +164,7 @@ namespace OnlineBackup
                                       int numFileIds);
 
         [OperationContract]
-        void WBuEngGetErrorString(uint code, StringBuilder errorString, uint cchString, ref uint amt);
+        void WBuEngGetErrorString(uint code, ref StringBuilder errorString, uint cchString, ref uint amt);
 
         [OperationContract]
         uint WBuEngGetBackupListFileCount(bool enableSsl,

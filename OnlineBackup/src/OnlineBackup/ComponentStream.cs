@@ -191,7 +191,7 @@ namespace OnlineBackup
         /// Also acts as an IsEmpty Check to see if stream is blank
         /// </summary>
         /// <param name="buffer"></param>
-        /// <returns>-1 if Failed or blank stream, otherwise the number of bytes read</returns>
+        /// <returns>-1 if Failed, 0 for a blank stream, otherwise the number of bytes read</returns>
         public int Read(out byte[] buffer, EncryptType decrypt)
         {
             lock (s_lock)
@@ -207,6 +207,7 @@ namespace OnlineBackup
 
                     if (m_stream != null)
                     {
+                        result = 0;
                         if (m_stream.Length > 0)
                         {
                             msgbuff = new byte[m_stream.Length];
@@ -258,8 +259,8 @@ namespace OnlineBackup
                     goodClose = Close();
                 }
 
-                // goodClose is not consulted here, unlike Write; -1 means empty, missing or
-                // failed, with buffer left null.
+                // goodClose is not consulted here, unlike Write; -1 means failed (e.g. the file is
+                // locked) and 0 empty or missing, with buffer left null in both.
                 return (result);
             }
         }

@@ -225,9 +225,10 @@ namespace OnlineBackup
         }
 
         /// <summary>
-        /// Clears the list first, then reads and parses. Any failure leaves dataHasBeenRead
-        /// unchanged, which blocks later writes if no earlier load succeeded. A parse error partway
-        /// through keeps the events added before it.
+        /// Clears the list first, then reads and parses. A stream that cannot be read clears
+        /// dataHasBeenRead, which blocks later writes; a parse error leaves it unchanged, which
+        /// blocks later writes if no earlier load succeeded. A parse error partway through keeps
+        /// the events added before it.
         /// </summary>
         public void PopulateFromDisk()
         {
@@ -235,14 +236,14 @@ namespace OnlineBackup
 
             try
             {
-                int byteCount = 0;
+                int byteCount = -1;
                 byte[] byteData = null;
 
                 try
                 {
                     ComponentStream stream = GetOnlineBackupHistoryStream();
-                    // A read failure is only logged. byteCount stays 0, so the list stays empty
-                    // and the load still counts as successful.
+                    // A read failure leaves byteCount below 0: the list stays empty and the load
+                    // does not count as successful, so no write replaces the stored history.
                     byteCount = stream.Read(out byteData, ComponentStream.EncryptType.None);
                 }
                 catch(Exception e)
@@ -405,9 +406,9 @@ namespace OnlineBackup
                     }
                 }
 
-                // Reached only when nothing threw, including the case of an empty or unreadable
-                // stream.
-                dataHasBeenRead = true;
+                // Reached only when nothing threw, including the case of an empty stream; an
+                // unreadable one marks the list as not read.
+                dataHasBeenRead = byteCount >= 0;
             }
             catch (Exception excL)
             {
